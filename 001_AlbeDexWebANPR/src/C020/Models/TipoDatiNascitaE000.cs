@@ -1,0 +1,140 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace AlbeDex.Web.ANPR.C020.Models
+{
+    /// <summary>
+    /// Type con i dati dell&#39;evento di nascita
+    /// </summary>
+    [DataContract]
+    public class TipoDatiNascitaE000 {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="TipoDatiNascitaE000" /> class.
+        /// </summary>
+        /// <param name="dataEvento">Data dell&#39;evento di nascita.</param>
+        /// <param name="senzaGiorno">senzaGiorno.</param>
+        /// <param name="senzaGiornoMese">senzaGiornoMese.</param>
+        /// <param name="luogoNascita">luogoNascita.</param>
+        public TipoDatiNascitaE000(string dataEvento = default(string), string senzaGiorno = default(string), string senzaGiornoMese = default(string), TipoLuogoNascita3000 luogoNascita = default(TipoLuogoNascita3000)) {
+            this.DataEvento = dataEvento;
+            this.SenzaGiorno = senzaGiorno;
+            this.SenzaGiornoMese = senzaGiornoMese;
+            this.LuogoNascita = luogoNascita;
+        }
+        
+        /// <summary>
+        /// Data dell&#39;evento di nascita
+        /// </summary>
+        /// <value>Data dell&#39;evento di nascita</value>
+        [DataMember(Name="dataEvento", EmitDefaultValue=false)]
+        public string DataEvento { get; set; }
+
+        /// <summary>
+        /// Gets or Sets SenzaGiorno
+        /// </summary>
+        [DataMember(Name="senzaGiorno", EmitDefaultValue=false)]
+        public string SenzaGiorno { get; set; }
+
+        /// <summary>
+        /// Gets or Sets SenzaGiornoMese
+        /// </summary>
+        [DataMember(Name="senzaGiornoMese", EmitDefaultValue=false)]
+        public string SenzaGiornoMese { get; set; }
+
+        /// <summary>
+        /// Gets or Sets LuogoNascita
+        /// </summary>
+        [DataMember(Name="luogoNascita", EmitDefaultValue=false)]
+        public TipoLuogoNascita3000 LuogoNascita { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()  {
+            var sb = new StringBuilder();
+            sb.Append("class TipoDatiNascitaE000 {\n");
+            sb.Append("  DataEvento: ").Append(DataEvento).Append("\n");
+            sb.Append("  SenzaGiorno: ").Append(SenzaGiorno).Append("\n");
+            sb.Append("  SenzaGiornoMese: ").Append(SenzaGiornoMese).Append("\n");
+            sb.Append("  LuogoNascita: ").Append(LuogoNascita).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson() {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as TipoDatiNascitaE000);
+        }
+
+        /// <summary>
+        /// Returns true if TipoDatiNascitaE000 instances are equal
+        /// </summary>
+        /// <param name="input">Instance of TipoDatiNascitaE000 to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(TipoDatiNascitaE000 input) {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.DataEvento == input.DataEvento ||
+                    (this.DataEvento != null &&
+                    this.DataEvento.Equals(input.DataEvento))
+                ) && 
+                (
+                    this.SenzaGiorno == input.SenzaGiorno ||
+                    (this.SenzaGiorno != null &&
+                    this.SenzaGiorno.Equals(input.SenzaGiorno))
+                ) && 
+                (
+                    this.SenzaGiornoMese == input.SenzaGiornoMese ||
+                    (this.SenzaGiornoMese != null &&
+                    this.SenzaGiornoMese.Equals(input.SenzaGiornoMese))
+                ) && 
+                (
+                    this.LuogoNascita == input.LuogoNascita ||
+                    (this.LuogoNascita != null &&
+                    this.LuogoNascita.Equals(input.LuogoNascita))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.DataEvento != null)
+                    hashCode = hashCode * 59 + this.DataEvento.GetHashCode();
+                if (this.SenzaGiorno != null)
+                    hashCode = hashCode * 59 + this.SenzaGiorno.GetHashCode();
+                if (this.SenzaGiornoMese != null)
+                    hashCode = hashCode * 59 + this.SenzaGiornoMese.GetHashCode();
+                if (this.LuogoNascita != null)
+                    hashCode = hashCode * 59 + this.LuogoNascita.GetHashCode();
+                return hashCode;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlbeDex.Web.ANPR.C030.Models
+{
+    public class Identificativo
+    {
+        public string idANPR { get; set; }
+    }
+}

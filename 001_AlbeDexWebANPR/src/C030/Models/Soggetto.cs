@@ -1,0 +1,7 @@
+namespace AlbeDex.Web.ANPR.C030.Models
+{
+    public class Soggetto
+    {
+        public DatiSoggetto[] datiSoggetto { get; set; }
+    }
+}

@@ -1,0 +1,39 @@
+namespace School.Net.Protocollazione.Providers.Dalbeno
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://dalbeno.it/protocollo/schemixsd/aggiornaPratica")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://dalbeno.it/protocollo/schemixsd/aggiornaPratica", IsNullable=false)]
+    public partial class AggiornamentoPraticaResponse {
+        
+        private Errore erroreField;
+        
+        private bool esitoField;
+        
+        /// <remarks/>
+        public Errore errore {
+            get {
+                return this.erroreField;
+            }
+            set {
+                this.erroreField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool esito {
+            get {
+                return this.esitoField;
+            }
+            set {
+                this.esitoField = value;
+            }
+        }
+    }
+}

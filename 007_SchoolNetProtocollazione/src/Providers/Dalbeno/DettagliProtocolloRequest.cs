@@ -1,0 +1,35 @@
+namespace School.Net.Protocollazione.Providers.Dalbeno {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://dalbeno.it/protocollo/schemixsd/dettagliProtocollo")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://dalbeno.it/protocollo/schemixsd/dettagliProtocollo", IsNullable=false)]
+    public partial class DettagliProtocolloRequest {
+        
+        private Utente utenteField;
+        
+        private ProtocolloRequest registrazioneField;
+        
+        public Utente utente {
+            get {
+                return this.utenteField;
+            }
+            set {
+                this.utenteField = value;
+            }
+        }
+        
+        public ProtocolloRequest registrazione {
+            get {
+                return this.registrazioneField;
+            }
+            set {
+                this.registrazioneField = value;
+            }
+        }
+    }
+}
