@@ -4,7 +4,7 @@ using System.Text;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 
-namespace AlbeDex.Web.ANPR.C020.Models
+namespace AlbeDex.Web.ANPR.C021.Models
 {
     [DataContract]
     public class TipoLuogoNascita3000

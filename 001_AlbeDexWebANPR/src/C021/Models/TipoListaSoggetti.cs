@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 
-namespace AlbeDex.Web.ANPR.C020.Models
+namespace AlbeDex.Web.ANPR.C021.Models
 {
     [DataContract]
     public class TipoListaSoggetti

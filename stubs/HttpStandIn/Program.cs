@@ -1,0 +1,13 @@
+// Stand-in for the outside HTTP services the portal and its libraries call (ANPR proxy, PDND, INPS,
+// survey server, Regione Veneto, protocol servers). Each service lives in its own file, keeps its own
+// small data under data/, and is mapped here. Usage: HttpStandIn <port>; binds 127.0.0.1 only.
+var port = args.Length > 0 ? args[0] : "5080";
+var builder = WebApplication.CreateBuilder();
+builder.WebHost.UseUrls($"http://127.0.0.1:{port}");
+builder.Logging.SetMinimumLevel(LogLevel.Warning);
+var app = builder.Build();
+var data = Path.Combine(AppContext.BaseDirectory, "data");
+
+app.MapGet("/", () => "stand-in");
+
+app.Run();
