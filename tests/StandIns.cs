@@ -1,0 +1,13 @@
+using System;
+
+namespace iscrizioniNetMvc.Tests
+{
+    // Addresses of the stand-ins that test.sh starts (ports from STANDIN_HTTP_PORT / STANDIN_SQL_PORT).
+    public static class StandIns
+    {
+        public static string HttpPort => Environment.GetEnvironmentVariable("STANDIN_HTTP_PORT") ?? "5080";
+        public static string SqlPort => Environment.GetEnvironmentVariable("STANDIN_SQL_PORT") ?? "14330";
+        public static string Http => "http://127.0.0.1:" + HttpPort + "/";
+        public static string SqlConnectionString => "Data Source=127.0.0.1," + SqlPort + ";Initial Catalog=iscrizioni;User ID=sa;Password=sa;";
+    }
+}
