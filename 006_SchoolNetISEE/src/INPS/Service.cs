@@ -25,12 +25,13 @@ namespace School.Net.ISEE.INPS
         public string _urlAutenticazionePDND { get; set; }
         public string _secretString { get; set; }
         public bool _testMode { get; set; }
+        public string _urlConsultazioneAttestazione { get; set; }
         public Service(string prestazioneDaErogare, string statoDomandaPrestazione, string protocolloDomandaEnteErogatore, 
             string codiceFiscaleRichiedente,
             string codiceUfficio, string audienceClientAssertion, 
             string clientID, string kid, string privateKey, 
             string purpouseId, string urlAutenticazionePDND, string secretString,
-            bool testMode)
+            bool testMode, string urlConsultazioneAttestazione = null)
         {
             this._prestazioneDaErogare = prestazioneDaErogare.ToUpper();
             this._statoDomandaPrestazione = statoDomandaPrestazione;
@@ -45,6 +46,7 @@ namespace School.Net.ISEE.INPS
             this._urlAutenticazionePDND = urlAutenticazionePDND;
             this._secretString = secretString;
             this._testMode = testMode;
+            this._urlConsultazioneAttestazione = urlConsultazioneAttestazione;
         }
 
         public EsitoGenerale RecuperaISEE(string codiceFiscale)
@@ -56,7 +58,12 @@ namespace School.Net.ISEE.INPS
                 var basicHttpBinding = new BasicHttpBinding();
                 basicHttpBinding.Security.Mode = BasicHttpSecurityMode.Transport;
                 EndpointAddress endpointAddress;
-                if(this._testMode)
+                if (!string.IsNullOrEmpty(this._urlConsultazioneAttestazione))
+                {
+                    endpointAddress = new EndpointAddress(new Uri(this._urlConsultazioneAttestazione));
+                    if (endpointAddress.Uri.Scheme == Uri.UriSchemeHttp) basicHttpBinding.Security.Mode = BasicHttpSecurityMode.None;
+                }
+                else if(this._testMode)
                 {
                     endpointAddress = new EndpointAddress(new Uri("https://api.collaudo.inps.it/pdnd/soap/ConsultazioneISEE/v2/ConsultazioneAttestazione"));
                 }
@@ -169,8 +176,7 @@ namespace School.Net.ISEE.INPS
             using (MemoryStream ms = new MemoryStream(data))
             using (StreamReader sr = new StreamReader(ms))
             {
-                var base64EncodedBytes = Convert.FromBase64String(sr.ReadToEnd());                
-                var xml = System.Text.Encoding.ASCII.GetString(base64EncodedBytes);
+                var xml = sr.ReadToEnd();
                 XmlSerializer serializer = new XmlSerializer(typeof(T));
                 return (T)serializer.Deserialize(new StringReader(xml));
             }

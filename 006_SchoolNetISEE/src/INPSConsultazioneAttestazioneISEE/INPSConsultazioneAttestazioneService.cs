@@ -9,7 +9,7 @@ namespace School.Net.ISEE.INPSConsultazioneAttestazioneISEE
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
     [SerializableAttribute()]
     [XmlType(Namespace="http://inps.it/ConsultazioneISEE")]
-    public enum EsitoEnum {
+    public enum EnumEsitoType {
         
         /// <remarks/>
         OK,
