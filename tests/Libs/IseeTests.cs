@@ -41,6 +41,7 @@ namespace iscrizioniNetMvc.Tests.Libs
             Assert.Equal("INPS-ISEE-2026-00012345G-00", esito.ProtocolloDSU);
             Assert.Equal(new DateTime(2026, 1, 20), esito.DataPresentazione);
             Assert.Equal(new DateTime(2026, 12, 31), esito.DataFineValidita);
+            Assert.False(esito.Corrente);
         }
 
         [Fact]

@@ -104,7 +104,7 @@ namespace School.Net.ISEE.INPS
                         {
                             esito.DataPresentazioneModuloSostitutivo = attestazione.Attestazione.Ordinario.DataPresentazioneModuloSostitutivo;
                             esito.ProtocolloDSUModuloSostitutivo = attestazione.Attestazione.Ordinario.ProtocolloDSUModuloSostitutivo;
-                            esito.Corrente = attestazione.Attestazione.Ordinario.Corrente == TypeAttestazioneOrdinarioCorrente.SI;
+                            esito.Corrente = attestazione.Attestazione.Ordinario.CorrenteSpecified && attestazione.Attestazione.Ordinario.Corrente == TypeAttestazioneOrdinarioCorrente.SI;
                             if (attestazione.Attestazione.Ordinario.ISEEMin != null && attestazione.Attestazione.Ordinario.ISEEMin.Length > 0 && attestazione.Attestazione.Ordinario.ISEEMin.Any(g => g.CodiceFiscale.ToUpper() == codiceFiscale))
                             {
                                 esito.ISEE = Convert.ToDouble(attestazione.Attestazione.Ordinario.ISEEMin.FirstOrDefault(g => g.CodiceFiscale.ToUpper() == codiceFiscale).ISEE);
