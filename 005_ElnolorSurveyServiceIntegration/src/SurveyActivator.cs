@@ -13,21 +13,21 @@ namespace Elnolor.Survey.ServiceIntegration
 
     public enum QuestionarioState
     {
-        Available,
+        SubscriptionStart,
         NotAvailable,
     }
 
     public enum ActivationResultState
     {
-        ToBeCompleted,
-        Completed,
+        CanCreate,
+        AlreadyCreated,
         NotAvailable
     }
 
     public enum ValidationState
     {
         Empty,
-        NotValid,
+        Invalid,
         Valid
     }
 

@@ -14,6 +14,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
+using DBTabellaSistema = iscrizioniNetMvc.DB.DBTabellaSistema;
 
 namespace iscrizioniNetMvc.Controllers
 {

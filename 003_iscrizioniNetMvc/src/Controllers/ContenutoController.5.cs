@@ -7,6 +7,7 @@ using System.Web.Mvc;
 using School.Net.DB;
 using iscrizioniNetMvc.DB;
 using iscrizioniNetMvc.App_Start;
+using DBTabellaSistema = iscrizioniNetMvc.DB.DBTabellaSistema;
 
 namespace iscrizioniNetMvc.Controllers
 {

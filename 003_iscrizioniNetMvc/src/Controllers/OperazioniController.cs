@@ -1,20 +1,11 @@
 using AlbeDex.Web.ANPR;
-using AlbeDex.Web.ANPR.Models;
 using iscrizioniNetMvc.App_Start;
 using iscrizioniNetMvc.DB;
 using iscrizioniNetMvc.Models;
 using iscrizioniNetMvc.Utility;
-using iscrizioniNetMvc.Utility.Enum;
-using iscrizioniNetMvc.Utility.Html;
 using Microsoft.VisualBasic;
-using elnolor.survey.ServiceIntegration;
-using School.Net.Bollo;
-using School.Net.Bollo.Types;
 using School.Net.DB;
-using School.Net.ISEE;
 using School.Net.Protocollazione;
-using School.Net.SendSMS;
-using Skebby.SMS.API;
 using System;
 using System.Data;
 using System.IO;
@@ -25,9 +16,9 @@ using System.Text.Json;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
-using SolmeLor.ReportBuilder;
 using static iscrizioniNetMvc.DB.DBGNC;
 using File = System.IO.File;
+using DBTabellaSistema = iscrizioniNetMvc.DB.DBTabellaSistema;
 
 namespace iscrizioniNetMvc.Controllers
 {

@@ -414,7 +414,7 @@ namespace iscrizioniNetMvc.DB
 
         }
 
-        public static ModuloUTENTE002Models getModuloUTENTE002ModelsPGC(String codiceUtente, string moduloAttivo)
+        public static ModuloUTENTE002Models getModuloUTENTE002ModelsPGC(String codiceUtente, string moduloAttivo = "block")
         {
             using (SqlConnection conn = new SqlConnection(ConfigurationHelper.getParams("connectionTo")))
             {

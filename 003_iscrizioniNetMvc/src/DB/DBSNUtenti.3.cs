@@ -136,7 +136,7 @@ namespace iscrizioniNetMvc.DB
             }
         }
 
-        public static ModuloUTENTE003Models getModuloUTENTE003ModelsPGC(string codiceUtente, string moduloAttivo)
+        public static ModuloUTENTE003Models getModuloUTENTE003ModelsPGC(string codiceUtente, string moduloAttivo = "block")
         {
 
             string connectionString = ConfigurationHelper.getParams("connectionTo");
@@ -475,7 +475,7 @@ namespace iscrizioniNetMvc.DB
                 }
             }
         }
-        public static ModuloUTENTE004Models getModuloUTENTE004ModelsPGC(string codiceUtente, string moduloAttivo)
+        public static ModuloUTENTE004Models getModuloUTENTE004ModelsPGC(string codiceUtente, string moduloAttivo = "block")
         {
 
             string connectionString = ConfigurationHelper.getParams("connectionTo");

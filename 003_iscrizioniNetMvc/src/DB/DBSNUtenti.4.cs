@@ -426,7 +426,7 @@ namespace iscrizioniNetMvc.DB
             return true;
         }
 
-        public static ModuloGIORNI001Models getGiorniRientro(string codiceFiscale, string moduloAttivo)
+        public static ModuloGIORNI001Models getGiorniRientro(string codiceFiscale, string moduloAttivo = "block")
         {
             ModuloGIORNI001Models model = new ModuloGIORNI001Models();
             string cs;

@@ -1,6 +1,4 @@
 using iscrizioniNetMvc.Models;
-using iscrizioniNetMvc.Models.Security;
-using iscrizioniNetMvc.Protocollazione;
 using School.Net.DB;
 using System;
 using System.Collections.Generic;
@@ -11,10 +9,7 @@ using System.Web;
 using System.Web.UI.WebControls;
 using static System.Net.Mime.MediaTypeNames;
 using System.Text.Json;
-using iscrizioniNetMvc.Models.Payment;
 using School.Net.Protocollazione;
-using TELVILIO.Utils.FileHelper;
-using TELVILIO.Utils.FileHelper.Providers;
 using System.Data.SqlClient;
 
 namespace iscrizioniNetMvc.DB

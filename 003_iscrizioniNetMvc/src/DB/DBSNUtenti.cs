@@ -1,4 +1,3 @@
-using iscrizioniNetMvc.BL;
 using iscrizioniNetMvc.Models;
 using System;
 using System.Data.SqlClient;
@@ -249,7 +248,7 @@ namespace iscrizioniNetMvc.DB
             }
         }
 
-        public static ModuloUTENTE001Models getModuloUTENTE001ModelsPGC(string codiceUtente, string moduloAttivo)
+        public static ModuloUTENTE001Models getModuloUTENTE001ModelsPGC(string codiceUtente, string moduloAttivo = "block")
         {
             string strCon = ConfigurationHelper.getParams("connectionTo");
 
@@ -312,7 +311,7 @@ namespace iscrizioniNetMvc.DB
         }
 
 
-        public static ModuloUTENTE005Models getModuloUTENTE005ModelsPGC(string codiceUtente, string moduloAttivo)
+        public static ModuloUTENTE005Models getModuloUTENTE005ModelsPGC(string codiceUtente, string moduloAttivo = "block")
         {
             string strCon = ConfigurationHelper.getParams("connectionTo");
 

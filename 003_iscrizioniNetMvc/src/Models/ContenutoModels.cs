@@ -2,7 +2,6 @@ using AlbeDex.Web.ANPR.C021.Models;
 using iscrizioniNetMvc.Utility;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Elnolor.Survey.Integration;
 using Elnolor.Survey.ServiceIntegration;
 using System.Collections.Generic;
 using System.Security.Cryptography;

@@ -648,7 +648,7 @@ namespace iscrizioniNetMvc.Models
                                 //ora recupero il restante codice disdetta
                                 if (DBTabellaSistema.GetDatoByClasse("ATTIVA_NUOVO_IVR").ToString() == "1")
                                 {
-                                    Esito.codiceDisdetta = School.Net.DB.DBSNUtenti.CalcolaCodiceDisdettaNuovoIvr(codiceUtente.ToString(), null);
+                                    Esito.codiceDisdetta = DBSNUtenti.CalcolaCodiceDisdettaNuovoIvr(codiceUtente.ToString(), null);
                                 }
                                 else
                                 {

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using School.Net.DB.Model;
 using AlbeDex.Web.ANPR.C021.Models;
 using iscrizioniNetMvc.Utility;
 using School.Net.DB;

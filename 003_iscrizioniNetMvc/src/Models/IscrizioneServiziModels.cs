@@ -1,5 +1,4 @@
 using iscrizioniNetMvc.Utility;
-using School.Net.DB.Model;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Web;

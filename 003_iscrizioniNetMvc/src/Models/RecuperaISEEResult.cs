@@ -1,6 +1,5 @@
 using iscrizioniNetMvc.Utility;
 using Newtonsoft.Json;
-using School.Net.ISEE.Zucchetti;
 using System.Security.Cryptography;
 using System.Web;
 using System.Xml.Serialization;

@@ -1,0 +1,54 @@
+using System;
+using System.Globalization;
+using System.Net.Mail;
+using System.Web.Mvc;
+using School.Net.DB;
+
+namespace iscrizioniNetMvc.Controllers
+{
+    public partial class ContenutoController : Controller
+    {
+        private static readonly string[] FormatiData = { "dd/MM/yyyy", "d/M/yyyy", "dd/MM/yyyy HH:mm:ss", "d/M/yyyy H:mm:ss", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss" };
+
+        // data del server (gg/mm/aaaa) nel formato dei campi data del tema Agid (aaaa-mm-gg)
+        [NonAction]
+        public string ToBootstrapDate(string data)
+        {
+            DateTime valore;
+            if (string.IsNullOrWhiteSpace(data) || !DateTime.TryParseExact(data.Trim(), FormatiData, CultureInfo.InvariantCulture, DateTimeStyles.None, out valore))
+                return data;
+            return valore.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+        }
+
+        // data inviata dal modulo (aaaa-mm-gg o gg/mm/aaaa) nel formato del server (gg/mm/aaaa)
+        [NonAction]
+        public string ToServerDate(string data)
+        {
+            DateTime valore;
+            if (string.IsNullOrWhiteSpace(data) || !DateTime.TryParseExact(data.Trim(), FormatiData, CultureInfo.InvariantCulture, DateTimeStyles.None, out valore))
+                return data;
+            return valore.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+        }
+
+        // avviso al gestore: il codice fiscale dell'alunno è già su un'altra iscrizione
+        [NonAction]
+        public void InviaMailErrorIscrizioni(string email, string codiceUtente, string codiceFiscale, string nome)
+        {
+            try
+            {
+                using (var messaggio = new MailMessage())
+                using (var smtp = new SmtpClient())
+                {
+                    messaggio.To.Add(email);
+                    messaggio.Subject = "Errore iscrizioni: codice fiscale " + codiceFiscale + " già presente";
+                    messaggio.Body = "Salvataggio dell'iscrizione non eseguito: il codice fiscale " + codiceFiscale + " (" + nome + ") è già presente nelle iscrizioni. Codice utente assegnato: " + codiceUtente + ". Data: " + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + ".";
+                    smtp.Send(messaggio);
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.writeLog("invio mail errore iscrizioni a " + email + " non riuscito: " + ex.Message);
+            }
+        }
+    }
+}
