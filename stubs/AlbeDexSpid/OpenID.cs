@@ -4,17 +4,13 @@ namespace AlbeDex.SPID.OpenID.Classes
 {
     public class Userinfo
     {
-        public string sub { get; set; }
         public string given_name { get; set; }
         public string family_name { get; set; }
         public string fiscal_number { get; set; }
-        public string email { get; set; }
     }
 
     public class TokenResponse
     {
         public string access_token { get; set; }
-        public string token_type { get; set; }
-        public int expires_in { get; set; }
     }
 }

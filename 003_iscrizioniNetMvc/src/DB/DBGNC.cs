@@ -27,7 +27,7 @@ namespace iscrizioniNetMvc.DB
         // chiave -> valore delle righe con campoWhere = valoreWhere (distinct: righe uguali una volta sola)
         public static Dictionary<string, string> getSomeRowsFromTable(string table, string campoChiave, string campoValore, string campoWhere, object valoreWhere, bool distinct = false, string orderBy = "")
         {
-            return Leggi(Select(table, campoChiave, campoValore, campoWhere + " = @VALORE", distinct, orderBy), valoreWhere, "connectionTo");
+            return Leggi(Select(table, campoChiave, campoValore, campoWhere + " = @VALORE", distinct, orderBy), valoreWhere ?? "", "connectionTo");
         }
 
         public static Dictionary<string, string> getSomeRowsFromTableWhere(string table, string campoChiave, string campoValore, string where, bool distinct, string orderBy = "")
@@ -38,12 +38,12 @@ namespace iscrizioniNetMvc.DB
         // stessa lettura sulla banca dati SuperManager (comuni), con una condizione in più in OR
         public static Dictionary<string, string> getSomeRowsFromTableSM(string table, string campoChiave, string campoValore, string campoWhere, string valoreWhere, bool distinct, string orderBy, string altraCondizione)
         {
-            return Leggi(Select(table, campoChiave, campoValore, campoWhere + " = @VALORE" + altraCondizione, distinct, orderBy), valoreWhere, "connectionSM");
+            return Leggi(Select(table, campoChiave, campoValore, campoWhere + " = @VALORE" + altraCondizione, distinct, orderBy), valoreWhere ?? "", "connectionSM");
         }
 
         public static string getValoreCampo(string table, string campo, string campoWhere, string valoreWhere, string orderBy)
         {
-            return Valore("SELECT " + campo + " FROM " + table + " WHERE " + campoWhere + " = @VALORE" + OrderBy(orderBy), valoreWhere);
+            return Valore("SELECT " + campo + " FROM " + table + " WHERE " + campoWhere + " = @VALORE" + OrderBy(orderBy), valoreWhere ?? "");
         }
 
         public static string getValoreCampoWhere(string table, string campo, string where, string orderBy)

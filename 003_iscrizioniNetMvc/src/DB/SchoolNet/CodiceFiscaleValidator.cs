@@ -15,7 +15,6 @@ namespace School.Net.DB
     public class EsitoControlloCodiceFiscale
     {
         public bool Esito { get; set; }
-        public string Messaggio { get; set; }
     }
 
     public static class CodiceFiscaleValidator
@@ -38,9 +37,9 @@ namespace School.Net.DB
         {
             string cf = (codiceFiscale ?? "").Trim().ToUpper();
             if (!Regex.IsMatch(cf, "^[A-Z]{6}[0-9LMNPQRSTUV]{2}[ABCDEHLMPRST][0-9LMNPQRSTUV]{2}[A-Z][0-9LMNPQRSTUV]{3}[A-Z]$"))
-                return new EsitoControlloCodiceFiscale { Esito = false, Messaggio = "Formato del codice fiscale non valido" };
+                return new EsitoControlloCodiceFiscale { Esito = false };
             if (cf[15] != CarattereControllo(cf.Substring(0, 15)))
-                return new EsitoControlloCodiceFiscale { Esito = false, Messaggio = "Carattere di controllo non valido" };
+                return new EsitoControlloCodiceFiscale { Esito = false };
 
             char[] senzaOmocodia = cf.ToCharArray();
             foreach (int i in PosizioniOmocodia)
@@ -51,9 +50,9 @@ namespace School.Net.DB
             }
             string atteso = CalcolaCodiceFiscale(nome, cognome, dataNascita, sesso, codiceCatastale);
             if (new string(senzaOmocodia, 0, 15) != atteso.Substring(0, 15))
-                return new EsitoControlloCodiceFiscale { Esito = false, Messaggio = "Il codice fiscale non corrisponde ai dati anagrafici" };
+                return new EsitoControlloCodiceFiscale { Esito = false };
 
-            return new EsitoControlloCodiceFiscale { Esito = true, Messaggio = "" };
+            return new EsitoControlloCodiceFiscale { Esito = true };
         }
 
         private static string CodiceCognome(string cognome)

@@ -34,20 +34,21 @@ namespace School.Net.DB
             using (var cmd = new SqlCommand("SELECT * FROM " + table + " WHERE 1 = 0", conn))
             {
                 var ds = new DataSet();
-                new SqlDataAdapter(cmd).FillSchema(ds, SchemaType.Source);
+                new SqlDataAdapter(cmd).Fill(ds);
                 return ds;
             }
         }
 
+        // una INSERT per riga di Tables[0]; le colonne senza valore restano ai default della tabella (es. identity)
         public static void Insert(DataSet ds, string table)
         {
-            var columns = ds.Tables[0].Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList();
-            var sql = "INSERT INTO " + table + " (" + string.Join(",", columns) + ") VALUES (" + string.Join(",", columns.Select((c, i) => "@P" + i)) + ")";
             using (var conn = new SqlConnection(ConfigurationHelper.getParams("connectionTo")))
             {
                 conn.Open();
                 foreach (DataRow row in ds.Tables[0].Rows)
                 {
+                    var columns = ds.Tables[0].Columns.Cast<DataColumn>().Where(c => row[c] != DBNull.Value).Select(c => c.ColumnName).ToList();
+                    var sql = "INSERT INTO " + table + " (" + string.Join(",", columns) + ") VALUES (" + string.Join(",", columns.Select((c, i) => "@P" + i)) + ")";
                     using (var cmd = new SqlCommand(sql, conn))
                     {
                         for (int i = 0; i < columns.Count; i++)
