@@ -1,0 +1,71 @@
+using System;
+using System.Web.Mvc;
+using AlbeDex.SPID;
+using iscrizioniNetMvc.DB;
+using iscrizioniNetMvc.Models;
+using iscrizioniNetMvc.Utility;
+using School.Net.DB;
+using DBTabellaSistema = School.Net.DB.DBTabellaSistema;
+
+namespace iscrizioniNetMvc.Controllers
+{
+    public class LoginController : Controller
+    {
+        public ActionResult Login()
+        {
+            return View(new LoginModels { messaggio = "" });
+        }
+
+        // userName = codice fiscale dell'alunno; password vuota per una nuova iscrizione
+        [HttpPost]
+        public ActionResult Login(LoginModels model)
+        {
+            string codiceFiscale = (model.userName ?? "").Trim().ToUpper();
+            if (codiceFiscale == "")
+                return RedirectToAction("Login2", new { messaggio = "Inserire il codice fiscale dell'alunno." });
+
+            string attivaPasswordSuPagante = DBTabellaSistema.GetDatoByClasse("ATTIVA_PASSWORD_SU_PAGANTE").ToString().Trim();
+            LoginModels login;
+            if (Session["SPID_SAMLResponse"] != null)
+                login = DBSNLogin.getLoginSnIscrizioniSPID(codiceFiscale, attivaPasswordSuPagante, true);
+            else if (string.IsNullOrEmpty(model.password))
+                login = DBSNLogin.ispresenteInIscrizioni(codiceFiscale) ? null : new LoginModels { userName = "" };
+            else
+            {
+                login = attivaPasswordSuPagante == "1" ? DBSNLogin.getLoginSnIscrizioniPasswordSuPagante(codiceFiscale, model.password) : DBSNLogin.getLoginSnIscrizioniPassword(codiceFiscale, model.password);
+                if (login != null && login.userName == "")
+                    login = null;
+            }
+
+            if (login == null)
+                return RedirectToAction("Login2", new { messaggio = "Codice fiscale o password non corretti." });
+            if (login.blocca == "1")
+                return RedirectToAction("Login2", new { messaggio = "Accesso bloccato, contattare il gestore del servizio." });
+            if (login.userName == "")
+                return RedirectToAction("Contenuto2", "Contenuto", new { codiceFiscale = codiceFiscale, nuovoUtente = "true", hash = GenericHelper.GetMd5Hash(codiceFiscale + "&" + ConfigurationHelper.ChiaveSegreta) });
+
+            string hash = GenericHelper.GetMd5Hash(codiceFiscale + "&" + Encoder.EncodeBase64(login.password) + "&" + ConfigurationHelper.ChiaveSegreta);
+            return RedirectToAction("Contenuto2", "Contenuto", new { codiceFiscale = codiceFiscale, nuovoUtente = "false", hash = hash });
+        }
+
+        // ritorno dal provider SPID con la SAMLResponse (base64) del genitore autenticato
+        [HttpPost]
+        public ActionResult SPID(string SAMLResponse)
+        {
+            var risposta = new AuthResponse();
+            risposta.Deserialize(System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(SAMLResponse)));
+            if (string.IsNullOrEmpty(risposta.User.FiscalNumber))
+                return RedirectToAction("Login2", new { messaggio = "Autenticazione SPID non riuscita." });
+            Session["SPID_SAMLResponse"] = SAMLResponse;
+            Session["CODICE_FISCALE_SCELTA_PAGANTE"] = risposta.User.FiscalNumber.Contains("-") ? risposta.User.FiscalNumber.Split('-')[1].Trim() : risposta.User.FiscalNumber;
+            if (DBTabellaPDND.GetDatoByClasse("ANPR.AttivaIscrizioniDaANPR").ToString() == "1")
+                return RedirectToAction("SceltaAlunno", "ANPR");
+            return RedirectToAction("Login");
+        }
+
+        public ActionResult Login2(string messaggio)
+        {
+            return View(new LoginModels { messaggio = messaggio, visualizzaMessaggio = true });
+        }
+    }
+}

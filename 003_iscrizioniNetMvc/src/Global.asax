@@ -1,0 +1,1 @@
+<%@ Application Inherits="iscrizioniNetMvc.MvcApplication" Language="C#" %>

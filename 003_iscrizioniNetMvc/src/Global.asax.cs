@@ -1,0 +1,37 @@
+using System.Web;
+using System.Web.Mvc;
+using System.Web.Mvc.Async;
+using System.Web.Routing;
+using iscrizioniNetMvc.Common;
+
+namespace iscrizioniNetMvc
+{
+    public class MvcApplication : HttpApplication
+    {
+        protected void Application_Start()
+        {
+            AreaRegistration.RegisterAllAreas();
+            GlobalFilters.Filters.Add(new HandleErrorAttribute());
+
+            RouteTable.Routes.IgnoreRoute("{resource}.axd/{*pathInfo}");
+            RouteTable.Routes.MapRoute("Default", "{controller}/{action}/{id}", new { controller = "Login", action = "Login", id = UrlParameter.Optional });
+
+            ViewEngines.Engines.Clear();
+            ViewEngines.Engines.Add(new ThemeViewEngine());
+
+            var invoker = new ContextActionInvoker();
+            DependencyResolver.SetResolver(t => t == typeof(IAsyncActionInvoker) || t == typeof(IActionInvoker) ? invoker : null, t => new object[0]);
+        }
+    }
+
+    // Mono's System.Web loses HttpContext.Current after an await in an async action; the result (view lookup) needs it back.
+    public class ContextActionInvoker : AsyncControllerActionInvoker
+    {
+        protected override void InvokeActionResult(ControllerContext controllerContext, ActionResult actionResult)
+        {
+            if (HttpContext.Current == null)
+                HttpContext.Current = controllerContext.HttpContext.ApplicationInstance.Context;
+            base.InvokeActionResult(controllerContext, actionResult);
+        }
+    }
+}
