@@ -62,8 +62,8 @@ namespace AlbeDex.Web.ANPR.Utilities
                     webRequest.ContentLength = 0;
                 }
 
-                HttpWebResponse response = (HttpWebResponse)webRequest.GetResponse();
-                StreamReader sr = new StreamReader(response.GetResponseStream());
+                using (HttpWebResponse response = (HttpWebResponse)webRequest.GetResponse())
+                using (StreamReader sr = new StreamReader(response.GetResponseStream()))
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
                     return new ResultPOST { Result = sr.ReadToEnd(), DescrizioneEsito = String.Empty, Esito = true };
