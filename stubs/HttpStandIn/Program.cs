@@ -9,5 +9,7 @@ var app = builder.Build();
 var data = Path.Combine(AppContext.BaseDirectory, "data");
 
 app.MapGet("/", () => "stand-in");
+Anpr.Map(app, data);
+Survey.Map(app, data);
 
 app.Run();
