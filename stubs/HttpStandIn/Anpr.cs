@@ -87,18 +87,22 @@ static class Anpr
             var persona = famiglia.Componenti.FirstOrDefault(c => string.Equals(c.CodiceFiscale, codiceFiscale, StringComparison.OrdinalIgnoreCase));
             if (persona != null)
             {
-                return Results.Json(reply(famiglia, persona));
+                return Json(reply(famiglia, persona), StatusCodes.Status200OK);
             }
         }
         return Error(StatusCodes.Status404NotFound, "CF", "Nessun soggetto trovato per il codice fiscale " + codiceFiscale);
     }
 
-    static IResult Error(int status, string codice, string testo) => Results.Json(new
+    static IResult Error(int status, string codice, string testo) => Json(new
     {
         listaErrori = new[] { new { codiceErroreAnomalia = codice, tipoErroreAnomalia = "E", testoErroreAnomalia = testo } },
         Esito = false,
         DescrizioneEsito = testo,
-    }, statusCode: status);
+    }, status);
+
+    // written whole, with its Content-Length, as the proxy answers
+    static IResult Json(object body, int status) =>
+        Results.Text(JsonSerializer.Serialize(body, JsonSerializerOptions.Web), "application/json", statusCode: status);
 
     // user|password|random, encrypted as CryptographyHelper.Encrypt128 does
     static bool Authenticated(Dati dati, string? authentication)
