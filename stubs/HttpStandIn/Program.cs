@@ -11,5 +11,7 @@ var data = Path.Combine(AppContext.BaseDirectory, "data");
 app.MapGet("/", () => "stand-in");
 Pdnd.Map(app, data);
 Inps.Map(app, data);
+Anpr.Map(app, data);
+Survey.Map(app, data);
 
 app.Run();
