@@ -53,6 +53,7 @@ namespace SolmeLor.ReportBuilder
             var outputStream = new System.IO.MemoryStream();
             document.Save(outputStream, FormatType.Docx);
             document.Close();
+            outputStream.Position = 0;
             return outputStream;
         }
 

@@ -74,7 +74,7 @@ namespace SolmeLor.ReportBuilder
 
             foreach (CellValue cell in content)
             {
-                IRange newcell = sheet.Range[$"{ColumnName.GetSingleColumnName(cell.Column)}{cell.Row + rowOffset}"];
+                IRange newcell = sheet.Range[$"{ColumnName.GetColumnName(cell.Column)}{cell.Row + rowOffset}"];
                 cell.FormatCell(newcell);
             }
 

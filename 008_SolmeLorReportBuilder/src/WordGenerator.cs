@@ -40,7 +40,7 @@ namespace SolmeLor.ReportBuilder
                 string stringPage = page.ExtractText();
                 page.ExtractImages();
 
-                if (stringPage == null)
+                if (string.IsNullOrWhiteSpace(stringPage))
                 {
                     pagesToRemove.Add(page);
                 }
@@ -65,6 +65,7 @@ namespace SolmeLor.ReportBuilder
             MemoryStream result = new MemoryStream();
 
             document.Save(result, FormatType.Docx);
+            result.Position = 0;
 
             return result;
         }
@@ -76,6 +77,7 @@ namespace SolmeLor.ReportBuilder
             MemoryStream result = new MemoryStream();
 
             document.Save(result, FormatType.Docx);
+            result.Position = 0;
 
             return result;
         }
@@ -349,6 +351,7 @@ namespace SolmeLor.ReportBuilder
             MemoryStream result = new MemoryStream();
 
             document.Save(result, FormatType.Docx);
+            result.Position = 0;
 
             return result;
         }
@@ -377,6 +380,7 @@ namespace SolmeLor.ReportBuilder
             MemoryStream result = new MemoryStream();
 
             document.Save(result, FormatType.Docx);
+            result.Position = 0;
 
             return result;
         }
@@ -388,6 +392,7 @@ namespace SolmeLor.ReportBuilder
             MemoryStream result = new MemoryStream();
 
             document.Save(result, FormatType.Docx);
+            result.Position = 0;
 
             return result;
         }

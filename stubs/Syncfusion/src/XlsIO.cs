@@ -164,7 +164,10 @@ namespace Syncfusion.XlsIO
 
         public double Number
         {
-            set { inner.Value = value; }
+            set
+            {
+                foreach (var cell in inner.Cells()) cell.SetValue(value);
+            }
         }
 
         public IStyle CellStyle => new Style(inner.Style);
