@@ -20,7 +20,7 @@ namespace Syncfusion.DocToPDFConverter
                 var docx = Path.Combine(folder, "document.docx");
                 document.Save(docx, FormatType.Docx);
                 var start = new ProcessStartInfo("soffice",
-                    $"-env:UserInstallation=file://{folder}/profile --headless --convert-to pdf --outdir \"{folder}\" \"{docx}\"")
+                    $"-env:UserInstallation={new Uri(Path.Combine(folder, "profile")).AbsoluteUri} --headless --convert-to pdf --outdir \"{folder}\" \"{docx}\"")
                 {
                     UseShellExecute = false,
                     RedirectStandardOutput = true,
