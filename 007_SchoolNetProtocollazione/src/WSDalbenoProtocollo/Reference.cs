@@ -1,3 +1,4 @@
+using School.Net.Protocollazione.Providers.Dalbeno;
 namespace School.Net.Protocollazione.WSDalbenoProtocollo {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
     [System.SerializableAttribute()]

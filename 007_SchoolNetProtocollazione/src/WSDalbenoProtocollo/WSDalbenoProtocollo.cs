@@ -1,3 +1,4 @@
+using School.Net.Protocollazione.Providers.Dalbeno;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;

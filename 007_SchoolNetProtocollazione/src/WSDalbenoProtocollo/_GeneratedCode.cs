@@ -1,3 +1,4 @@
+using School.Net.Protocollazione.Providers.Dalbeno;
 namespace School.Net.Protocollazione.WSDalbenoProtocollo {
     
     
@@ -411,6 +412,7 @@ namespace School.Net.Protocollazione.WSDalbenoProtocollo {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://dalbeno.it/protocollo/schemixsd/inserisciProtocollo")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://dalbeno.it/protocollo/schemixsd/inserisciProtocollo", IsNullable=false)]
     public partial class InserimentoProtocolloResponse {
         
         private object[] itemsField;

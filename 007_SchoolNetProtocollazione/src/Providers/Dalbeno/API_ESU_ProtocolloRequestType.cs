@@ -1,3 +1,4 @@
+using School.Net.Protocollazione.WSDalbenoProtocollo;
 using System;
 using System.Xml.Serialization;
 

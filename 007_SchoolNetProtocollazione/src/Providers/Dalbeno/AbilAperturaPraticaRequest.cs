@@ -1,3 +1,4 @@
+using School.Net.Protocollazione.WSDalbenoProtocollo;
 using System.Xml.Serialization;
 
 namespace School.Net.Protocollazione.Providers.Dalbeno

@@ -1,3 +1,4 @@
+using School.Net.Protocollazione.WSDalbenoProtocollo;
 namespace School.Net.Protocollazione.Providers.Dalbeno
 {
     using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using School.Net.Protocollazione.WSDalbenoProtocollo;
 namespace School.Net.Protocollazione.Providers.Dalbeno
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 using System;
 using System.Linq;
-using School.Net.Protocollazione.WSDalbenoAnagrafica;
+using School.Net.Protocollazione.WSDalbenoProtocollo;
 using School.Net.Protocollazione.WSDalbenoFileTransfer;
-using School.Net.Protocollazione.WSDalbenoProvider;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -385,7 +384,7 @@ namespace School.Net.Protocollazione.Providers.Dalbeno
 
                 var payload = sbPayloadProtocollazione.ToString();
 
-                using (System.IO.StreamWriter file = new System.IO.StreamWriter(@"c:\inetpub\wwwroot\LogDalbeno.txt", true))
+                using (System.IO.StreamWriter file = new System.IO.StreamWriter(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LogDalbeno.txt"), true))
                 {
                     file.WriteLine(payload);
                 }
@@ -406,7 +405,7 @@ namespace School.Net.Protocollazione.Providers.Dalbeno
                         List<string> list = new List<string>();
                         content = sr.ReadToEnd();
 
-                        using (System.IO.StreamWriter file = new System.IO.StreamWriter(@"c:\inetpub\wwwroot\LogDalbeno.txt", true))
+                        using (System.IO.StreamWriter file = new System.IO.StreamWriter(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LogDalbeno.txt"), true))
                         {
                             file.WriteLine(content);
                         }
@@ -426,7 +425,7 @@ namespace School.Net.Protocollazione.Providers.Dalbeno
 
             catch (Exception ex)
             {
-                using (System.IO.StreamWriter file = new System.IO.StreamWriter(@"c:\inetpub\wwwroot\LogDalbeno.txt", true))
+                using (System.IO.StreamWriter file = new System.IO.StreamWriter(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LogDalbeno.txt"), true))
                 {
                     file.WriteLine(ex.ToString());
 
@@ -473,7 +472,7 @@ namespace School.Net.Protocollazione.Providers.Dalbeno
                 fileTransferService ws = new fileTransferService();
                 ws.Url = this.configurazioneProtocollo.UrlWs + "/services/filetransfer/v1";
                 UploadFileResponse risposta = ws.uploadFile(request2);
-                response = risposta.Item.ToString();
+                response = ((UploadedFileType)risposta.Item).idFile;
             }
             catch (WebException ex)
             {
