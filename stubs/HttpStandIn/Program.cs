@@ -9,5 +9,9 @@ var app = builder.Build();
 var data = Path.Combine(AppContext.BaseDirectory, "data");
 
 app.MapGet("/", () => "stand-in");
+ProtocolloDalbeno.Map(app, data);
+ProtocolloDatagraph.Map(app, data);
+ProtocolloHalley.Map(app, data);
+ProtocolloVelnetec.Map(app, data);
 
 app.Run();
