@@ -66,6 +66,8 @@ public class ProtocolRegister
         }
     }
 
+    public string? FindCorrespondent(string key) { lock (gate) return correspondents.TryGetValue(key, out var d) ? d : null; }
+
     // null when a document id is unknown
     public Entry? Register(string subject, IEnumerable<string> documentIds, IEnumerable<string> correspondentNames)
     {

@@ -1,6 +1,7 @@
 // Stand-in for the Dalbeno protocol server: SOAP 1.1 under {UrlWs}/services/protocollo/v1/<op>
 // (predisponiAnagrafica, inserisciProtocollo) and the file transfer under {UrlWs}/services/filetransfer/v1
-// (uploadFile). Users are known by code only; documents must be uploaded before they are protocolled.
+// (uploadFile); interrogaAnagrafica and nuovaAnagrafica read and add correspondents. Users are known by code
+// only; documents must be uploaded before they are protocolled.
 using System.Security;
 using System.Xml.Linq;
 
@@ -33,6 +34,33 @@ public static class ProtocolloDalbeno
             var desc = register.Correspondent(cf, ProtocolRegister.Value(body, "cognome") + " " + ProtocolRegister.Value(body, "nome") + " - " + cf);
             return ProtocolRegister.Soap(open + " esito=\"true\" anagraficheTrovate=\"1\"><ns8:anagrafica><ns9:codAna>" + SecurityElement.Escape(cf)
                 + "</ns9:codAna><ns9:descAna>" + SecurityElement.Escape(desc) + "</ns9:descAna></ns8:anagrafica></ns8:PredisponiAnagraficaResponse>");
+        });
+
+        app.MapPost("/dalbeno/services/protocollo/v1/interrogaAnagrafica", async (HttpRequest request) =>
+        {
+            var body = await ProtocolRegister.ReadBody(request);
+            const string open = "<ns27:InterrogaAnagraficaResponse xmlns:ns27=\"" + Ns + "interrogaAnagrafica\" xmlns:ns9=\"" + Ns + "tipiAnagrafica\" xmlns=\"" + Ns + "tipiGenerali\"";
+            const string close = "</ns27:InterrogaAnagraficaResponse>";
+            if (!register.Login(User(body)))
+                return ProtocolRegister.Soap(open + " esito=\"false\">" + Error("utente sconosciuto", "ns27") + close);
+            var cf = ProtocolRegister.Value(body, "codfis") ?? "";
+            var desc = register.FindCorrespondent(cf);
+            return ProtocolRegister.Soap(open + " esito=\"true\">" + (desc == null ? "" : "<ns27:anagrafica><ns9:codAna>" + SecurityElement.Escape(cf)
+                + "</ns9:codAna><ns9:descAna>" + SecurityElement.Escape(desc) + "</ns9:descAna></ns27:anagrafica>") + close);
+        });
+
+        app.MapPost("/dalbeno/services/protocollo/v1/nuovaAnagrafica", async (HttpRequest request) =>
+        {
+            var body = await ProtocolRegister.ReadBody(request);
+            const string open = "<ns20:NuovaAnagraficaResponse xmlns:ns20=\"" + Ns + "nuovaAnagrafica\" xmlns=\"" + Ns + "tipiGenerali\"";
+            const string close = "</ns20:NuovaAnagraficaResponse>";
+            var cf = ProtocolRegister.Value(body, "codfis") ?? "";
+            if (!register.Login(User(body)))
+                return ProtocolRegister.Soap(open + " esito=\"false\">" + Error("utente sconosciuto", "ns20") + close);
+            if (register.FindCorrespondent(cf) != null)
+                return ProtocolRegister.Soap(open + " esito=\"false\">" + Error("anagrafica gia' presente", "ns20") + close);
+            register.Correspondent(cf, ProtocolRegister.Value(body, "descAna") ?? "");
+            return ProtocolRegister.Soap(open + " esito=\"true\">" + close);
         });
 
         app.MapPost("/dalbeno/services/protocollo/v1/inserisciProtocollo", async (HttpRequest request) =>
