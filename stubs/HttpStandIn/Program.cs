@@ -13,5 +13,9 @@ Pdnd.Map(app, data);
 Inps.Map(app, data);
 Anpr.Map(app, data);
 Survey.Map(app, data);
+ProtocolloDalbeno.Map(app, data);
+ProtocolloDatagraph.Map(app, data);
+ProtocolloHalley.Map(app, data);
+ProtocolloVelnetec.Map(app, data);
 
 app.Run();
