@@ -8,6 +8,6 @@ namespace iscrizioniNetMvc.Tests
         public static string HttpPort => Environment.GetEnvironmentVariable("STANDIN_HTTP_PORT") ?? "5080";
         public static string SqlPort => Environment.GetEnvironmentVariable("STANDIN_SQL_PORT") ?? "14330";
         public static string Http => "http://127.0.0.1:" + HttpPort + "/";
-        public static string SqlConnectionString => "Data Source=127.0.0.1," + SqlPort + ";Initial Catalog=iscrizioni;User ID=sa;Password=sa;";
+        public static string SqlConnectionString => "Data Source=127.0.0.1," + SqlPort + ";Initial Catalog=iscrizioni;User ID=sa;Password=sa;Current Language=Italian;";
     }
 }
