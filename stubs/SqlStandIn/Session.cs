@@ -267,9 +267,36 @@ public sealed class Session
             Database.DefineProcedure(sql, _db);
             return true;
         }
-        var statements = TSql.SplitStatements(all);
-        foreach (var tokens in statements)
+        if (all.Any(x => x.Is("IF")))
         {
+            int pos = 0;
+            return RunBlock(TSql.ParseBlock(all, ref pos, false), bag, doneToken);
+        }
+        return RunBlock(TSql.SplitStatements(all).Select(x => new Node { Tokens = x }).ToList(), bag, doneToken);
+    }
+
+    private bool RunBlock(List<Node> nodes, Dictionary<string, object> bag, byte doneToken)
+    {
+        foreach (var node in nodes)
+        {
+            if (node.Condition != null)
+            {
+                bool holds;
+                try
+                {
+                    holds = Condition(node.Condition, bag);
+                }
+                catch (SqlError e) { ReportError(e.Number, e.Message, doneToken); return false; }
+                catch (SqliteException e)
+                {
+                    var (number, message) = Database.Translate(e);
+                    ReportError(number, message, doneToken);
+                    return false;
+                }
+                if (!RunBlock(holds ? node.Then : node.Else, bag, doneToken)) return false;
+                continue;
+            }
+            var tokens = node.Tokens;
             try
             {
                 ExecuteStatement(tokens, bag, doneToken);
@@ -284,6 +311,28 @@ public sealed class Session
             }
         }
         return true;
+    }
+
+    // IF condition: SELECT CASE WHEN condition THEN 1 ELSE 0 END
+    private bool Condition(List<Tok> condition, Dictionary<string, object> bag)
+    {
+        var tokens = new List<Tok> { new Tok(TK.Word, "SELECT"), new Tok(TK.Word, "CASE"), new Tok(TK.Word, "WHEN") };
+        tokens.AddRange(condition);
+        tokens.AddRange(new[] { new Tok(TK.Word, "THEN"), new Tok(TK.Num, "1"), new Tok(TK.Word, "ELSE"), new Tok(TK.Num, "0"), new Tok(TK.Word, "END") });
+        var st = TSql.Rewrite(tokens, this);
+        using var cmd = _db.CreateCommand();
+        cmd.CommandText = st.Sql;
+        Bind(cmd, st, bag);
+        return Convert.ToInt64(cmd.ExecuteScalar()) == 1;
+    }
+
+    private static void Bind(SqliteCommand cmd, Statement st, Dictionary<string, object> bag)
+    {
+        foreach (var v in st.Tokens.Where(x => x.K == TK.Var && !x.T.StartsWith("@@")).Select(x => x.T).Distinct())
+        {
+            if (!bag.TryGetValue(v, out var value)) throw new SqlError(137, "Must declare the scalar variable \"" + v + "\".");
+            cmd.Parameters.AddWithValue(v, Values.ToSqlite(value));
+        }
     }
 
     private void ExecuteStatement(List<Tok> tokens, Dictionary<string, object> bag, byte doneToken)
@@ -307,11 +356,7 @@ public sealed class Session
         if (first.Is("CREATE") || first.Is("DROP") || first.Is("ALTER")) _columns.Clear();
         using var cmd = _db.CreateCommand();
         cmd.CommandText = st.Sql;
-        foreach (var v in st.Tokens.Where(x => x.K == TK.Var && !x.T.StartsWith("@@")).Select(x => x.T).Distinct())
-        {
-            if (!bag.TryGetValue(v, out var value)) throw new SqlError(137, "Must declare the scalar variable \"" + v + "\".");
-            cmd.Parameters.AddWithValue(v, Values.ToSqlite(value));
-        }
+        Bind(cmd, st, bag);
         int curCmd = first.Is("SELECT") ? 0xC1 : first.Is("INSERT") ? 0xC3 : first.Is("DELETE") ? 0xC4 : first.Is("UPDATE") ? 0xC5 : 0;
         using var reader = cmd.ExecuteReader();
         if (reader.FieldCount == 0)

@@ -18,6 +18,15 @@ public sealed class Tok
     public override string ToString() => T;
 }
 
+// A statement of a batch, or IF condition with its two branches.
+public sealed class Node
+{
+    public List<Tok> Tokens;
+    public List<Tok> Condition;
+    public List<Node> Then = new List<Node>();
+    public List<Node> Else = new List<Node>();
+}
+
 // One statement of a batch, as SQLite text, with the type hints of its result columns.
 public sealed class Statement
 {
@@ -173,6 +182,89 @@ public static class TSql
         return result;
     }
 
+    // Statements and IF … [BEGIN … END] [ELSE …] of a batch, up to the END of the block (or the end of the batch).
+    public static List<Node> ParseBlock(List<Tok> t, ref int pos, bool inBlock)
+    {
+        var nodes = new List<Node>();
+        while (pos < t.Count)
+        {
+            var k = t[pos];
+            if (k.T == ";") { pos++; continue; }
+            if (inBlock && k.Is("END")) { pos++; break; }
+            if (k.Is("ELSE")) break;
+            nodes.Add(ParseOne(t, ref pos));
+        }
+        return nodes;
+    }
+
+    private static List<Node> Branch(List<Tok> t, ref int pos)
+    {
+        while (pos < t.Count && t[pos].T == ";") pos++;
+        if (pos < t.Count && t[pos].Is("BEGIN") && !(pos + 1 < t.Count && (t[pos + 1].Is("TRAN") || t[pos + 1].Is("TRANSACTION"))))
+        {
+            pos++;
+            return ParseBlock(t, ref pos, true);
+        }
+        return pos < t.Count ? new List<Node> { ParseOne(t, ref pos) } : new List<Node>();
+    }
+
+    private static Node ParseOne(List<Tok> t, ref int pos)
+    {
+        var node = new Node();
+        if (t[pos].Is("IF"))
+        {
+            pos++;
+            node.Condition = new List<Tok>();
+            int depth = 0;
+            while (pos < t.Count)
+            {
+                var k = t[pos];
+                if (depth == 0 && node.Condition.Count > 0 && k.K == TK.Word && (k.Is("BEGIN") || Starters.Any(x => k.Is(x)) || k.Is("IF"))) break;
+                if (k.T == "(") depth++;
+                if (k.T == ")") depth--;
+                node.Condition.Add(k);
+                pos++;
+            }
+            node.Then = Branch(t, ref pos);
+            while (pos < t.Count && t[pos].T == ";") pos++;
+            if (pos < t.Count && t[pos].Is("ELSE"))
+            {
+                pos++;
+                node.Else = Branch(t, ref pos);
+            }
+            return node;
+        }
+        if (t[pos].Is("BEGIN") && !(pos + 1 < t.Count && (t[pos + 1].Is("TRAN") || t[pos + 1].Is("TRANSACTION"))))
+        {
+            pos++;
+            node.Condition = new List<Tok> { new Tok(TK.Num, "1"), new Tok(TK.Op, "="), new Tok(TK.Num, "1") };
+            node.Then = ParseBlock(t, ref pos, true);
+            return node;
+        }
+        // one statement: up to ';', END/ELSE/IF or the start of the next statement
+        var cur = new List<Tok>();
+        int d = 0, cases = 0;
+        bool setSeen = false;
+        while (pos < t.Count)
+        {
+            var k = t[pos];
+            if (k.Is("CASE")) cases++;
+            else if (k.Is("END") && cases > 0) { cases--; cur.Add(k); pos++; continue; }
+            if (d == 0 && cur.Count > 0 && cases == 0)
+            {
+                if (k.T == ";" || k.Is("END") || k.Is("ELSE") || k.Is("IF")) break;
+                if (k.K == TK.Word && Starters.Any(x => k.Is(x)) && StartsNew(cur, k, setSeen)) break;
+            }
+            if (k.T == "(") d++;
+            if (k.T == ")") d--;
+            if (d == 0 && k.Is("SET")) setSeen = true;
+            cur.Add(k);
+            pos++;
+        }
+        node.Tokens = cur;
+        return node;
+    }
+
     private static bool StartsNew(List<Tok> cur, Tok t, bool setSeen)
     {
         var first = cur[0];
@@ -304,7 +396,8 @@ public static class TSql
             Literals(t, session.DayFirst);
         }
         if (t.Count > 0 && t[0].Is("UPDATE")) Update(t);
-        if (t.Count > 0 && t[0].Is("DELETE") && t.Count > 1 && !t[1].Is("FROM")) t.Insert(1, new Tok(TK.Word, "FROM"));
+        if (t.Count > 2 && t[0].Is("DELETE") && t[1].IsName && t[2].Is("FROM")) DeleteFrom(t);
+        else if (t.Count > 0 && t[0].Is("DELETE") && t.Count > 1 && !t[1].Is("FROM")) t.Insert(1, new Tok(TK.Word, "FROM"));
         if (t.Count > 2 && t[0].Is("INSERT"))
         {
             int p = t.FindIndex(x => x.T == "(");
@@ -413,6 +506,33 @@ public static class TSql
         }
     }
 
+    // DELETE alias FROM Table alias [JOIN …] [WHERE …]  ->  DELETE FROM Table WHERE rowid IN (SELECT alias.rowid FROM Table alias [JOIN …] [WHERE …])
+    private static void DeleteFrom(List<Tok> t)
+    {
+        string alias = t[1].Name;
+        string table = null;
+        for (int j = 3; j < t.Count; j++)
+        {
+            if (!t[j].IsName || !(t[j - 1].Is("FROM") || t[j - 1].Is("JOIN"))) continue;
+            int a = j + 1 < t.Count && t[j + 1].Is("AS") ? j + 2 : j + 1;
+            if (t[j].Name.Equals(alias, StringComparison.OrdinalIgnoreCase) || (a < t.Count && t[a].IsName && t[a].Name.Equals(alias, StringComparison.OrdinalIgnoreCase)))
+            {
+                table = t[j].T;
+                break;
+            }
+        }
+        if (table == null) return;
+        var n = new List<Tok>
+        {
+            new Tok(TK.Word, "DELETE"), new Tok(TK.Word, "FROM"), new Tok(TK.Word, table), new Tok(TK.Word, "WHERE"), new Tok(TK.Word, "rowid"),
+            new Tok(TK.Word, "IN"), new Tok(TK.Op, "("), new Tok(TK.Word, "SELECT"), new Tok(TK.Word, t[1].T), new Tok(TK.Op, "."), new Tok(TK.Word, "rowid")
+        };
+        n.AddRange(t.Skip(2));
+        n.Add(new Tok(TK.Op, ")"));
+        t.Clear();
+        t.AddRange(n);
+    }
+
     // UPDATE T SET T.c = … FROM T WHERE …  ->  UPDATE T SET c = … WHERE …
     private static void Update(List<Tok> t)
     {
@@ -441,6 +561,8 @@ public static class TSql
         if (fromPart.Count >= 2 && fromPart[0].IsName)
         {
             int a = fromPart[1].Is("AS") ? 2 : 1;
+            if (fromPart[0].Name.Equals(target, StringComparison.OrdinalIgnoreCase) && (fromPart[1].Is("INNER") || fromPart[1].Is("JOIN")))
+                a = 0; // UPDATE T SET … FROM T JOIN …
             if (a < fromPart.Count && fromPart[a].Name.Equals(target, StringComparison.OrdinalIgnoreCase) && a + 1 < fromPart.Count && (fromPart[a + 1].Is("INNER") || fromPart[a + 1].Is("JOIN")))
             {
                 var rest = fromPart.GetRange(a + 1, fromPart.Count - a - 1);
