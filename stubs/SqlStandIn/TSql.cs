@@ -392,6 +392,7 @@ public static class TSql
 
         if (!create)
         {
+            NestedJoins(t);
             Concatenation(t);
             Literals(t, session.DayFirst);
         }
@@ -409,6 +410,26 @@ public static class TSql
         var st = new Statement { Tokens = t, Sql = Join(t) };
         if (t.Count > 0 && t[0].Is("SELECT")) st.Hints = Hints(t, session);
         return st;
+    }
+
+    // A INNER JOIN B INNER JOIN C ON c1 ON c2  ->  A INNER JOIN B INNER JOIN C ON c1 AND c2 (same rows for inner joins)
+    private static void NestedJoins(List<Tok> t)
+    {
+        var clauseEnd = new[] { "JOIN", "WHERE", "GROUP", "ORDER", "HAVING", "UNION", "LIMIT", "INNER", "LEFT", "RIGHT", "CROSS", "FULL" };
+        int depth = 0;
+        bool inOn = false;
+        for (int j = 0; j < t.Count; j++)
+        {
+            if (t[j].T == "(") { depth++; continue; }
+            if (t[j].T == ")") { depth--; continue; }
+            if (depth != 0) continue;
+            if (t[j].Is("ON"))
+            {
+                if (inOn) t[j] = new Tok(TK.Word, "AND");
+                inOn = true;
+            }
+            else if (clauseEnd.Any(x => t[j].Is(x))) inOn = false;
+        }
     }
 
     private static bool IsCharCast(List<Tok> t, int open)
