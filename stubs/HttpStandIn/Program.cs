@@ -11,5 +11,6 @@ var data = Path.Combine(AppContext.BaseDirectory, "data");
 app.MapGet("/", () => "stand-in");
 Pdnd.Map(app, data);
 Inps.Map(app, data);
+RegioneVeneto.Map(app, data);
 
 app.Run();
