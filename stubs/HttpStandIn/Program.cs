@@ -17,5 +17,6 @@ ProtocolloDalbeno.Map(app, data);
 ProtocolloDatagraph.Map(app, data);
 ProtocolloHalley.Map(app, data);
 ProtocolloVelnetec.Map(app, data);
+RegioneVeneto.Map(app, data);
 
 app.Run();
