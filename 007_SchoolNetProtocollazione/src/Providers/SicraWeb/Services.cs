@@ -1,4 +1,5 @@
 using School.Net.Protocollazione.Providers.SicraWeb.Models;
+using InserisciProtocolloEAnagraficheStringResponse = School.Net.Protocollazione.Providers.SicraWeb.Models.InserisciProtocolloEAnagraficheStringResponse;
 using School.Net.Protocollazione.WS_SicraWeb;
 using System;
 using System.Collections.Generic;
