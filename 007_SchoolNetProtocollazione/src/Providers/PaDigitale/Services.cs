@@ -191,7 +191,7 @@ namespace School.Net.Protocollazione.Providers.PaDigitale
                     {
                         if (elencoDestinatari[i].utenti.Count > 0)
                         {
-                            for (var j = 0; j < elencoDestinatari[i].utenti.Count; i++)
+                            for (var j = 0; j < elencoDestinatari[i].utenti.Count; j++)
                             {
                                 if (elencoDestinatari[i].utenti[j].IndiceDestinatario == i)
                                 {

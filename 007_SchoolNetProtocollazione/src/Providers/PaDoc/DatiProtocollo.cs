@@ -1,7 +1,6 @@
 using System;
-using School.Net.Protocollazione.Helpers;
 using School.Net.Protocollazione.Providers.PaDoc.ModelRequest;
-using School.Net.Protocollazione.Providers.PaDoc.ModelResponse;
+using WServer = School.Net.Protocollazione.Providers.PaDoc.ModelResponse.WServer;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
@@ -9,7 +8,7 @@ using System.Net;
 using System.Xml;
 using System.Xml.Serialization;
 using School.Net.Protocollazione.Providers.PaDoc.Segnatura;
-using School.Net.Protocollazione.Providers.PaDoc.Update;
+using UpdateResponseDetails = School.Net.Protocollazione.Providers.PaDoc.Update.UpdateResponseDetails;
 using System.Text;
 
 namespace School.Net.Protocollazione.Providers.PaDoc
@@ -150,9 +149,9 @@ namespace School.Net.Protocollazione.Providers.PaDoc
                                 SequenceNumber = datiProtocollo.SequenceNumberPaDoc
                             }
                         }
-                    }
-                },
-                Doc = docList
+                    },
+                    Doc = docList
+                }
             };
             string xml = string.Empty;
 
@@ -246,9 +245,9 @@ namespace School.Net.Protocollazione.Providers.PaDoc
                                 SequenceNumber = datiProtocollo.SequenceNumberPaDoc
                             }
                         }
-                    }
-                },
-                Doc = docList
+                    },
+                    Doc = docList
+                }
             };
             string xml = string.Empty;
 
