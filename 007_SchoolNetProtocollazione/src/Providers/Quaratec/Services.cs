@@ -182,8 +182,8 @@ namespace School.Net.Protocollazione.Providers.Quaratec
                 assegnatari.Add(new DraraLorBLProtocolloModelsAssegnatario(
                     tipoAssegnatario: DraraLorBLProtocolloModelsAssegnatario.TipoAssegnatarioEnum.Individuo,
                     tipoAssegnazione: DraraLorBLProtocolloModelsAssegnatario.TipoAssegnazioneEnum.Competenza,
-                    codiceLivelloOrganigramma: codiceLivelloOrganigramma,
-                    idIndividuo: idIndividuo
+                    codiceLivelloOrganigrammaAssegnatario: codiceLivelloOrganigramma,
+                    idIndividuoAssegnatario: idIndividuo
                     ));
             }
             else
@@ -191,8 +191,8 @@ namespace School.Net.Protocollazione.Providers.Quaratec
                 assegnatari.Add(new DraraLorBLProtocolloModelsAssegnatario(
                     tipoAssegnatario: DraraLorBLProtocolloModelsAssegnatario.TipoAssegnatarioEnum.LivelloOrganigramma,
                     tipoAssegnazione: DraraLorBLProtocolloModelsAssegnatario.TipoAssegnazioneEnum.Competenza,
-                    codiceLivelloOrganigramma: codiceLivelloOrganigramma,
-                    idIndividuo: null
+                    codiceLivelloOrganigrammaAssegnatario: codiceLivelloOrganigramma,
+                    idIndividuoAssegnatario: null
                     ));
             }
             return assegnatari;
@@ -207,8 +207,8 @@ namespace School.Net.Protocollazione.Providers.Quaratec
                 assegnatari.Add(new DraraLorWebWebApiProtocolloModelsAssegnatarioWS(
                     tipoAssegnatario: DraraLorWebWebApiProtocolloModelsAssegnatarioWS.TipoAssegnatarioEnum.Livello,
                     tipoAssegnazione: DraraLorWebWebApiProtocolloModelsAssegnatarioWS.TipoAssegnazioneEnum.Competenza,
-                    codiceLivelloOrganigramma: codiceLivelloOrganigramma,
-                    idIndividuo: null
+                    codiceLivelloOrganigrammaAssegnatario: codiceLivelloOrganigramma,
+                    idIndividuoAssegnatario: null
                 ));
             }
             else
@@ -216,8 +216,8 @@ namespace School.Net.Protocollazione.Providers.Quaratec
                 assegnatari.Add(new DraraLorWebWebApiProtocolloModelsAssegnatarioWS(
                     tipoAssegnatario: DraraLorWebWebApiProtocolloModelsAssegnatarioWS.TipoAssegnatarioEnum.Livello,
                     tipoAssegnazione: DraraLorWebWebApiProtocolloModelsAssegnatarioWS.TipoAssegnazioneEnum.Competenza,
-                    codiceLivelloOrganigramma: codiceLivelloOrganigramma,
-                    idIndividuo: null
+                    codiceLivelloOrganigrammaAssegnatario: codiceLivelloOrganigramma,
+                    idIndividuoAssegnatario: null
                 ));
             }
             return assegnatari;
