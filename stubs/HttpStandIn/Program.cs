@@ -9,5 +9,11 @@ var app = builder.Build();
 var data = Path.Combine(AppContext.BaseDirectory, "data");
 
 app.MapGet("/", () => "stand-in");
+HyperSicServer.Map(app, data);
+KibernetesServer.Map(app, data);
+SicraWebServer.Map(app, data);
+QuaratecServer.Map(app, data);
+PaDigitaleServer.Map(app, data);
+PaDocServer.Map(app, data);
 
 app.Run();
