@@ -92,12 +92,11 @@ public static class HyperSicServer
     // <Op>Response/<Op>Result holding the DataSet as .NET serialises it: its schema, then its diffgram.
     static IResult Answer(XElement op, DataSet ds)
     {
-        var result = new XElement(Ns + (op.Name.LocalName + "Result"));
-        using (var writer = result.CreateWriter())
-        {
-            ds.WriteXmlSchema(writer);
-            ds.WriteXml(writer, XmlWriteMode.DiffGram);
-        }
+        var schema = new StringWriter();
+        var diffgram = new StringWriter();
+        ds.WriteXmlSchema(schema);
+        ds.WriteXml(diffgram, XmlWriteMode.DiffGram);
+        var result = new XElement(Ns + (op.Name.LocalName + "Result"), XElement.Parse(schema.ToString()), XElement.Parse(diffgram.ToString()));
         return Soap11.Reply(new XElement(Ns + (op.Name.LocalName + "Response"), result));
     }
 

@@ -2,11 +2,10 @@ namespace School.Net.Protocollazione.WS_HyperSIC {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
-    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://services.apsystems.it/")]
-    public partial class AuthenticationDetails : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class AuthenticationDetails {
         
         private string userNameField;
         
@@ -19,7 +18,6 @@ namespace School.Net.Protocollazione.WS_HyperSIC {
             }
             set {
                 this.userNameField = value;
-                this.RaisePropertyChanged("UserName");
             }
         }
         
@@ -30,16 +28,6 @@ namespace School.Net.Protocollazione.WS_HyperSIC {
             }
             set {
                 this.passwordField = value;
-                this.RaisePropertyChanged("Password");
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
