@@ -9,11 +9,15 @@ var app = builder.Build();
 var data = Path.Combine(AppContext.BaseDirectory, "data");
 
 app.MapGet("/", () => "stand-in");
-HyperSicServer.Map(app, data);
-KibernetesServer.Map(app, data);
-SicraWebServer.Map(app, data);
-QuaratecServer.Map(app, data);
-PaDigitaleServer.Map(app, data);
-PaDocServer.Map(app, data);
+ProtocolloDalbeno.Map(app, data);
+ProtocolloDatagraph.Map(app, data);
+ProtocolloHalley.Map(app, data);
+ProtocolloVelnetec.Map(app, data);
+ProtocolloHyperSIC.Map(app, data);
+ProtocolloKibernetes.Map(app, data);
+ProtocolloSicraWeb.Map(app, data);
+ProtocolloQuaratec.Map(app, data);
+ProtocolloPaDigitale.Map(app, data);
+ProtocolloPaDoc.Map(app, data);
 
 app.Run();

@@ -182,8 +182,9 @@ namespace iscrizioniNetMvc.Tests.Protocollo
 
         // -- PaDoc
 
-        static PaDoc.Services PaDocServices() =>
-            new PaDoc.Services(Config("PaDoc", "", "", StandIns.Http + "padoc", "PG"));
+        static PaDoc.Services PaDocServices(string ufficio) =>
+            new PaDoc.Services(new ConfigurazioneProtocollo("PaDoc", "", "", "c_g224", "PG", "6.2", "UFF-SCUOLA", "3", ufficio,
+                StandIns.Http + "padoc", "ISCRIZIONE", "", ""));
 
         static PaDoc.DatiProtocollo DatiPaDoc(string update) =>
             new PaDoc.DatiProtocollo("Domanda di iscrizione", "iscrizioniNetMvc", null, update, update.Replace("update", "error"),
@@ -204,7 +205,7 @@ namespace iscrizioniNetMvc.Tests.Protocollo
                 listener.Start();
                 var callback = listener.GetContextAsync();
 
-                string answer = PaDocServices().Register(DatiPaDoc(update), null, new List<School.Net.Protocollazione.Providers.PaDoc.ModelRequest.Doc>());
+                string answer = PaDocServices("41").Register(DatiPaDoc(update), null, new List<School.Net.Protocollazione.Providers.PaDoc.ModelRequest.Doc>());
                 Assert.DoesNotContain("<error", answer);
 
                 Assert.Same(callback, await Task.WhenAny(callback, Task.Delay(10000)));
@@ -221,12 +222,12 @@ namespace iscrizioniNetMvc.Tests.Protocollo
         }
 
         [Fact]
-        public void PaDocAnswersErrorForUnknownRegister()
+        public void PaDocAnswersErrorForUnknownOffice()
         {
-            string answer = PaDocServices().Register(DatiPaDoc("http://127.0.0.1/padoc/update/"), null,
-                new List<School.Net.Protocollazione.Providers.PaDoc.ModelRequest.Doc>(), "XX");
+            string answer = PaDocServices("99").Register(DatiPaDoc("http://127.0.0.1/padoc/update/"), null,
+                new List<School.Net.Protocollazione.Providers.PaDoc.ModelRequest.Doc>());
 
-            Assert.Contains("<error code=\"badArgument\"", answer);
+            Assert.Contains("<error code=\"badOwner\"", answer);
         }
     }
 }

@@ -221,7 +221,7 @@ namespace School.Net.Protocollazione.WSKibernetes {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", Order=1)]
         public byte[] Contenuto {
             get {
                 return this.contenutoField;

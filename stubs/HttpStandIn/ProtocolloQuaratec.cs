@@ -1,32 +1,27 @@
-// Stands in for the Quaratec protocol REST API called by School.Net.Protocollazione.Providers.Quaratec: an OAuth
-// client-credentials token endpoint (client from data/protocol-servers.json) and the Bearer-protected
-// Protocollo/Protocolla and Protocollo/Protocollazione operations, filing in the shared ProtocolRegister.
+// Stand-in for the Quaratec protocol REST API: an OAuth client-credentials token endpoint (clients are the accounts)
+// and the Bearer-protected Protocollo/Protocolla and Protocollo/Protocollazione operations, which store the
+// attachments of the pratica and register it with its correspondent.
 using System.Text.Json.Nodes;
 
-public static class QuaratecServer
+public static class ProtocolloQuaratec
 {
-    static readonly HashSet<string> tokens = new();
-
     public static void Map(WebApplication app, string dataDir)
     {
+        var register = new ProtocolRegister(app, dataDir, "quaratec");
+
         app.MapPost("/quaratec/oauth2/token", async (HttpRequest request) =>
         {
             var form = await request.ReadFormAsync();
-            if (form["grant_type"] != "client_credentials"
-                || form["client_id"] != ProtocolRegister.Setting(dataDir, "Quaratec", "client_id")
-                || form["client_secret"] != ProtocolRegister.Setting(dataDir, "Quaratec", "client_secret"))
+            if (form["grant_type"] != "client_credentials" || !register.Login(form["client_id"].ToString(), form["client_secret"].ToString()))
                 return Results.Json(new { error = "invalid_client" }, statusCode: 401);
-            var token = Guid.NewGuid().ToString("N");
-            lock (tokens) tokens.Add(token);
+            var token = register.OpenSession(form["client_id"].ToString());
             return Results.Json(new { access_token = token, token_type = "Bearer", expires_in = 3600 });
         });
 
         app.MapPost("/quaratec/Protocollo/Protocollo/{operazione}", async (string operazione, HttpRequest request) =>
         {
             string auth = request.Headers.Authorization.ToString();
-            bool valid;
-            lock (tokens) valid = auth.StartsWith("Bearer ") && tokens.Contains(auth.Substring(7));
-            if (!valid)
+            if (!auth.StartsWith("Bearer ") || register.SessionUser(auth.Substring(7)) == null)
                 return Results.Json(new { resultDescription = "Token mancante o non valido" }, statusCode: 401);
 
             var body = JsonNode.Parse(await new StreamReader(request.Body).ReadToEndAsync())!.AsObject();
@@ -38,13 +33,15 @@ public static class QuaratecServer
             if (oggetto == "" || mittente == "")
                 return Results.Json(new { resultDescription = "Oggetto e corrispondente sono obbligatori" });
 
-            var entry = ProtocolRegister.Register("Quaratec", oggetto, mittente);
+            var ids = (pratica!["allegatiList"]?.AsArray() ?? new JsonArray()).Select(a => register.StoreDocument(
+                (string?)a?["nomeFile"] ?? "", Convert.FromBase64String((string?)a?["file"] ?? ""))).ToList();
+            var entry = register.Register(oggetto, ids, new[] { register.Correspondent((string?)corrispondente?["codiceFiscale"] ?? mittente, mittente) })!;
             if (operazione == "Protocolla")
             {
                 var result = (JsonObject)pratica!.DeepClone();
-                result["id"] = entry.Id;
-                result["numeroProtocollo"] = entry.Numero;
-                result["dataRegistrazione"] = entry.Data.ToString("s");
+                result["id"] = entry.Year * 1000000 + entry.Number;
+                result["numeroProtocollo"] = entry.Number;
+                result["dataRegistrazione"] = entry.Date.ToString("s");
                 return Results.Json(new JsonObject { ["resultDescription"] = "ok", ["result"] = result });
             }
             if (operazione == "Protocollazione")
@@ -53,13 +50,13 @@ public static class QuaratecServer
                     ["resultDescription"] = "ok",
                     ["result"] = new JsonObject
                     {
-                        ["numeroProtocollo"] = entry.Numero,
-                        ["dataRegistrazione"] = entry.Data.ToString("s"),
+                        ["numeroProtocollo"] = entry.Number,
+                        ["dataRegistrazione"] = entry.Date.ToString("s"),
                         ["codiceAoo"] = pratica!["idCodiceAOO"]?.DeepClone(),
                         ["idRegistro"] = body["idRegistro"]?.DeepClone(),
                         ["idAutore"] = body["idAutore"]?.DeepClone(),
                         ["codiceLivelloOrganigramma"] = body["codiceLivelloOrganigramma"]?.DeepClone(),
-                        ["idPratica"] = entry.Id
+                        ["idPratica"] = entry.Year * 1000000 + entry.Number
                     }
                 });
             return Results.NotFound();

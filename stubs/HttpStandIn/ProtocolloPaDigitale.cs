@@ -1,24 +1,27 @@
-// Stands in for the PaDigitale "xapirest" protocol server called by School.Net.Protocollazione.Providers.PaDigitale:
-// Basic authentication (challenge, then data/protocol-servers.json), GET getElencoCorrispondenti / insCorrispondente
-// on its own list of correspondents, multipart POST insProtocollo filing in the shared ProtocolRegister.
+// Stand-in for the PaDigitale "xapirest" protocol server: Basic authentication (401 challenge, then the accounts),
+// GET getElencoCorrispondenti / insCorrispondente on the server's correspondents (CodiceSoggetto), multipart POST
+// insProtocollo storing the files and registering the protocol with its correspondent.
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.WebUtilities;
 using Microsoft.Net.Http.Headers;
 
-public static class PaDigitaleServer
+public static class ProtocolloPaDigitale
 {
     record Corrispondente(string CodiceSoggetto, string TipoPersona, string Cognome, string Nome, string CodiceFiscale);
-    static readonly List<Corrispondente> corrispondenti = new();
 
     public static void Map(WebApplication app, string dataDir)
     {
+        var register = new ProtocolRegister(app, dataDir, "padigitale");
+        var corrispondenti = new List<Corrispondente>();
+
         app.MapMethods("/padigitale/xapirest", new[] { "GET", "POST" }, async (HttpRequest request, HttpResponse response) =>
         {
-            string expected = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(
-                ProtocolRegister.Setting(dataDir, "PaDigitale", "user") + ":" + ProtocolRegister.Setting(dataDir, "PaDigitale", "password")));
-            if (request.Headers.Authorization.ToString() != expected)
+            string[] credentials = request.Headers.Authorization.ToString().StartsWith("Basic ")
+                ? Encoding.UTF8.GetString(Convert.FromBase64String(request.Headers.Authorization.ToString().Substring(6))).Split(':', 2)
+                : new string[0];
+            if (credentials.Length != 2 || !register.Login(credentials[0], credentials[1]))
             {
                 response.Headers.WWWAuthenticate = "Basic realm=\"xapirest\"";
                 if (request.HasFormContentType) await request.Body.CopyToAsync(Stream.Null);
@@ -49,30 +52,32 @@ public static class PaDigitaleServer
                     var c = new Corrispondente((corrispondenti.Count + 1).ToString(), Q("PRCORE03_99991007_TipoPersona"),
                         Q("PRCORE03_99991007_Cognome"), Q("PRCORE03_99991007_Nome"), Q("PRCORE03_99991007_CodiceFiscale"));
                     corrispondenti.Add(c);
+                    register.Correspondent(c.CodiceFiscale, c.Cognome + " " + c.Nome);
                     return Xapirest(new XElement("insCorrispondente_Result", new XElement("RESULT", "S"), new XElement("CodiceSoggetto", c.CodiceSoggetto)));
                 }
             }
             if (req == "insProtocollo" && request.Method == "POST")
             {
                 var parts = await ReadMultipartAsync(request);
-                int allegati = parts.Count(p => p.FileName != null);
+                var files = parts.Where(p => p.FileName != null).ToList();
                 var codice = Q("PRCORE03_99991009_1_Corrispondente_CodiceSoggetto");
                 Corrispondente? mittente;
                 lock (corrispondenti) mittente = corrispondenti.FirstOrDefault(c => c.CodiceSoggetto == codice);
                 if (mittente == null || Q("PRCORE03_99991009_Oggetto") == "")
                     return Xapirest(new XElement("insProtocollo_Result", new XElement("RESULT", "Corrispondente inesistente o oggetto mancante")));
-                var entry = ProtocolRegister.Register("PaDigitale", Q("PRCORE03_99991009_Oggetto"), mittente.Cognome + " " + mittente.Nome);
+                var ids = files.Select(f => register.StoreDocument(Path.GetFileName(f.FileName!), f.Data)).ToList();
+                var entry = register.Register(Q("PRCORE03_99991009_Oggetto"), ids, new[] { register.Correspondent(mittente.CodiceFiscale, mittente.Cognome + " " + mittente.Nome) })!;
                 int.TryParse(Q("PRCORE03_99991009_IDAOO"), out int idAoo);
                 return Xapirest(new XElement("insProtocollo_Result",
                     new XElement("RESULT", "S"),
-                    new XElement("IdProto", entry.Id),
-                    new XElement("Anno", entry.Anno),
-                    new XElement("Numero", entry.Numero),
+                    new XElement("IdProto", entry.Year * 1000000 + entry.Number),
+                    new XElement("Anno", entry.Year),
+                    new XElement("Numero", entry.Number),
                     new XElement("Sezione", Q("PRCORE03_99991009_Sezione")),
-                    new XElement("DataProtocollo", entry.Data.ToString("dd/MM/yyyy")),
-                    new XElement("OraProtocollo", entry.Data.ToString("s")),
+                    new XElement("DataProtocollo", entry.Date.ToString("dd/MM/yyyy")),
+                    new XElement("OraProtocollo", entry.Date.ToString("s")),
                     new XElement("IdAOO", idAoo),
-                    new XElement("DenominazioneAOO", $"AOO {idAoo} ({allegati} allegati)")));
+                    new XElement("DenominazioneAOO", $"AOO {idAoo} ({files.Count} allegati)")));
             }
             return Xapirest(new XElement(req + "_Result", new XElement("RESULT", "Richiesta non gestita")));
         });

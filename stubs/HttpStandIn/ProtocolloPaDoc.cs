@@ -1,25 +1,25 @@
-// Stands in for the PaDoc document server called by School.Net.Protocollazione.Providers.PaDoc: POST
-// /?verb=register&regtype=<register> with the base64 desktop_assignment in form field xmlmetadata. Registers known
-// from data/protocol-servers.json; the filing goes to the shared ProtocolRegister, and the registration (segnatura
-// with NumeroRegistrazione / DataRegistrazione) is then posted, base64 in form field xmlmetadata, to the
-// external_action_uri/update of the assignment, as PaDoc calls back the registering application.
+// Stand-in for the PaDoc document server: POST /?verb=register&regtype=<register> with the base64
+// desktop_assignment in form field xmlmetadata. The owner office must be an account (PaDoc knows offices by code);
+// the registration (segnatura with NumeroRegistrazione / DataRegistrazione) is then posted, base64 in form field
+// xmlmetadata, to the external_action_uri/update of the assignment, as PaDoc calls back the registering application.
 using System.Text;
 using System.Xml.Linq;
 
-public static class PaDocServer
+public static class ProtocolloPaDoc
 {
     static readonly HttpClient callbacks = new();
 
     public static void Map(WebApplication app, string dataDir)
     {
+        var register = new ProtocolRegister(app, dataDir, "padoc");
+
         app.MapPost("/padoc/", async (HttpRequest request) =>
         {
             string verb = request.Query["verb"].ToString(), regtype = request.Query["regtype"].ToString();
             var requestElement = new XElement("request", new XAttribute("verb", verb), new XAttribute("regtype", regtype),
                 $"{request.Scheme}://{request.Host}{request.Path}{request.QueryString}");
-            var registri = ProtocolRegister.Setting(dataDir, "PaDoc", "registri").Split(';');
-            if (verb != "register" || !registri.Contains(regtype))
-                return Error(requestElement, "badArgument", "Verbo o registro sconosciuto: " + verb + " " + regtype);
+            if (verb != "register" || regtype == "")
+                return Error(requestElement, "badVerb", "verbo o registro mancante: " + verb + " " + regtype);
 
             var form = await request.ReadFormAsync();
             XElement assignment;
@@ -32,8 +32,11 @@ public static class PaDocServer
             if (oggetto == "" || !Uri.TryCreate(update, UriKind.Absolute, out var updateUri))
                 return Error(requestElement, "badArgument", "subject_id o external_action_uri/update mancanti");
 
-            var entry = ProtocolRegister.Register("PaDoc", oggetto, value(assignment, "owner"));
-            var header = new XElement("header", new XElement("identifier", entry.Codice), new XElement("datestamp", entry.Data.ToString("s")));
+            if (!register.Login(value(assignment, "owner")))
+                return Error(requestElement, "badOwner", "ufficio sconosciuto: " + value(assignment, "owner"));
+
+            var entry = register.Register(oggetto, new string[0], new[] { value(metadata, "owner") })!;
+            var header = new XElement("header", new XElement("identifier", entry.Year + "-" + entry.Number), new XElement("datestamp", entry.Date.ToString("s")));
             var registration = new XElement("WServer",
                 new XElement("responseDate", DateTime.Now.ToString("s")),
                 new XElement("request", new XAttribute("verb", "update"), update),
@@ -43,8 +46,8 @@ public static class PaDocServer
                         new XElement("xml", new XElement("Segnatura", new XElement("Intestazione",
                             new XElement("Identificatore",
                                 new XElement("CodiceAOO", regtype),
-                                new XElement("NumeroRegistrazione", entry.Numero),
-                                new XElement("DataRegistrazione", entry.Data.ToString("yyyy-MM-dd"))),
+                                new XElement("NumeroRegistrazione", entry.Number),
+                                new XElement("DataRegistrazione", entry.Date.ToString("yyyy-MM-dd"))),
                             new XElement("Oggetto", oggetto))))))));
             _ = Task.Run(async () =>
             {
