@@ -18,5 +18,11 @@ ProtocolloDatagraph.Map(app, data);
 ProtocolloHalley.Map(app, data);
 ProtocolloVelnetec.Map(app, data);
 RegioneVeneto.Map(app, data);
+ProtocolloHyperSIC.Map(app, data);
+ProtocolloKibernetes.Map(app, data);
+ProtocolloSicraWeb.Map(app, data);
+ProtocolloQuaratec.Map(app, data);
+ProtocolloPaDigitale.Map(app, data);
+ProtocolloPaDoc.Map(app, data);
 
 app.Run();
