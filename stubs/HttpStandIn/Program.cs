@@ -11,5 +11,18 @@ var data = Path.Combine(AppContext.BaseDirectory, "data");
 app.MapGet("/", () => "stand-in");
 Pdnd.Map(app, data);
 Inps.Map(app, data);
+Anpr.Map(app, data);
+Survey.Map(app, data);
+ProtocolloDalbeno.Map(app, data);
+ProtocolloDatagraph.Map(app, data);
+ProtocolloHalley.Map(app, data);
+ProtocolloVelnetec.Map(app, data);
+RegioneVeneto.Map(app, data);
+ProtocolloHyperSIC.Map(app, data);
+ProtocolloKibernetes.Map(app, data);
+ProtocolloSicraWeb.Map(app, data);
+ProtocolloQuaratec.Map(app, data);
+ProtocolloPaDigitale.Map(app, data);
+ProtocolloPaDoc.Map(app, data);
 
 app.Run();
