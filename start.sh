@@ -4,7 +4,7 @@
 # Build first (./test.sh builds everything).
 set -euo pipefail
 cd "$(dirname "$0")"
-run=/tmp/iscrizioniNetMvc
+run=${RUN_DIR:-/tmp/iscrizioniNetMvc}
 web=$(pwd)/003_iscrizioniNetMvc/src
 
 stop() {
