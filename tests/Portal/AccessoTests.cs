@@ -1,0 +1,127 @@
+using System;
+using System.Data.SqlClient;
+using System.Net;
+using System.Net.Http;
+using iscrizioniNetMvc.DB;
+using iscrizioniNetMvc.Utility;
+using Xunit;
+
+namespace iscrizioniNetMvc.Tests.Portal
+{
+    // Login, the enrolment form and its helpers, against the running portal (returning family of settings.sql).
+    public class AccessoTests
+    {
+        [Fact]
+        public void ReturningUserReachesHisFilledFormAndAWrongPasswordIsRefused()
+        {
+            var portale = new Portale();
+            var accesso = portale.Post("Login/Login", "userName", "rsslcu19c10l736g", "password", "Password1");
+            Assert.Contains("/Contenuto/Contenuto2?codiceFiscale=RSSLCU19C10L736G&nuovoUtente=false", accesso.Location);
+            var modulo = portale.Segui(accesso).Testo;
+            Assert.Contains("name=\"moduloUTENTE001.nome\" value=\"LUCA\"", modulo);
+            Assert.Contains("name=\"moduloPAGANT001.codiceFiscale\" value=\"RSSMRA80A01L736U\"", modulo);
+
+            var rifiutato = portale.Post("Login/Login", "userName", "RSSLCU19C10L736G", "password", "password1");
+            Assert.Contains("/Login/Login2", rifiutato.Location);
+            Assert.Contains("non corretti", portale.Segui(rifiutato).Testo);
+
+            Assert.Equal(Portale.Indirizzo, portale.Get("Contenuto/Contenuto2?codiceFiscale=RSSLCU19C10L736G&nuovoUtente=false&hash=0").Location);
+        }
+
+        [Fact]
+        public void ParentSignedInWithSpidChoosesThePupilAndReachesTheForm()
+        {
+            var portale = new Portale();
+            string saml = "<samlp:Response xmlns:samlp=\"urn:oasis:names:tc:SAML:2.0:protocol\" xmlns:saml=\"urn:oasis:names:tc:SAML:2.0:assertion\"><saml:Assertion><saml:AttributeStatement>"
+                + "<saml:Attribute Name=\"fiscalNumber\"><saml:AttributeValue>TINIT-RSSMRA80A01L736U</saml:AttributeValue></saml:Attribute></saml:AttributeStatement></saml:Assertion></samlp:Response>";
+            var spid = portale.Post("Login/SPID", "SAMLResponse", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(saml)));
+            Assert.EndsWith("/ANPR/SceltaAlunno", spid.Location);
+            var accesso = portale.Post("Login/Login", "userName", "RSSLCU19C10L736G", "password", "");
+            Assert.Contains("nuovoUtente=false", accesso.Location);
+            Assert.Contains("name=\"moduloUTENTE001.nome\" value=\"LUCA\"", portale.Segui(accesso).Testo);
+        }
+
+        [Fact]
+        public void NewUserGetsAnEmptyForm()
+        {
+            var portale = new Portale();
+            var accesso = portale.Post("Login/Login", "userName", "NRIPLA20A01H501X", "password", "");
+            Assert.Contains("nuovoUtente=true", accesso.Location);
+            var modulo = portale.Segui(accesso).Testo;
+            Assert.Contains("name=\"nuovoUtente\" value=\"true\"", modulo);
+            Assert.Contains("name=\"codiceFiscale\" value=\"NRIPLA20A01H501X\"", modulo);
+        }
+
+        [Fact]
+        public void PupilOfTheParentsPortalOpensANewEnrolmentWithHisData()
+        {
+            using (var conn = new SqlConnection(StandIns.SqlConnectionString))
+            {
+                conn.Open();
+                new SqlCommand("DELETE FROM SN_UTENTI WHERE CODICE = 500; DELETE FROM SN_PAGANTI WHERE CODICE = 500; DELETE FROM SN_PASSWORD WHERE R_UTENTE = 500;" +
+                    "INSERT INTO SN_PAGANTI (CODICE, COGNOME, NOME, CODICE_FISCALE, SESSO, EMAIL) VALUES (500, 'BIANCHI', 'LAURA', 'BNCLRA82C41L736J', 'F', 'laura@example.org');" +
+                    "INSERT INTO SN_UTENTI (CODICE, COGNOME, NOME, CODICE_FISCALE, SESSO, DATA_NASCITA, CITTA_NATALE, PROVINCIA_NATALE, R_PAGANTE) VALUES (500, 'BIANCHI', 'GIULIA', 'BNCGLI18E60G224E', 'F', '20/05/2018', 'PADOVA', 'PD', 500);" +
+                    "INSERT INTO SN_PASSWORD (R_UTENTE, PASSWORD) VALUES (500, 'Portale7')", conn).ExecuteNonQuery();
+            }
+            var portale = new Portale();
+            string hash = GenericHelper.GetMd5Hash("BNCGLI18E60G224E&" + Encoder.EncodeBase64("Portale7") + "&" + Portale.ChiaveSegreta);
+            var modulo = portale.Get("Contenuto/Contenuto2DaPortaleGen?codiceFiscale=BNCGLI18E60G224E&hash=" + hash + "&codiceutenteD=500&codicepaganteD=500");
+            Assert.Equal(HttpStatusCode.OK, modulo.Stato);
+            Assert.Contains("value=\"GIULIA\"", modulo.Testo);
+        }
+
+        [Fact]
+        public void FormHelpersAnswerFromTheirData()
+        {
+            var portale = new Portale();
+            string[] luca = { "nome", "LUCA", "cognome", "ROSSI", "sesso", "M", "dataNascita", "10/03/2019", "cittaNascita", "VENEZIA", "provinciaNascita", "VE" };
+            Assert.Equal("\"ok\"", portale.Post("Contenuto/checkCodiceFiscale", Con(luca, "codiceFiscale", "RSSLCU19C10L736G")).Testo);
+            Assert.Equal("\"ko\"", portale.Post("Contenuto/checkCodiceFiscale", Con(luca, "codiceFiscale", "RSSLCU19C10L736K")).Testo);
+            Assert.Contains("\"cfGenerato\":\"NREPLA27A41H501Y\"", portale.Post("Contenuto/GeneraCodiceFiscale", "nome", "PAOLA", "cognome", "NERI", "sesso", "F", "dataNascita", "01/01/2027", "cittaNascita", "ROMA", "provinciaNascita", "RM").Testo);
+            Assert.Contains("\"VENEZIA\":\"VENEZIA\"", portale.Get("Contenuto/getCitta?provincia=VE").Testo);
+            Assert.Equal("{\"1A\":\"1A\",\"1B\":\"1B\",\"2A\":\"2A\"}", portale.Get("Contenuto/getClassi?scuola=PRI01").Testo);
+            Assert.StartsWith("\"REFEZIONE SCOLASTICA: 3,8€, ", portale.Post("Contenuto/getImportiModuloFascia", "servizi", "1,3,", "fascia", "B").Testo);
+            Assert.Equal("\"ko\"", portale.Post("Contenuto/checkCustomerCompilata", "guidCustomer", Guid.NewGuid().ToString()).Testo);
+        }
+
+        [Fact]
+        public void AttachmentIsUploadedCheckedAndDeletedAndOtherTypesAreRefused()
+        {
+            var portale = new Portale();
+            var caricato = portale.Post("Contenuto/Upload", Allegato("NRIPLA20A01H501X", "ricevuta.pdf", "%PDF-1.4\n%%EOF\n")).Testo;
+            Assert.Contains("\"Esito\":\"OK\"", caricato);
+            Assert.Equal("ok", portale.Get("Contenuto/checkFileAllegato001?codiceFiscale=NRIPLA20A01H501X").Testo);
+            string percorso = Newtonsoft.Json.Linq.JObject.Parse(caricato)["pathFile"].ToString();
+            Assert.Contains("OK", portale.Post("Contenuto/DeleteFile", "filepercorso", percorso, "codicefiscale", "NRIPLA20A01H501X").Testo);
+            Assert.Equal("ko", portale.Get("Contenuto/checkFileAllegato001?codiceFiscale=NRIPLA20A01H501X").Testo);
+            Assert.Contains("\"Esito\":\"KO\"", portale.Post("Contenuto/Upload", Allegato("NRIPLA20A01H501X", "note.txt", "testo")).Testo);
+        }
+
+        [Fact]
+        public void PlainPagesAreServed()
+        {
+            var portale = new Portale();
+            Assert.Contains("name=\"userName\"", portale.Get("").Testo);
+            Assert.Contains("Accedere dal portale", portale.Get("Contenuto/Contenuto").Testo);
+            Assert.Equal(HttpStatusCode.OK, portale.Get("Survey/Survey").Stato);
+            Assert.Equal(HttpStatusCode.OK, portale.Get("Operazioni/Index").Stato);
+            Assert.Contains("un messaggio", portale.Get("Login/Login2?messaggio=un+messaggio").Testo);
+        }
+
+        static string[] Con(string[] campi, params string[] altri)
+        {
+            var tutti = new string[campi.Length + altri.Length];
+            campi.CopyTo(tutti, 0);
+            altri.CopyTo(tutti, campi.Length);
+            return tutti;
+        }
+
+        static MultipartFormDataContent Allegato(string codiceFiscale, string nome, string testo)
+        {
+            var contenuto = new MultipartFormDataContent();
+            contenuto.Add(new StringContent(codiceFiscale), "codiceFiscale");
+            contenuto.Add(new ByteArrayContent(System.Text.Encoding.ASCII.GetBytes(testo)), "file", nome);
+            return contenuto;
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Xml.Linq;
+
+namespace iscrizioniNetMvc.Tests.Portal
+{
+    // The running portal (./start.sh): one browser session with its cookies, redirects not followed.
+    public class Portale
+    {
+        public const string Indirizzo = "http://127.0.0.1:8080/";
+        readonly HttpClient client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false })
+        {
+            BaseAddress = new Uri(Indirizzo),
+            Timeout = TimeSpan.FromMinutes(3)
+        };
+
+        public static string ChiaveSegreta
+        {
+            get
+            {
+                var webConfig = Path.Combine(Path.GetDirectoryName(typeof(Portale).Assembly.Location), "../../../../003_iscrizioniNetMvc/src/Web.config");
+                foreach (var add in XDocument.Load(webConfig).Descendants("add"))
+                    if ((string)add.Attribute("key") == "ChiaveSegreta") return (string)add.Attribute("value");
+                return null;
+            }
+        }
+
+        public Risposta Get(string url)
+        {
+            return new Risposta(client.GetAsync(url).Result);
+        }
+
+        public Risposta Post(string url, params string[] campi)
+        {
+            var valori = new List<KeyValuePair<string, string>>();
+            for (int i = 0; i < campi.Length; i += 2) valori.Add(new KeyValuePair<string, string>(campi[i], campi[i + 1]));
+            return new Risposta(client.PostAsync(url, new FormUrlEncodedContent(valori)).Result);
+        }
+
+        public Risposta Post(string url, HttpContent contenuto)
+        {
+            return new Risposta(client.PostAsync(url, contenuto).Result);
+        }
+
+        public Risposta Segui(Risposta risposta)
+        {
+            return Get(risposta.Location);
+        }
+    }
+
+    public class Risposta
+    {
+        public HttpStatusCode Stato;
+        public string Location;
+        public byte[] Dati;
+        public string Testo => System.Text.Encoding.UTF8.GetString(Dati);
+
+        public Risposta(HttpResponseMessage risposta)
+        {
+            Stato = risposta.StatusCode;
+            Location = risposta.Headers.Location == null ? null : new Uri(new Uri(Portale.Indirizzo), risposta.Headers.Location).ToString();
+            Dati = risposta.Content.ReadAsByteArrayAsync().Result;
+        }
+    }
+}
