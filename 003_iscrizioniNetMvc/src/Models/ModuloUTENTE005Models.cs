@@ -1,25 +1,6 @@
-using System;
-using System.Collections.Generic;
-
 namespace iscrizioniNetMvc.Models
 {
-    public class ModuloUTENTE005Models
+    public class ModuloUTENTE005Models : ModuloUTENTE001Models
     {
-        public int CODICE { get; set; }
-        public int rPagante { get; set; }
-        public string codiceFiscale { get; set; }
-        public string nome { get; set; }
-        public string cognome { get; set; }
-        public string sesso { get; set; }
-        public string dataNascita { get; set; }
-        public string luogoNascita { get; set; }
-        public string provinciaNascita { get; set; }
-        public string indirizzo { get; set; }
-        public string civico { get; set; }
-        public string cap { get; set; }
-        public string citta { get; set; }
-        public string provincia { get; set; }
-        public string cittadinanza { get; set; }
-        public string moduloAttivo { get; set; }
     }
 }
