@@ -19,9 +19,9 @@ INSERT INTO SN_TABELLA_SISTEMA (CLASSE, DATO) VALUES
     ('PATH_ISCRIZIONI', ''),
     ('PREFISSO_SMS', '+39'),
     ('ISCRIZIONE_NET', '1'),
-    ('LINK_ISCRIZIONE_NET', 'http://127.0.0.1:8080/'),
+    ('LINK_ISCRIZIONE_NET', 'http://127.0.0.1:8080/Contenuto/'),
     ('LINK_PORTALEGEN', 'http://127.0.0.1:8080/'),
-    ('ENDPOINT_SURVEY', 'http://127.0.0.1:5080/'),
+    ('ENDPOINT_SURVEY', 'http://127.0.0.1:5080/comune'),
     ('END_POINT_CUSTOMER', 'http://127.0.0.1:5080/'),
     ('ATTIVA_AGID_AREA_CITTADINO', '0'),
     ('ATTIVA_GESTIONE_AUTOMATICA_FLAG_RESIDENTI', '0'),
@@ -40,7 +40,7 @@ INSERT INTO SN_TABELLA_SISTEMA (CLASSE, DATO) VALUES
     ('TESTO_MODULO_ISEE', 'Indicare i dati della attestazione ISEE.'),
     ('TESTO_MODULO_NOTE', 'Note'),
     ('TESTO_MODULO_SALDO_ISCRIZIONI', 'Saldo dei servizi.'),
-    ('CONSENTI_GRADUATORIA', '0'),
+    ('CONSENTI_GRADUATORIA', '1'),
     ('DISABILITA_FLAG_MODULO_DICHIARA_ISCRIZIONI', '0'),
     ('ALLEGATO_OBBLIGATORIO_ISCRIZIONI_ISEE', '0'),
     ('OBBLIGO_ALLEGATO_PORTALE_ISCRIZIONI', '0'),
@@ -200,6 +200,12 @@ INSERT INTO SN_FRASI_SERVIZI (R_SERVIZIO, TESTO, isVisible) VALUES
     (1, 'Il pasto è preparato dal centro cottura comunale.', 1),
     (2, 'Il servizio copre le fermate del territorio comunale.', 1),
     (3, 'Accoglienza dalle 7.30 all''inizio delle lezioni.', 1)
+GO
+
+-- Questionnaires of the survey server (data/survey.json of the HTTP stand-in) for the ranking of the services
+INSERT INTO SN_SurveyAssociazioni (QuestionarioGUID, ServizioId, CircoloId, ScuolaId, ClasseId) VALUES
+    ('3F2B8C1E-5A47-4D0B-9E61-2C8F7A9D4B10', 1, NULL, NULL, NULL),
+    ('9D0E4A77-1C3B-4F52-8A26-6B5E0F3C2D81', 2, NULL, NULL, NULL)
 GO
 
 INSERT INTO SN_FASCE (CODICE, DESCRIZIONE, IMPORTO, DA_ISEE, A_ISEE, IsVisible) VALUES
