@@ -210,8 +210,8 @@ namespace iscrizioniNetMvc.Controllers
                         contenuto.moduloStatoIscrizione = GenericHelper.getModuloStatoIscrizioneModels(codiceFiscale);
                         if (((string)DBTabellaSistema.GetDatoByClasse("ATTIVA_PROTOCOLLAZIONE_DOCUMENTI_AUTOMATICA")).ToString() == "1")
                         {
-                            contenuto.moduloStatoIscrizione.NumeroProtocollo = DBGNC.getValoreCampo("SN_PROTOCOLLO_DOCUMENTI", "top 1 CODICE_PROTOCOLLO", "R_OPERAZIONE", "6", "CREATED_AT desc");
-                            contenuto.moduloStatoIscrizione.DataProtocollo = DBGNC.getValoreCampo("SN_PROTOCOLLO_DOCUMENTI", "top 1 DATA_PROTOCOLLO", "R_OPERAZIONE", "6", "CREATED_AT desc");
+                            contenuto.moduloStatoIscrizione.NumeroProtocollo = DBGNC.getValoreCampoWhere("SN_PROTOCOLLO_DOCUMENTI", "top 1 CODICE_PROTOCOLLO", $"R_UTENTE = {DBSNUtenti.getCodiceUtente(codiceFiscale)} AND R_OPERAZIONE = 6", "CREATED_AT desc");
+                            contenuto.moduloStatoIscrizione.DataProtocollo = DBGNC.getValoreCampoWhere("SN_PROTOCOLLO_DOCUMENTI", "top 1 DATA_PROTOCOLLO", $"R_UTENTE = {DBSNUtenti.getCodiceUtente(codiceFiscale)} AND R_OPERAZIONE = 6", "CREATED_AT desc");
                         }
                     }
                     else
