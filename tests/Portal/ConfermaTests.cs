@@ -1,0 +1,71 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
+using iscrizioniNetMvc.DB;
+using iscrizioniNetMvc.Utility;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace iscrizioniNetMvc.Tests.Portal
+{
+    // Confirmation of the saved enrolment of the returning family: page, PDF print and protocol number.
+    public class ConfermaTests
+    {
+        const string Cf = "RSSLCU19C10L736G";
+        static string Hash => GenericHelper.GetMd5Hash(Cf + "&" + Encoder.EncodeBase64("Password1") + "&" + Portale.ChiaveSegreta);
+
+        static Risposta Conferma(Portale portale, string hash)
+        {
+            return portale.Get("Contenuto/ConfermaIscrizione?bozza=0&codiceFiscale=" + Cf + "&hash=" + hash + "&nuovoUtente=false");
+        }
+
+        [Fact]
+        public void ConfirmationPrintsTheEnrolmentAndABadHashIsRefused()
+        {
+            var portale = new Portale();
+            var pagina = Conferma(portale, Hash);
+            Assert.Equal(HttpStatusCode.OK, pagina.Stato);
+            string stampa = Regex.Match(pagina.Testo, "href=\"/(Contenuto/Allegati/[^\"]+iscrizione\\.pdf)\"").Groups[1].Value;
+            using (var pdf = UglyToad.PdfPig.PdfDocument.Open(portale.Get(stampa).Dati))
+            {
+                string testo = string.Concat(pdf.GetPages().Select(p => p.Text));
+                Assert.Contains("ROSSI LUCA", testo);
+                Assert.Contains("REFEZIONE SCOLASTICA", testo);
+            }
+
+            Assert.Equal(Portale.Indirizzo, Conferma(portale, "0").Location);
+        }
+
+        [Fact]
+        public void ProtocolNumberOfTheRegisterIsShownAndTheFormShowsItAgain()
+        {
+            Protocollazione(1);
+            try
+            {
+                var portale = new Portale();
+                string numero = Regex.Match(Conferma(portale, Hash).Testo, "Numero protocollo: (\\d+)").Groups[1].Value;
+                var registro = JArray.Parse(new WebClient().DownloadString(StandIns.Http + "datagraph/registro/" + DateTime.Now.Year));
+                Assert.Contains(registro, e => (string)e["number"] == numero && ((string)e["subject"]).Contains("ROSSI LUCA"));
+
+                var accesso = portale.Post("Login/Login", "userName", Cf, "password", "Password1");
+                Assert.Contains("name=\"moduloStatoIscrizione.NumeroProtocollo\" value=\"" + numero + "\"", portale.Segui(accesso).Testo);
+            }
+            finally
+            {
+                Protocollazione(0);
+            }
+        }
+
+        static void Protocollazione(int attiva)
+        {
+            using (var conn = new SqlConnection(StandIns.SqlConnectionString))
+            {
+                conn.Open();
+                new SqlCommand("UPDATE SN_PROTOCOLLAZIONE_CONFIGURAZIONE SET IS_ACTIVE = " + attiva + " WHERE FUNZIONE = 1;" +
+                    "UPDATE SN_TABELLA_SISTEMA SET DATO = '" + attiva + "' WHERE CLASSE = 'ATTIVA_PROTOCOLLAZIONE_DOCUMENTI_AUTOMATICA'", conn).ExecuteNonQuery();
+            }
+        }
+    }
+}
