@@ -23,13 +23,13 @@ namespace iscrizioniNetMvc.Tests.Libs
             Assert.True(famiglia.Esito, famiglia.DescrizioneEsito);
             Assert.Equal(4, famiglia.ListaSoggetti.DatiSoggetto.Count);
             var figli = famiglia.ListaSoggetti.DatiSoggetto.Where(g => g.LegameSoggetto.CodiceLegame == "3").ToList();
-            Assert.Equal(new[] { "RSSLCU19C10L736K", "RSSGLI21D52L736P" }, figli.Select(f => f.Generalita.CodiceFiscale.CodFiscale));
+            Assert.Equal(new[] { "RSSLCU19C10L736G", "RSSGLI21D52L736V" }, figli.Select(f => f.Generalita.CodiceFiscale.CodFiscale));
 
             // three more calls in the same process: each response must be released
             var m020 = new C020.Manage(Url);
-            var alunno = m020.Execute("RSSLCU19C10L736K", DatabaseID, User, Pwd, Secret, "Iscrizioni", "Iscrizioni", NoDb);
+            var alunno = m020.Execute("RSSLCU19C10L736G", DatabaseID, User, Pwd, Secret, "Iscrizioni", "Iscrizioni", NoDb);
             var pagante = m020.Execute("RSSMRA80A01L736U", DatabaseID, User, Pwd, Secret, "Iscrizioni", "Iscrizioni", NoDb);
-            var id = new C030.Manage(Url + "/").Execute("RSSLCU19C10L736K", DatabaseID, User, Pwd, Secret, "Iscrizioni", "Iscrizioni", NoDb);
+            var id = new C030.Manage(Url + "/").Execute("RSSLCU19C10L736G", DatabaseID, User, Pwd, Secret, "Iscrizioni", "Iscrizioni", NoDb);
 
             Assert.True(alunno.Esito, alunno.DescrizioneEsito);
             var g = alunno.ListaSoggetti.DatiSoggetto[0].Generalita;

@@ -35,7 +35,7 @@ namespace iscrizioniNetMvc.Tests.Libs
         [Fact]
         public void RecuperaISEEReadsTheOrdinaryIseeOfTheAttestation()
         {
-            var esito = RecuperaISEE("rssmra80a01l736x");
+            var esito = RecuperaISEE("rssmra80a01l736u");
             Assert.True(esito.Esito, esito.DescrizioneEsito);
             Assert.Equal(12398.37, esito.ISEE);
             Assert.Equal("INPS-ISEE-2026-00012345G-00", esito.ProtocolloDSU);
@@ -47,7 +47,7 @@ namespace iscrizioniNetMvc.Tests.Libs
         [Fact]
         public void RecuperaISEETakesTheIseeMinOfAChild()
         {
-            var esito = RecuperaISEE("RSSGLI16E12L736P");
+            var esito = RecuperaISEE("RSSLCU19C10L736G");
             Assert.True(esito.Esito, esito.DescrizioneEsito);
             Assert.Equal(10150.20, esito.ISEE);
         }

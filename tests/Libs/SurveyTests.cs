@@ -23,7 +23,7 @@ namespace iscrizioniNetMvc.Tests.Libs
             var richiesta = new SurveyActivationRequest { QuestionarioGUID = Nido, ExternalKey = "101" };
             richiesta.AddParam("UtenteNome", "LUCA");
             richiesta.AddParam("UtenteCognome", "ROSSI");
-            richiesta.AddParam("UtenteCodiceFiscale", "RSSLCU19C10L736K");
+            richiesta.AddParam("UtenteCodiceFiscale", "RSSLCU19C10L736G");
             richiesta.AddParam("UtenteDataNascita", new DateTime(2019, 3, 10));
             richiesta.AddParam("Isee", 12500.5);
             richiesta.AddParam("GenitoreNome", "MARIO");

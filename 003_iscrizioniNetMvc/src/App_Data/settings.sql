@@ -56,10 +56,10 @@ INSERT INTO SN_TABELLA_SISTEMA (CLASSE, DATO) VALUES
 GO
 
 INSERT INTO SN_TABELLA_PDND (CLASSE, DATO) VALUES
-    ('ANPR.UrlAPIAlbeDex', 'http://127.0.0.1:5080'),
+    ('ANPR.UrlAPIAlbeDex', 'http://127.0.0.1:5080/anpr'),
     ('ANPR.UserNameAPIAlbeDex', 'iscrizioni'),
-    ('ANPR.PasswordAPIAlbeDex', 'iscrizioni'),
-    ('ANPR.SecretString', 'secret'),
+    ('ANPR.PasswordAPIAlbeDex', 'anpr-pwd'),
+    ('ANPR.SecretString', 'segreto condiviso anpr'),
     ('ANPR.AttivaIscrizioniDaANPR', '1'),
     ('ANPR.IscrizioniBloccaCampiDaANPR', '0'),
     ('ISEE.PrestazioneDaErogare', 'Z1.01'),
@@ -68,13 +68,14 @@ INSERT INTO SN_TABELLA_PDND (CLASSE, DATO) VALUES
     ('ISEE.CodiceFiscaleEnteRichiedente', '80000000000'),
     ('ISEE.CodiceUfficio', '0001'),
     ('ISEE.TestMode', '1'),
+    ('ISEE.UrlConsultazioneAttestazione', 'http://127.0.0.1:5080/pdnd/soap/ConsultazioneISEE/v2/ConsultazioneAttestazione'),
     ('PDND.UrlAutenticazionePDND', 'http://127.0.0.1:5080'),
     ('PDND.AudienceClientAssertion', 'http://127.0.0.1:5080/authentication/pdnd'),
-    ('PDND.ClientID', 'iscrizioni'),
-    ('PDND.Kid', 'iscrizioni'),
-    ('PDND.PurposeId', 'iscrizioni'),
-    ('PDND.PathPrivateKey', 'App_Data/pdnd_private_key.pem'),
-    ('PDND.SecretString', 'secret')
+    ('PDND.ClientID', '5f1c2a7e-0b3d-4e29-9a61-3c8d7e2f4b10'),
+    ('PDND.Kid', 'kid-comune-2026'),
+    ('PDND.PurposeId', '8a4e6d2c-91f0-4b7a-a5c3-1e2d3f4a5b6c'),
+    ('PDND.PathPrivateKey', '003_iscrizioniNetMvc/src/App_Data/pdnd_private_key.pem'),
+    ('PDND.SecretString', 'pdnd-segreto-comune')
 GO
 
 -- last codes given: KEY = payers, BADGE = pupils (the returning family below has payer 1 and pupil 1)

@@ -161,7 +161,7 @@ namespace iscrizioniNetMvc.Controllers
                 Logger.writeLog($"Errore durante chiamata ANPR c020 pagante {resPagante.DescrizioneEsito}");
                 return RedirectToAction("Login", "Login");
             }
-            return RedirectToAction("Contenuto2", "Contenuto", new { cf = model.CodiceFiscaleScelto.ToUpper(), nv = nv, h = GenericHelper.GetMd5Hash(stringa), anpr = "1" });
+            return RedirectToAction("Contenuto2", "Contenuto", new { codiceFiscale = model.CodiceFiscaleScelto.ToUpper(), nuovoUtente = nv, hash = GenericHelper.GetMd5Hash(stringa), anpr = "1" });
         }
 
 

@@ -1894,11 +1894,11 @@ namespace iscrizioniNetMvc.Controllers
                     });
                     contenutoModel.moduloADISEE001.scadenzaIsee = ToBootstrapDate(contenutoModel.moduloADISEE001.scadenzaIsee);
                     contenutoModel.moduloADISEE002.scadenzaIsee = ToBootstrapDate(contenutoModel.moduloADISEE002.scadenzaIsee);
-                    contenutoModel.moduloADISEE002.consegnaIsee = ToBootstrapDate(contenutoModel.moduloADISEE002.scadenzaIsee);
-                    contenutoModel.moduloADISEE002.scadenzaIsee = ToBootstrapDate(contenutoModel.moduloADISEE002.scadenzaIsee);
+                    contenutoModel.moduloADISEE002.consegnaIsee = ToBootstrapDate(contenutoModel.moduloADISEE002.consegnaIsee);
+                    contenutoModel.moduloADISEE002.rilascioIsee = ToBootstrapDate(contenutoModel.moduloADISEE002.rilascioIsee);
                     contenutoModel.moduloADISEE003.scadenzaIsee = ToBootstrapDate(contenutoModel.moduloADISEE003.scadenzaIsee);
                     contenutoModel.moduloADISEE004.scadenzaIsee = ToBootstrapDate(contenutoModel.moduloADISEE004.scadenzaIsee);
-                    contenutoModel.moduloADISEE004.rilascioIsee = ToBootstrapDate(contenutoModel.moduloADISEE004.scadenzaIsee);
+                    contenutoModel.moduloADISEE004.rilascioIsee = ToBootstrapDate(contenutoModel.moduloADISEE004.rilascioIsee);
                     contenutoModel.moduloADISEE004.DataPresentazioneDSU = ToBootstrapDate(contenutoModel.moduloADISEE004.DataPresentazioneDSU);
                 }
 

@@ -85,35 +85,35 @@ namespace iscrizioniNetMvc.Controllers
             {
                 return RedirectToAction("Login2", "Login", new
                 {
-                    message = "Le iscrizioni non sono ancora attive, contattare il gestore del servizio."
+                    messaggio = "Le iscrizioni non sono ancora attive, contattare il gestore del servizio."
                 });
             }
             else if (Convert.ToDateTime(realData).Date < DateTime.Now.Date)
             {
                 return RedirectToAction("Login2", "Login", new
                 {
-                    message = "Le iscrizioni non sono ancora attive, contattare il gestore del servizio."
+                    messaggio = "Le iscrizioni non sono ancora attive, contattare il gestore del servizio."
                 });
             }
             else if (data_inizio_iscrizione.Trim() == "" || data_fine_iscrizione.Trim() == "")
             {
                 return RedirectToAction("Login2", "Login", new
                 {
-                    message = "Le iscrizioni non sono ancora attive, contattare il gestore del servizio."
+                    messaggio = "Le iscrizioni non sono ancora attive, contattare il gestore del servizio."
                 });
             }
             else if (dtSpid > DateTime.Now)
             {
                 return RedirectToAction("Login2", "Login", new
                 {
-                    message = "Le iscrizioni non sono ancora attive, contattare il gestore del servizio."
+                    messaggio = "Le iscrizioni non sono ancora attive, contattare il gestore del servizio."
                 });
             }
             else if (dtSpidAfter < DateTime.Now)
             {
                 return RedirectToAction("Login2", "Login", new
                 {
-                    message = "Le iscrizioni non sono ancora attive, contattare il gestore del servizio."
+                    messaggio = "Le iscrizioni non sono ancora attive, contattare il gestore del servizio."
                 });
             }
             else
@@ -146,7 +146,7 @@ namespace iscrizioniNetMvc.Controllers
 
                         return RedirectToAction("Login2", "Login", new
                         {
-                            message = "L'iscrizione risulta già attiva per il prossimo anno scolastico, per ulteriori informazioni contattare il comune."
+                            messaggio = "L'iscrizione risulta già attiva per il prossimo anno scolastico, per ulteriori informazioni contattare il comune."
                         });
                     }
                     string cFPaganteCheck = DBSNLogin.ispresenteInIscrizioniGetCF(codiceutenteD, true);
@@ -171,7 +171,7 @@ namespace iscrizioniNetMvc.Controllers
                     {
                         return RedirectToAction("Login2", "Login", new
                         {
-                            message = "Moduli non attivati correttamente, contattare il gestore del servizio."
+                            messaggio = "Moduli non attivati correttamente, contattare il gestore del servizio."
                         });
                     }
                     int codiceUtente = int.Parse(codiceutenteD);

@@ -36,9 +36,10 @@ namespace iscrizioniNetMvc.Controllers
                 string UrlAutenticazione = string.Format("{0}/authentication/pdnd", DBTabellaPDND.GetDatoByClasseDictionary(tabellaPDND, "PDND.UrlAutenticazionePDND"));
                 string SecretString = DBTabellaPDND.GetDatoByClasseDictionary(tabellaPDND, "PDND.SecretString");
                 bool testMode = (DBTabellaPDND.GetDatoByClasseDictionary(tabellaPDND, "ISEE.TestMode") == "1");
+                string UrlConsultazioneAttestazione = DBTabellaPDND.GetDatoByClasseDictionary(tabellaPDND, "ISEE.UrlConsultazioneAttestazione");
 
                 EsitoGenerale _esitoGenerale =
-                    new School.Net.ISEE.INPS.Service(PrestazioneDaErogare, StatoDomandaPrestazione, ProtocolloDomanda, CodiceFiscaleEnteRichiedente, CodiceUfficio, AudienceClientAssertion, ClientID, Kid, PrivateKey, PurposeId, UrlAutenticazione, SecretString, testMode).RecuperaISEE(jsonIn);
+                    new School.Net.ISEE.INPS.Service(PrestazioneDaErogare, StatoDomandaPrestazione, ProtocolloDomanda, CodiceFiscaleEnteRichiedente, CodiceUfficio, AudienceClientAssertion, ClientID, Kid, PrivateKey, PurposeId, UrlAutenticazione, SecretString, testMode, UrlConsultazioneAttestazione).RecuperaISEE(jsonIn);
 
                 if (_esitoGenerale.Esito)
                 {

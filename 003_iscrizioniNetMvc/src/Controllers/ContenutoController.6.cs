@@ -2256,7 +2256,7 @@ namespace iscrizioniNetMvc.Controllers
                 {
                     questionariDaEliminare = Newtonsoft.Json.JsonConvert.SerializeObject(model.questionariDaEliminare);
                 }
-                return RedirectToAction("ElencoQuestionari", "Survey", new { salvataggioInCorso = model.salvataggioBozza, CodiceFiscaleUtente = CoU, hashVerification = AccessKey, isNew = nuovo, messaggio = "", questionariDaEliminare = questionariDaEliminare });
+                return RedirectToAction("ElencoQuestionari", "Survey", new { bozza = model.salvataggioBozza, codiceFiscale = CoU, hash = AccessKey, nuovoUtente = nuovo, messaggio = "", elencoQuestionariDaEliminare = questionariDaEliminare });
             }
 
             return RedirectToAction("Login2", "Login", new { messaggio = "Errore durante il salvataggio, ripetere operazione o contattare il gestore del servizio." });
