@@ -39,6 +39,11 @@ namespace iscrizioniNetMvc.Controllers
                 using (var messaggio = new MailMessage())
                 using (var smtp = new SmtpClient())
                 {
+                    // Mono's SmtpClient reads only host and sender from system.net/mailSettings: the delivery method as configured
+                    var impostazioni = (System.Net.Configuration.SmtpSection)System.Configuration.ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+                    smtp.DeliveryMethod = impostazioni.DeliveryMethod;
+                    smtp.PickupDirectoryLocation = impostazioni.SpecifiedPickupDirectory.PickupDirectoryLocation;
+                    if (messaggio.From == null && !string.IsNullOrEmpty(impostazioni.From)) messaggio.From = new MailAddress(impostazioni.From);
                     messaggio.To.Add(email);
                     messaggio.Subject = "Errore iscrizioni: codice fiscale " + codiceFiscale + " già presente";
                     messaggio.Body = "Salvataggio dell'iscrizione non eseguito: il codice fiscale " + codiceFiscale + " (" + nome + ") è già presente nelle iscrizioni. Codice utente assegnato: " + codiceUtente + ". Data: " + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + ".";
