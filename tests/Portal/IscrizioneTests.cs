@@ -1,0 +1,215 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using iscrizioniNetMvc.DB;
+using iscrizioniNetMvc.Utility;
+using Newtonsoft.Json.Linq;
+using School.Net.DB;
+using Xunit;
+
+namespace iscrizioniNetMvc.Tests.Portal
+{
+    // Saving and deleting an enrolment, the pupil from ANPR, the ISEE from INPS and Regione Veneto's Area Cittadino,
+    // against the running portal and its stand-ins.
+    public class IscrizioneTests
+    {
+        [Fact]
+        public void ReturningFamilySavesADraftThenSendsTheEnrolment()
+        {
+            var portale = new Portale();
+            var bozza = Salva(portale, Apri(portale, "RSSLCU19C10L736G", "Password1"), "1", "moduloSERVIZ001Group.iscrizioneServizi[2].iscritto", "true", "moduloPAGANT001.telefono", "0415209999");
+            Assert.Contains("/Survey/ElencoQuestionari?bozza=1&codiceFiscale=RSSLCU19C10L736G&hash=", bozza.Location);
+
+            var modulo = Apri(portale, "RSSLCU19C10L736G", "Password1");
+            Assert.Equal("true", Valore(modulo, "moduloSERVIZ001Group.iscrizioneServizi[2].iscritto"));
+            Assert.Equal("0415209999", Valore(modulo, "moduloPAGANT001.telefono"));
+
+            var invio = Salva(portale, modulo, "0");
+            Assert.Contains("/Survey/ElencoQuestionari?bozza=0&codiceFiscale=RSSLCU19C10L736G&hash=", invio.Location);
+            Assert.Equal("1A", Valore(Apri(portale, "RSSLCU19C10L736G", "Password1"), "moduloSCUCL001.rClasse"));
+        }
+
+        [Fact]
+        public void NewPupilWithANewPayerIsSavedAndAnEnrolledFiscalCodeIsRefusedAndReported()
+        {
+            Sql("DELETE FROM SN_ISCRIZIONI_UTENTI WHERE CODICE_FISCALE = 'BNCGLI18E60G224E'; DELETE FROM SN_ISCRIZIONI_PAGANTI WHERE CODICE_FISCALE = 'BNCLRA82C41L736J'");
+            var portale = new Portale();
+            portale.Post("Login/SPID", "SAMLResponse", Saml("BNCLRA82C41L736J"));
+            var salvataggio = Salva(portale, Apri(portale, "BNCGLI18E60G224E", ""), "1",
+                "moduloUTENTE001.nome", "GIULIA", "moduloUTENTE001.cognome", "BIANCHI", "moduloUTENTE001.sesso", "F", "moduloUTENTE001.dataNascita", "20/05/2018",
+                "moduloUTENTE001.luogoNascita", "PADOVA", "moduloUTENTE001.provinciaNascita", "PD", "moduloUTENTE001.indirizzo", "VIA ROMA", "moduloUTENTE001.cap", "35100",
+                "moduloPAGANT001.nome", "LAURA", "moduloPAGANT001.cognome", "BIANCHI", "moduloPAGANT001.sesso", "F", "moduloPAGANT001.dataNascita", "01/03/1982",
+                "moduloPAGANT001.email", "laura@example.org", "moduloSERVIZ001Group.iscrizioneServizi[0].iscritto", "true", "moduloSCUCL001.rScuola", "PRI01", "moduloSCUCL001.rClasse", "1B");
+            Assert.Contains("/Survey/ElencoQuestionari?bozza=1&codiceFiscale=BNCGLI18E60G224E", salvataggio.Location);
+
+            var modulo = Apri(portale, "BNCGLI18E60G224E", "");
+            Assert.Equal("false", Valore(modulo, "nuovoUtente"));
+            Assert.Equal("GIULIA", Valore(modulo, "moduloUTENTE001.nome"));
+            Assert.Equal("LAURA", Valore(modulo, "moduloPAGANT001.nome"));
+            Assert.Equal("true", Valore(modulo, "moduloSERVIZ001Group.iscrizioneServizi[0].iscritto"));
+            Assert.Equal("1B", Valore(modulo, "moduloSCUCL001.rClasse"));
+
+            var inizio = DateTime.Now.AddSeconds(-2);
+            var altro = new Portale();
+            var rifiutato = Salva(altro, Apri(altro, "NRIPLA20A01H501X", ""), "1", "moduloUTENTE001.codiceFiscale", "RSSLCU19C10L736G");
+            Assert.Contains("/Login/Login2?messaggio=", rifiutato.Location);
+            Assert.Contains("Codice Fiscale Utente gi", altro.Segui(rifiutato).Testo);
+            Assert.Contains(Directory.GetFiles("/tmp/iscrizioniNetMvc-mail", "*.eml").Where(f => File.GetLastWriteTime(f) >= inizio), f => File.ReadAllText(f).Contains("RSSLCU19C10L736G"));
+        }
+
+        [Fact]
+        public void DraftIsDeletedIntoTheDeletedTablesAndABadHashIsRefused()
+        {
+            Bozza();
+            string hash = GenericHelper.GetMd5Hash("VRDPLA20H01L736R&" + Encoder.EncodeBase64("Verdi2020") + "&" + Portale.ChiaveSegreta);
+            var portale = new Portale();
+            Assert.Equal(HttpStatusCode.InternalServerError, portale.Get("Operazioni/EliminaIscrizioneBozza?codiceUtente=600&codicePagante=600&codiceFiscale=VRDPLA20H01L736R&hash=0" + hash.Substring(1)).Stato);
+            Assert.Equal("1", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 600"));
+
+            Assert.Equal(HttpStatusCode.OK, portale.Get("Operazioni/EliminaIscrizioneBozza?codiceUtente=600&codicePagante=600&codiceFiscale=VRDPLA20H01L736R&hash=" + hash).Stato);
+            Assert.Equal("0", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 600"));
+            Assert.Equal("1", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI_ELIMINATI WHERE CODICE = 600 AND CODICE_FISCALE = 'VRDPLA20H01L736R'"));
+            Assert.Equal("1", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_PAGANTI_ELIMINATI WHERE CODICE = 600"));
+            Assert.Equal("1", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_PASSWORD_ELIMINATI WHERE R_UTENTE = 600"));
+            Assert.Equal("1", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI_SERVIZI_ELIMINATI WHERE R_UTENTE = 600"));
+        }
+
+        [Fact]
+        public void ParentChoosesAChildFromAnprAndGetsTheFormWithHisData()
+        {
+            var portale = new Portale();
+            portale.Post("Login/SPID", "SAMLResponse", Saml("RSSMRA80A01L736U"));
+            var scelta = portale.Get("ANPR/SceltaAlunno").Testo;
+            Assert.Contains("value=\"RSSLCU19C10L736G\"", scelta);
+            Assert.Contains("value=\"RSSGLI21D52L736V\"", scelta);
+            Assert.DoesNotContain("RSSMRA80A01L736U", scelta);
+
+            var scelto = portale.Post("ANPR/SceltaAlunno", "CodiceFiscaleScelto", "RSSGLI21D52L736V");
+            Assert.Contains("/Contenuto/Contenuto2?codiceFiscale=RSSGLI21D52L736V&nuovoUtente=true&hash=", scelto.Location);
+            var modulo = portale.Segui(scelto).Testo;
+            Assert.Equal("GIULIA", Valore(modulo, "moduloUTENTE001.nome"));
+            Assert.Equal("12/04/2021", Valore(modulo, "moduloUTENTE001.dataNascita"));
+            Assert.Equal("VIA GARIBALDI 12B", Valore(modulo, "moduloUTENTE001.indirizzo"));
+        }
+
+        [Fact]
+        public void IseeOfThePupilComesFromInpsAndAnUnknownFiscalCodeAnswersKo()
+        {
+            var portale = new Portale();
+            var isee = JObject.Parse(portale.Post("Contenuto/RecuperaISEE", "datocriptato", DBSuperManager.Encrypt("RSSLCU19C10L736G", Portale.ChiaveSegreta)).Testo);
+            Assert.Equal("ok", (string)isee["Esito"]);
+            Assert.Equal(10150.20, (double)isee["ISEE"]);
+            Assert.Equal("INPS-ISEE-2026-00012345G-00", (string)isee["ProtocolloDSU"]);
+            Assert.Equal("ko", (string)JObject.Parse(portale.Post("Contenuto/RecuperaISEE", "datocriptato", DBSuperManager.Encrypt("XXXYYY90A01H501Z", Portale.ChiaveSegreta)).Testo)["Esito"]);
+        }
+
+        [Fact]
+        public void AreaCittadinoGivesTheOnceOnlyDataTakesTheFinalSaveAndDeletesTheDraft()
+        {
+            Sql("UPDATE SN_AGID_AREA_CITTADINO_CONFIGURAZIONE SET IS_ACTIVE = 1; UPDATE SN_TABELLA_SISTEMA SET DATO = '1' WHERE CLASSE = 'ATTIVA_AGID_AREA_CITTADINO'");
+            try
+            {
+                var portale = new Portale();
+                var modulo = Apri(portale, "RSSLCU19C10L736G", "Password1");
+                Assert.Contains("Pec: mario.rossi@pec.example", modulo);
+                Salva(portale, modulo, "0", "moduloPAGANT001.cellulare", "3330001111");
+                Assert.Contains("Cellulare1: 3330001111", Apri(new Portale(), "RSSLCU19C10L736G", "Password1"));
+
+                Bozza();
+                string hash = GenericHelper.GetMd5Hash("VRDPLA20H01L736R&" + Encoder.EncodeBase64("Verdi2020") + "&" + Portale.ChiaveSegreta);
+                Assert.Equal(HttpStatusCode.OK, portale.Get("Operazioni/EliminaIscrizioneBozza?codiceUtente=600&codicePagante=600&eliminaDaAreaCittadino=true&codiceFiscale=VRDPLA20H01L736R&hash=" + hash).Stato);
+                Assert.Equal("1", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI_ELIMINATI WHERE CODICE = 600 AND AGID_AREA_CITTADINO_ELABORATA = 1"));
+                var client = new HttpClient();
+                client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("comune-iscrizioni:areacittadino-2026")));
+                string token = (string)JObject.Parse(client.PostAsync(StandIns.Http + "regioneveneto/auth/extlogin", new FormUrlEncodedContent(new Dictionary<string, string> { { "grant_type", "client_credentials" } })).Result.Content.ReadAsStringAsync().Result)["access_token"];
+                client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
+                Assert.Contains("\"KO\"", client.DeleteAsync(StandIns.Http + "regioneveneto/ws/draftform/1002").Result.Content.ReadAsStringAsync().Result);
+            }
+            finally
+            {
+                Sql("UPDATE SN_AGID_AREA_CITTADINO_CONFIGURAZIONE SET IS_ACTIVE = 0; UPDATE SN_TABELLA_SISTEMA SET DATO = '0' WHERE CLASSE = 'ATTIVA_AGID_AREA_CITTADINO'");
+            }
+        }
+
+        // a draft of the Area Cittadino (BOZZA_1002) for VERDI PAOLO, pupil and payer 600, password Verdi2020
+        static void Bozza()
+        {
+            Sql("DELETE FROM SN_ISCRIZIONI_UTENTI_ELIMINATI WHERE CODICE = 600; DELETE FROM SN_ISCRIZIONI_PAGANTI_ELIMINATI WHERE CODICE = 600;" +
+                "DELETE FROM SN_ISCRIZIONI_PASSWORD_ELIMINATI WHERE R_UTENTE = 600; DELETE FROM SN_ISCRIZIONI_UTENTI_SERVIZI_ELIMINATI WHERE R_UTENTE = 600;" +
+                "DELETE FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 600; DELETE FROM SN_ISCRIZIONI_PAGANTI WHERE CODICE = 600; DELETE FROM SN_ISCRIZIONI_PASSWORD WHERE R_UTENTE = 600;" +
+                "DELETE FROM SN_ISCRIZIONI_UTENTI_SERVIZI WHERE R_UTENTE = 600;" +
+                "INSERT INTO SN_ISCRIZIONI_PAGANTI (CODICE, COGNOME, NOME, CODICE_FISCALE) VALUES (600, 'VERDI', 'ANNA', 'VRDNNA85E50C383A');" +
+                "INSERT INTO SN_ISCRIZIONI_UTENTI (CODICE, R_PAGANTE, COGNOME, NOME, CODICE_FISCALE, SALVATAGGIO_ISCRIZIONE, CONFERMA_ISCRIZIONE, ID_AGID_AREA_CITTADINO) " +
+                "VALUES (600, 600, 'VERDI', 'PAOLO', 'VRDPLA20H01L736R', 'BOZZA', 0, 'BOZZA_1002');" +
+                "INSERT INTO SN_ISCRIZIONI_PASSWORD (R_UTENTE, PASSWORD, PrimoAccesso) VALUES (600, 'Verdi2020', 0);" +
+                "INSERT INTO SN_ISCRIZIONI_UTENTI_SERVIZI (R_UTENTE, R_SERVIZIO) VALUES (600, 1)");
+        }
+
+        static string Sql(string comandi)
+        {
+            using (var conn = new SqlConnection(StandIns.SqlConnectionString))
+            {
+                conn.Open();
+                return Convert.ToString(new SqlCommand(comandi, conn).ExecuteScalar());
+            }
+        }
+
+        static string Saml(string codiceFiscale)
+        {
+            string saml = "<samlp:Response xmlns:samlp=\"urn:oasis:names:tc:SAML:2.0:protocol\" xmlns:saml=\"urn:oasis:names:tc:SAML:2.0:assertion\"><saml:Assertion><saml:AttributeStatement>"
+                + "<saml:Attribute Name=\"fiscalNumber\"><saml:AttributeValue>TINIT-" + codiceFiscale + "</saml:AttributeValue></saml:Attribute></saml:AttributeStatement></saml:Assertion></samlp:Response>";
+            return Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(saml));
+        }
+
+        // signs in with the pupil's fiscal code and opens the enrolment form
+        static string Apri(Portale portale, string codiceFiscale, string password)
+        {
+            var accesso = portale.Post("Login/Login", "userName", codiceFiscale, "password", password);
+            Assert.Contains("/Contenuto/Contenuto2?", accesso.Location);
+            return portale.Segui(accesso).Testo;
+        }
+
+        // sends the form back as the browser does, with some fields changed; salvataggioBozza 1 = draft, 0 = final
+        static Risposta Salva(Portale portale, string modulo, string salvataggioBozza, params string[] modifiche)
+        {
+            var campi = Campi(modulo);
+            for (int i = 0; i < modifiche.Length; i += 2)
+            {
+                int indice = campi.FindIndex(c => c.Key == modifiche[i]);
+                campi[indice] = new KeyValuePair<string, string>(modifiche[i], modifiche[i + 1]);
+            }
+            int bozza = campi.FindIndex(c => c.Key == "salvataggioBozza");
+            campi[bozza] = new KeyValuePair<string, string>("salvataggioBozza", salvataggioBozza);
+            var risposta = portale.Post("Contenuto/SalvaIscrizione", new FormUrlEncodedContent(campi));
+            Assert.Equal(HttpStatusCode.Found, risposta.Stato);
+            return risposta;
+        }
+
+        // the inputs of the enrolment form (checkboxes only when checked)
+        static List<KeyValuePair<string, string>> Campi(string pagina)
+        {
+            string form = pagina.Substring(pagina.IndexOf("id=\"iscrizione\""));
+            form = form.Substring(0, form.IndexOf("</form>"));
+            var campi = new List<KeyValuePair<string, string>>();
+            foreach (Match input in Regex.Matches(form, "<input ([^>]*)>"))
+            {
+                string attributi = input.Groups[1].Value;
+                var nome = Regex.Match(attributi, "name=\"([^\"]*)\"");
+                if (!nome.Success || (attributi.Contains("type=\"checkbox\"") && !attributi.Contains("checked"))) continue;
+                var valore = Regex.Match(attributi, "value=\"([^\"]*)\"");
+                campi.Add(new KeyValuePair<string, string>(WebUtility.HtmlDecode(nome.Groups[1].Value), valore.Success ? WebUtility.HtmlDecode(valore.Groups[1].Value) : ""));
+            }
+            return campi;
+        }
+
+        static string Valore(string pagina, string nome)
+        {
+            return Campi(pagina).First(c => c.Key == nome).Value;
+        }
+    }
+}
