@@ -21,15 +21,21 @@ namespace iscrizioniNetMvc.Tests.Portal
         [Fact]
         public void ReturningFamilySavesADraftThenSendsTheEnrolment()
         {
+            const string Trasporto = "moduloSERVIZ004Group.iscrizioneServizi[1].";
             var portale = new Portale();
-            var bozza = Salva(portale, Apri(portale, "RSSLCU19C10L736G", "Password1"), "1", "moduloSERVIZ001Group.iscrizioneServizi[2].iscritto", "true", "moduloPAGANT001.telefono", "0415209999");
+            var bozza = Salva(portale, Apri(portale, "RSSLCU19C10L736G", "Password1"), "1", "moduloPAGANT001.telefono", "0415209999", Trasporto + "iscritto", "true",
+                Trasporto + "r_linea_andata", "1", Trasporto + "r_fermata_andata", "2", Trasporto + "r_linea_ritorno", "1", Trasporto + "r_fermata_ritorno", "3",
+                "moduloDICHIARA001.elencoDichiarazioni[2].Accept", "on", Delegato[0], Delegato[1], Delegato[2], Delegato[3], Delegato[4], Delegato[5]);
             Assert.Contains("/Survey/ElencoQuestionari?bozza=1&codiceFiscale=RSSLCU19C10L736G&hash=", bozza.Location);
 
             var modulo = Apri(portale, "RSSLCU19C10L736G", "Password1");
-            Assert.Equal("true", Valore(modulo, "moduloSERVIZ001Group.iscrizioneServizi[2].iscritto"));
             Assert.Equal("0415209999", Valore(modulo, "moduloPAGANT001.telefono"));
+            Assert.Equal("true", Valore(modulo, Trasporto + "iscritto"));
+            Assert.Equal("1 2 1 3", string.Join(" ", new[] { "r_linea_andata", "r_fermata_andata", "r_linea_ritorno", "r_fermata_ritorno" }.Select(c => Valore(modulo, Trasporto + c))));
+            Assert.Equal("1", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI_DELEGATI WHERE R_UTENTE = 1 AND R_SERVIZIO = 2 AND COGNOME = 'NERI'"));
+            Assert.Equal("1", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_MODULO_DICHIARA_ACCEPT WHERE R_UTENTE = 1 AND R_DICHIARAZIONE = 3 AND ACCEPT = 1"));
 
-            var invio = Salva(portale, modulo, "0");
+            var invio = Salva(portale, modulo, "0", Delegato);
             Assert.Contains("/Survey/ElencoQuestionari?bozza=0&codiceFiscale=RSSLCU19C10L736G&hash=", invio.Location);
             Assert.Equal("1A", Valore(Apri(portale, "RSSLCU19C10L736G", "Password1"), "moduloSCUCL001.rClasse"));
         }
@@ -44,14 +50,14 @@ namespace iscrizioniNetMvc.Tests.Portal
                 "moduloUTENTE001.nome", "GIULIA", "moduloUTENTE001.cognome", "BIANCHI", "moduloUTENTE001.sesso", "F", "moduloUTENTE001.dataNascita", "20/05/2018",
                 "moduloUTENTE001.luogoNascita", "PADOVA", "moduloUTENTE001.provinciaNascita", "PD", "moduloUTENTE001.indirizzo", "VIA ROMA", "moduloUTENTE001.cap", "35100",
                 "moduloPAGANT001.nome", "LAURA", "moduloPAGANT001.cognome", "BIANCHI", "moduloPAGANT001.sesso", "F", "moduloPAGANT001.dataNascita", "01/03/1982",
-                "moduloPAGANT001.email", "laura@example.org", "moduloSERVIZ001Group.iscrizioneServizi[0].iscritto", "true", "moduloSCUCL001.rScuola", "PRI01", "moduloSCUCL001.rClasse", "1B");
+                "moduloPAGANT001.email", "laura@example.org", "moduloSERVIZ004Group.iscrizioneServizi[0].iscritto", "true", "moduloSCUCL001.rScuola", "PRI01", "moduloSCUCL001.rClasse", "1B");
             Assert.Contains("/Survey/ElencoQuestionari?bozza=1&codiceFiscale=BNCGLI18E60G224E", salvataggio.Location);
 
             var modulo = Apri(portale, "BNCGLI18E60G224E", "");
             Assert.Equal("false", Valore(modulo, "nuovoUtente"));
             Assert.Equal("GIULIA", Valore(modulo, "moduloUTENTE001.nome"));
             Assert.Equal("LAURA", Valore(modulo, "moduloPAGANT001.nome"));
-            Assert.Equal("true", Valore(modulo, "moduloSERVIZ001Group.iscrizioneServizi[0].iscritto"));
+            Assert.Equal("true", Valore(modulo, "moduloSERVIZ004Group.iscrizioneServizi[0].iscritto"));
             Assert.Equal("1B", Valore(modulo, "moduloSCUCL001.rClasse"));
 
             var inizio = DateTime.Now.AddSeconds(-2);
@@ -117,7 +123,7 @@ namespace iscrizioniNetMvc.Tests.Portal
                 var portale = new Portale();
                 var modulo = Apri(portale, "RSSLCU19C10L736G", "Password1");
                 Assert.Contains("Pec: mario.rossi@pec.example", modulo);
-                Salva(portale, modulo, "0", "moduloPAGANT001.cellulare", "3330001111");
+                Salva(portale, modulo, "0", Delegato.Concat(new[] { "moduloPAGANT001.cellulare", "3330001111" }).ToArray());
                 Assert.Contains("Cellulare1: 3330001111", Apri(new Portale(), "RSSLCU19C10L736G", "Password1"));
 
                 Bozza();
@@ -135,6 +141,11 @@ namespace iscrizioniNetMvc.Tests.Portal
                 Sql("UPDATE SN_AGID_AREA_CITTADINO_CONFIGURAZIONE SET IS_ACTIVE = 0; UPDATE SN_TABELLA_SISTEMA SET DATO = '0' WHERE CLASSE = 'ATTIVA_AGID_AREA_CITTADINO'");
             }
         }
+
+        // a delegate of the transport service; the form gets no delegate rows back: they are read on a second result set of
+        // the same connection (MARS), which the SQL stand-in does not give
+        static readonly string[] Delegato = { "moduloSERVIZ004Group.iscrizioneServizi[1].DelegatiServizi[0].Nome", "PAOLA",
+            "moduloSERVIZ004Group.iscrizioneServizi[1].DelegatiServizi[0].Cognome", "NERI", "moduloSERVIZ004Group.iscrizioneServizi[1].DelegatiServizi[0].DataNascita", "01/01/1990" };
 
         // a draft of the Area Cittadino (BOZZA_1002) for VERDI PAOLO, pupil and payer 600, password Verdi2020
         static void Bozza()
@@ -181,7 +192,8 @@ namespace iscrizioniNetMvc.Tests.Portal
             for (int i = 0; i < modifiche.Length; i += 2)
             {
                 int indice = campi.FindIndex(c => c.Key == modifiche[i]);
-                campi[indice] = new KeyValuePair<string, string>(modifiche[i], modifiche[i + 1]);
+                if (indice < 0) campi.Add(new KeyValuePair<string, string>(modifiche[i], modifiche[i + 1]));
+                else campi[indice] = new KeyValuePair<string, string>(modifiche[i], modifiche[i + 1]);
             }
             int bozza = campi.FindIndex(c => c.Key == "salvataggioBozza");
             campi[bozza] = new KeyValuePair<string, string>("salvataggioBozza", salvataggioBozza);
