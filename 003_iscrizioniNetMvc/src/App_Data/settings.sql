@@ -56,10 +56,10 @@ INSERT INTO SN_TABELLA_SISTEMA (CLASSE, DATO) VALUES
 GO
 
 INSERT INTO SN_TABELLA_PDND (CLASSE, DATO) VALUES
-    ('ANPR.UrlAPIAlbeDex', 'http://127.0.0.1:5080'),
+    ('ANPR.UrlAPIAlbeDex', 'http://127.0.0.1:5080/anpr'),
     ('ANPR.UserNameAPIAlbeDex', 'iscrizioni'),
-    ('ANPR.PasswordAPIAlbeDex', 'iscrizioni'),
-    ('ANPR.SecretString', 'secret'),
+    ('ANPR.PasswordAPIAlbeDex', 'anpr-pwd'),
+    ('ANPR.SecretString', 'segreto condiviso anpr'),
     ('ANPR.AttivaIscrizioniDaANPR', '1'),
     ('ANPR.IscrizioniBloccaCampiDaANPR', '0'),
     ('ISEE.PrestazioneDaErogare', 'Z1.01'),
@@ -68,20 +68,21 @@ INSERT INTO SN_TABELLA_PDND (CLASSE, DATO) VALUES
     ('ISEE.CodiceFiscaleEnteRichiedente', '80000000000'),
     ('ISEE.CodiceUfficio', '0001'),
     ('ISEE.TestMode', '1'),
+    ('ISEE.UrlConsultazioneAttestazione', 'http://127.0.0.1:5080/pdnd/soap/ConsultazioneISEE/v2/ConsultazioneAttestazione'),
     ('PDND.UrlAutenticazionePDND', 'http://127.0.0.1:5080'),
     ('PDND.AudienceClientAssertion', 'http://127.0.0.1:5080/authentication/pdnd'),
-    ('PDND.ClientID', 'iscrizioni'),
-    ('PDND.Kid', 'iscrizioni'),
-    ('PDND.PurposeId', 'iscrizioni'),
-    ('PDND.PathPrivateKey', 'App_Data/pdnd_private_key.pem'),
-    ('PDND.SecretString', 'secret')
+    ('PDND.ClientID', '5f1c2a7e-0b3d-4e29-9a61-3c8d7e2f4b10'),
+    ('PDND.Kid', 'kid-comune-2026'),
+    ('PDND.PurposeId', '8a4e6d2c-91f0-4b7a-a5c3-1e2d3f4a5b6c'),
+    ('PDND.PathPrivateKey', '003_iscrizioniNetMvc/src/App_Data/pdnd_private_key.pem'),
+    ('PDND.SecretString', 'pdnd-segreto-comune')
 GO
 
 -- last codes given: KEY = payers, BADGE = pupils (the returning family below has payer 1 and pupil 1)
 INSERT INTO SN_PROGRESSIVI (CHIAVE, VALORE) VALUES ('KEY', 1), ('BADGE', 1)
 GO
 
--- Modules of the enrolment form: pupil, payer, services, school and class, declarations, notes, attachments, ISEE
+-- Modules of the enrolment form: pupil, payer, services (with transport lines and delegates), school and class, declarations, notes, attachments, ISEE
 INSERT INTO SN_ISCRIZIONI_MODULI (CODICE, GRUPPO, ATTIVO) VALUES
     ('UTENTE001', 1, 1),
     ('UTENTE002', 1, 0),
@@ -114,10 +115,10 @@ INSERT INTO SN_ISCRIZIONI_MODULI (CODICE, GRUPPO, ATTIVO) VALUES
     ('CUSTOMER001', 1, 0),
     ('DOCUMENTAZIONI001', 1, 0),
     ('SALDO001', 1, 0),
-    ('SERVIZ001', 2, 1),
+    ('SERVIZ001', 2, 0),
     ('SERVIZ002', 2, 0),
     ('SERVIZ003', 2, 0),
-    ('SERVIZ004', 2, 0),
+    ('SERVIZ004', 2, 1),
     ('SERVZALNOLIX001', 2, 0),
     ('TRASPORTO001', 2, 0),
     ('TRASPORTO002', 2, 0),
@@ -191,9 +192,20 @@ GO
 INSERT INTO SN_SERVIZI (CODICE, DESCRIZIONE, VISIBILE_PORTALE_ISCRIZIONI, PI_SERVIZ003_ALLEGATO_OBBLIGATORIO, ATTIVA_DELEGATI,
     ATTIVA_LINEE_FERMATE, ATTIVA_GIORNI_SERVIZIO, DELEGATO_OBBLIGATORIO, ATTIVA_AUTONOMO) VALUES
     (1, 'REFEZIONE SCOLASTICA', 1, 0, 0, 0, 1, 0, 0),
-    (2, 'TRASPORTO SCOLASTICO', 1, 0, 0, 0, 0, 0, 0),
+    (2, 'TRASPORTO SCOLASTICO', 1, 0, 1, 1, 0, 0, 0),
     (3, 'PRE SCUOLA', 1, 0, 0, 0, 1, 0, 0),
     (4, 'POST SCUOLA', 0, 0, 0, 0, 1, 0, 0)
+GO
+
+INSERT INTO SN_LINEE_TRASPORTO (DESCRIZIONE, ISDELETED, VISIBILE_PORTALE_ISCRIZIONI) VALUES
+    ('LINEA 1 MESTRE - CENTRO', 0, 1),
+    ('LINEA 2 MARGHERA - CENTRO', 0, 1)
+GO
+
+INSERT INTO SN_FERMATE_TRASPORTO (CODICE, DESCRIZIONE, VISIBILE_PORTALE_ISCRIZIONI) VALUES
+    ('F1', 'PIAZZA FERRETTO', 1),
+    ('F2', 'VIA PIAVE', 1),
+    ('F3', 'SCUOLA DANTE ALIGHIERI', 1)
 GO
 
 INSERT INTO SN_FRASI_SERVIZI (R_SERVIZIO, TESTO, isVisible) VALUES
