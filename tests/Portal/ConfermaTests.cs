@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
 using iscrizioniNetMvc.DB;
-using iscrizioniNetMvc.Utility;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -14,7 +13,7 @@ namespace iscrizioniNetMvc.Tests.Portal
     public class ConfermaTests
     {
         const string Cf = "RSSLCU19C10L736G";
-        static string Hash => GenericHelper.GetMd5Hash(Cf + "&" + Encoder.EncodeBase64("Password1") + "&" + Portale.ChiaveSegreta);
+        static string Hash => GenericHelper.GetMd5Hash(Cf + "&" + Portale.ChiaveSegreta);
 
         static Risposta Conferma(Portale portale, string hash)
         {

@@ -13,7 +13,7 @@ namespace iscrizioniNetMvc.Tests.Portal
     public class SurveyTests
     {
         const string Questionario = "3f2b8c1e-5a47-4d0b-9e61-2c8f7a9d4b10";
-        static readonly string Hash = GenericHelper.GetMd5Hash("RSSLCU19C10L736G&" + Encoder.EncodeBase64("Password1") + "&" + Portale.ChiaveSegreta);
+        static readonly string Hash = GenericHelper.GetMd5Hash("RSSLCU19C10L736G&" + Portale.ChiaveSegreta);
         static readonly string Flusso = "bozza=0&codiceFiscale=RSSLCU19C10L736G&hash=" + Hash + "&nuovoUtente=false";
 
         readonly Portale portale = new Portale();

@@ -10,7 +10,6 @@ using School.Net.Protocollazione;
 using SolmeLor.ReportBuilder;
 using iscrizioniNetMvc.DB;
 using iscrizioniNetMvc.Models;
-using iscrizioniNetMvc.Utility;
 using DBTabellaSistema = School.Net.DB.DBTabellaSistema;
 using Providers = School.Net.Protocollazione.Providers;
 
@@ -21,11 +20,8 @@ namespace iscrizioniNetMvc.Controllers
         // pagina di conferma dell'iscrizione: stampa della domanda in pdf ed eventuale protocollazione
         public ActionResult ConfermaIscrizione(string bozza, string codiceFiscale, string hash, string nuovoUtente)
         {
+            // la chiave di accesso che SalvaIscrizione consegna al flusso dei questionari
             string codeToHash = codiceFiscale + "&" + ConfigurationHelper.ChiaveSegreta;
-            if (nuovoUtente == "false")
-            {
-                codeToHash = codiceFiscale + "&" + Encoder.EncodeBase64(DBSNLogin.getPasswordSnIscrizioni(codiceFiscale)) + "&" + ConfigurationHelper.ChiaveSegreta;
-            }
             DatiIscrizioneUtenteModels dati = GenericHelper.GetMd5Hash(codeToHash) == hash ? DatiIscrizioneUtenteModels.Create(codiceFiscale) : null;
             if (dati == null)
             {
