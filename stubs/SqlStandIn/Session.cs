@@ -26,6 +26,7 @@ public sealed class Session
     private TdsPackets _io;
     private TdsWriter _out;
     private bool _inTransaction;
+    private bool _mars;
     private long _transactionId;
     private readonly Dictionary<string, Dictionary<string, string>> _columns = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
     public bool DayFirst;
@@ -52,12 +53,12 @@ public sealed class Session
                 {
                     var msg = _io.Read();
                     if (msg == null) break;
-                    var (type, status, payload) = msg.Value;
+                    var (sid, type, status, payload) = msg.Value;
                     if ((status & 0x08) != 0 && _inTransaction) RollbackQuietly();
                     _out = new TdsWriter();
                     switch (type)
                     {
-                        case 0x12: PreLogin(); break;
+                        case 0x12: PreLogin(payload); break;
                         case 0x10: Login(payload); break;
                         case 0x01: Batch(payload); break;
                         case 0x03: Rpc(payload); break;
@@ -65,7 +66,8 @@ public sealed class Session
                         case 0x06: _out.Done(0xFD, TdsWriter.DoneAttn, 0, 0); break;
                         default: _out.Error(0, 1, 20, "Unsupported request " + type); _out.Done(0xFD, TdsWriter.DoneError, 0, 0); break;
                     }
-                    _io.Send(type == 0x12 ? (byte)0x04 : (byte)0x04, _out.ToArray());
+                    _io.Send(sid, type == 0x12 ? (byte)0x04 : (byte)0x04, _out.ToArray());
+                    if (type == 0x10) _io.Mars = _mars;
                 }
             }
             catch (IOException) { }
@@ -77,9 +79,15 @@ public sealed class Session
         }
     }
 
-    private void PreLogin()
+    private void PreLogin(byte[] p)
     {
-        // VERSION, ENCRYPTION (not supported: no TLS), INSTOPT, THREADID, MARS (off)
+        // VERSION, ENCRYPTION (not supported: no TLS), INSTOPT, THREADID, MARS (on when the client asks for it)
+        for (int at = 0; at + 5 <= p.Length && p[at] != 0xFF; at += 5)
+        {
+            if (p[at] != 0x04) continue;
+            int value = BinaryPrimitives.ReadUInt16BigEndian(p.AsSpan(at + 1));
+            _mars = value < p.Length && p[value] == 0x01;
+        }
         var w = _out;
         int offset = 5 * 5 + 1;
         void Option(int token, int length) { w.U8(token); var b = new byte[4]; BinaryPrimitives.WriteUInt16BigEndian(b, (ushort)offset); BinaryPrimitives.WriteUInt16BigEndian(b.AsSpan(2), (ushort)length); w.Bytes(b); offset += length; }
@@ -88,7 +96,7 @@ public sealed class Session
         w.Bytes(new byte[] { 15, 0, 0x07, 0xD0, 0, 0 });
         w.U8(0x02);
         w.U8(0x00);
-        w.U8(0x00);
+        w.U8(_mars ? 0x01 : 0x00);
     }
 
     private static string LoginString(byte[] p, int at)

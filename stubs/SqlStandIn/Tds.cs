@@ -1,4 +1,5 @@
-// Stands in for Microsoft SQL Server (TDS 7.4 wire protocol): packet framing and the token stream written back to the client.
+// Stands in for Microsoft SQL Server (TDS 7.4 wire protocol): packet framing (with MARS, carried in SMP sessions) and the
+// token stream written back to the client.
 using System.Buffers.Binary;
 using System.Net.Sockets;
 using System.Text;
@@ -9,11 +10,104 @@ public sealed class TdsPackets
 {
     private readonly NetworkStream _stream;
     public int PacketSize = 4096;
+    // Set after a login that asked for MARS: from then on every TDS packet travels in an SMP packet of one session.
+    public bool Mars;
+    private readonly Dictionary<int, SmpSession> _sessions = new Dictionary<int, SmpSession>();
+
+    private const byte SmpSyn = 0x01, SmpAck = 0x02, SmpFin = 0x04, SmpData = 0x08;
+    private const uint SmpWindow = 4;
+
+    private sealed class SmpSession
+    {
+        public readonly MemoryStream Input = new MemoryStream();
+        public readonly Queue<byte[]> Pending = new Queue<byte[]>();
+        public uint Received, Sent, SendWindow;
+    }
 
     public TdsPackets(NetworkStream stream) { _stream = stream; }
 
-    // Reads one whole message (all packets up to end-of-message); null when the client has gone.
-    public (byte Type, byte Status, byte[] Payload)? Read()
+    // Reads one whole message (all packets up to end-of-message) and the SMP session it came on; null when the client has gone.
+    public (int Sid, byte Type, byte Status, byte[] Payload)? Read()
+    {
+        if (!Mars)
+        {
+            var msg = ReadMessage();
+            return msg == null ? null : (0, msg.Value.Type, msg.Value.Status, msg.Value.Payload);
+        }
+        var header = new byte[16];
+        while (true)
+        {
+            if (!ReadExactly(header, 16)) return null;
+            byte flags = header[1];
+            int sid = BinaryPrimitives.ReadUInt16LittleEndian(header.AsSpan(2));
+            uint length = BinaryPrimitives.ReadUInt32LittleEndian(header.AsSpan(4));
+            uint seq = BinaryPrimitives.ReadUInt32LittleEndian(header.AsSpan(8));
+            uint window = BinaryPrimitives.ReadUInt32LittleEndian(header.AsSpan(12));
+            var body = new byte[length - 16];
+            if (!ReadExactly(body, body.Length)) return null;
+            if ((flags & SmpSyn) != 0) _sessions[sid] = new SmpSession();
+            if (!_sessions.TryGetValue(sid, out var s)) continue;
+            if ((flags & SmpFin) != 0) { _sessions.Remove(sid); continue; }
+            s.SendWindow = window;
+            if ((flags & SmpData) != 0)
+            {
+                s.Received = seq;
+                s.Input.Write(body);
+            }
+            Flush(sid, s);
+            if ((flags & SmpData) == 0) continue;
+            var msg = TakeMessage(s.Input);
+            if (msg != null) return (sid, msg.Value.Type, msg.Value.Status, msg.Value.Payload);
+            WriteSmp(SmpAck, sid, s.Sent, s.Received + SmpWindow, Array.Empty<byte>());
+            _stream.Flush();
+        }
+    }
+
+    // First whole message among the packets received so far on a session; the rest stays for the next one.
+    private static (byte Type, byte Status, byte[] Payload)? TakeMessage(MemoryStream input)
+    {
+        var buffer = input.GetBuffer();
+        int total = (int)input.Length, at = 0;
+        var payload = new MemoryStream();
+        while (at + 8 <= total)
+        {
+            int length = BinaryPrimitives.ReadUInt16BigEndian(buffer.AsSpan(at + 2));
+            if (at + length > total) break;
+            payload.Write(buffer, at + 8, length - 8);
+            at += length;
+            if ((buffer[at - length + 1] & 0x01) == 0) continue;
+            var msg = (buffer[0], buffer[1], payload.ToArray());
+            var rest = buffer.AsSpan(at, total - at).ToArray();
+            input.SetLength(0);
+            input.Write(rest);
+            return msg;
+        }
+        return null;
+    }
+
+    // Sends the queued packets of a session as far as the client's window allows.
+    private void Flush(int sid, SmpSession s)
+    {
+        if (s.Pending.Count == 0) return;
+        while (s.Pending.Count > 0 && (int)(s.SendWindow - (s.Sent + 1)) >= 0)
+            WriteSmp(SmpData, sid, ++s.Sent, s.Received + SmpWindow, s.Pending.Dequeue());
+        _stream.Flush();
+    }
+
+    private void WriteSmp(byte flags, int sid, uint seq, uint window, byte[] data)
+    {
+        var header = new byte[16];
+        header[0] = 0x53;
+        header[1] = flags;
+        BinaryPrimitives.WriteUInt16LittleEndian(header.AsSpan(2), (ushort)sid);
+        BinaryPrimitives.WriteUInt32LittleEndian(header.AsSpan(4), (uint)(16 + data.Length));
+        BinaryPrimitives.WriteUInt32LittleEndian(header.AsSpan(8), seq);
+        BinaryPrimitives.WriteUInt32LittleEndian(header.AsSpan(12), window);
+        _stream.Write(header, 0, 16);
+        _stream.Write(data, 0, data.Length);
+    }
+
+    private (byte Type, byte Status, byte[] Payload)? ReadMessage()
     {
         var payload = new MemoryStream();
         byte type = 0, first = 0;
@@ -43,8 +137,10 @@ public sealed class TdsPackets
         return true;
     }
 
-    public void Send(byte type, byte[] data)
+    public void Send(int sid, byte type, byte[] data)
     {
+        SmpSession session = null;
+        if (Mars && !_sessions.TryGetValue(sid, out session)) return;
         int max = PacketSize - 8;
         int offset = 0;
         byte id = 1;
@@ -57,10 +153,12 @@ public sealed class TdsPackets
             BinaryPrimitives.WriteUInt16BigEndian(packet.AsSpan(2), (ushort)(n + 8));
             packet[6] = id++;
             Buffer.BlockCopy(data, offset, packet, 8, n);
-            _stream.Write(packet, 0, packet.Length);
+            if (session != null) session.Pending.Enqueue(packet);
+            else _stream.Write(packet, 0, packet.Length);
             offset += n;
         } while (offset < data.Length);
-        _stream.Flush();
+        if (session != null) Flush(sid, session);
+        else _stream.Flush();
     }
 }
 
