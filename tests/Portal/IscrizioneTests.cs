@@ -37,7 +37,9 @@ namespace iscrizioniNetMvc.Tests.Portal
 
             var invio = Salva(portale, modulo, "0", Delegato);
             Assert.Contains("/Survey/ElencoQuestionari?bozza=0&codiceFiscale=RSSLCU19C10L736G&hash=", invio.Location);
-            Assert.Equal("1A", Valore(Apri(portale, "RSSLCU19C10L736G", "Password1"), "moduloSCUCL001.rClasse"));
+            var inviato = Apri(portale, "RSSLCU19C10L736G", "Password1");
+            Assert.Equal("1A", Valore(inviato, "moduloSCUCL001.rClasse"));
+            Assert.Equal("PAOLA", Valore(inviato, Delegato[0]));
         }
 
         [Fact]
@@ -142,8 +144,8 @@ namespace iscrizioniNetMvc.Tests.Portal
             }
         }
 
-        // a delegate of the transport service; the form gets no delegate rows back: they are read on a second result set of
-        // the same connection (MARS), which the SQL stand-in does not give
+        // a delegate of the transport service; the form reads the delegate rows back on a second result set of the same
+        // connection (MARS)
         static readonly string[] Delegato = { "moduloSERVIZ004Group.iscrizioneServizi[1].DelegatiServizi[0].Nome", "PAOLA",
             "moduloSERVIZ004Group.iscrizioneServizi[1].DelegatiServizi[0].Cognome", "NERI", "moduloSERVIZ004Group.iscrizioneServizi[1].DelegatiServizi[0].DataNascita", "01/01/1990" };
 
