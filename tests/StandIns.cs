@@ -1,4 +1,8 @@
 using System;
+using Xunit;
+
+// The portal tests share one running program and its database: test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace iscrizioniNetMvc.Tests
 {

@@ -59,15 +59,15 @@ namespace iscrizioniNetMvc.Tests.Portal
             {
                 conn.Open();
                 new SqlCommand("DELETE FROM SN_UTENTI WHERE CODICE = 500; DELETE FROM SN_PAGANTI WHERE CODICE = 500; DELETE FROM SN_PASSWORD WHERE R_UTENTE = 500;" +
-                    "INSERT INTO SN_PAGANTI (CODICE, COGNOME, NOME, CODICE_FISCALE, SESSO, EMAIL) VALUES (500, 'BIANCHI', 'LAURA', 'BNCLRA82C41L736J', 'F', 'laura@example.org');" +
-                    "INSERT INTO SN_UTENTI (CODICE, COGNOME, NOME, CODICE_FISCALE, SESSO, DATA_NASCITA, CITTA_NATALE, PROVINCIA_NATALE, R_PAGANTE) VALUES (500, 'BIANCHI', 'GIULIA', 'BNCGLI18E60G224E', 'F', '20/05/2018', 'PADOVA', 'PD', 500);" +
+                    "INSERT INTO SN_PAGANTI (CODICE, COGNOME, NOME, CODICE_FISCALE, SESSO, EMAIL) VALUES (500, 'VERDI', 'ANNA', 'VRDNNA75M50F205G', 'F', 'anna@example.org');" +
+                    "INSERT INTO SN_UTENTI (CODICE, COGNOME, NOME, CODICE_FISCALE, SESSO, DATA_NASCITA, CITTA_NATALE, PROVINCIA_NATALE, R_PAGANTE) VALUES (500, 'VERDI', 'MARCO', 'VRDMRC21D15G224B', 'M', '15/04/2021', 'PADOVA', 'PD', 500);" +
                     "INSERT INTO SN_PASSWORD (R_UTENTE, PASSWORD) VALUES (500, 'Portale7')", conn).ExecuteNonQuery();
             }
             var portale = new Portale();
-            string hash = GenericHelper.GetMd5Hash("BNCGLI18E60G224E&" + Encoder.EncodeBase64("Portale7") + "&" + Portale.ChiaveSegreta);
-            var modulo = portale.Get("Contenuto/Contenuto2DaPortaleGen?codiceFiscale=BNCGLI18E60G224E&hash=" + hash + "&codiceutenteD=500&codicepaganteD=500");
+            string hash = GenericHelper.GetMd5Hash("VRDMRC21D15G224B&" + Encoder.EncodeBase64("Portale7") + "&" + Portale.ChiaveSegreta);
+            var modulo = portale.Get("Contenuto/Contenuto2DaPortaleGen?codiceFiscale=VRDMRC21D15G224B&hash=" + hash + "&codiceutenteD=500&codicepaganteD=500");
             Assert.Equal(HttpStatusCode.OK, modulo.Stato);
-            Assert.Contains("value=\"GIULIA\"", modulo.Testo);
+            Assert.Contains("value=\"MARCO\"", modulo.Testo);
         }
 
         [Fact]
