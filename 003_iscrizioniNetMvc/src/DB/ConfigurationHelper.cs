@@ -36,7 +36,7 @@ namespace iscrizioniNetMvc.DB
             return Conta("SELECT COUNT(*) FROM SN_ISCRIZIONI_MODULI WHERE GRUPPO = @VALORE AND ATTIVO = 1", gruppo) > 0;
         }
 
-        private static int Conta(string sql, object valore)
+        internal static int Conta(string sql, object valore)
         {
             using (var conn = new SqlConnection(getParams("connectionTo")))
             using (var cmd = new SqlCommand(sql, conn))

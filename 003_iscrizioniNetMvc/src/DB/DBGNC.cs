@@ -98,20 +98,11 @@ namespace iscrizioniNetMvc.DB
             return Valore("SELECT SALDO FROM SN_PAGANTI WHERE CODICE = @VALORE", codicePagante);
         }
 
-        private static readonly int[] ValoriDispari = { 1, 0, 5, 7, 9, 13, 15, 17, 19, 21, 2, 4, 18, 20, 11, 3, 6, 8, 12, 14, 16, 10, 22, 25, 24, 23 };
-
         // IBAN italiano: CIN + ABI + CAB + conto, con le cifre di controllo ISO 13616
         public static string CalcolaIBAN(string abi, string cab, string contoCorrente)
         {
             string bban = abi.Trim().PadLeft(5, '0') + cab.Trim().PadLeft(5, '0') + contoCorrente.Trim().ToUpper().PadLeft(12, '0');
-            int somma = 0;
-            for (int i = 0; i < bban.Length; i++)
-            {
-                char c = bban[i];
-                int valore = char.IsDigit(c) ? c - '0' : c - 'A';
-                somma += i % 2 == 0 ? ValoriDispari[valore] : valore;
-            }
-            bban = (char)('A' + somma % 26) + bban;
+            bban = School.Net.DB.CodiceFiscaleValidator.CarattereControllo(bban) + bban;
             string numerico = string.Concat((bban + "IT00").Select(c => char.IsDigit(c) ? c.ToString() : (c - 'A' + 10).ToString()));
             int controllo = 98 - (int)(BigInteger.Parse(numerico) % 97);
             return "IT" + controllo.ToString("00") + bban;

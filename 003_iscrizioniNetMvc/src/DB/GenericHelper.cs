@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Security.Cryptography;
 using System.Text;
 using iscrizioniNetMvc.Models;
@@ -24,25 +23,14 @@ namespace iscrizioniNetMvc.DB
         public static ModuloStatoIscrizioneModels getModuloStatoIscrizioneModels(string codiceFiscale, string moduloAttivo = "block")
         {
             var model = new ModuloStatoIscrizioneModels();
-            model.moduloAttivo = Conta("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI WHERE CODICE_FISCALE = @VALORE", codiceFiscale) > 0 ? moduloAttivo : "none";
+            model.moduloAttivo = ConfigurationHelper.Conta("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI WHERE CODICE_FISCALE = @VALORE", (object)codiceFiscale ?? "") > 0 ? moduloAttivo : "none";
             return model;
         }
 
         // il modulo Customer (iframe esterno) registra le risposte con il guid che gli passa il portale
         public static bool ispresenteInCustomer(string guidCustomer)
         {
-            return Conta("SELECT COUNT(*) FROM SN_CUSTOMER WHERE EXTERNAL_GUID = @VALORE", guidCustomer) > 0;
-        }
-
-        private static int Conta(string sql, string valore)
-        {
-            using (var conn = new SqlConnection(ConfigurationHelper.getParams("connectionTo")))
-            using (var cmd = new SqlCommand(sql, conn))
-            {
-                cmd.Parameters.AddWithValue("@VALORE", (object)valore ?? "");
-                conn.Open();
-                return Convert.ToInt32(cmd.ExecuteScalar());
-            }
+            return ConfigurationHelper.Conta("SELECT COUNT(*) FROM SN_CUSTOMER WHERE EXTERNAL_GUID = @VALORE", (object)guidCustomer ?? "") > 0;
         }
     }
 }

@@ -86,10 +86,11 @@ namespace School.Net.DB
             return new string(lettere.Where(c => "AEIOU".IndexOf(c) >= 0).ToArray());
         }
 
-        private static char CarattereControllo(string codice)
+        // carattere di controllo sulle posizioni dispari/pari (anche il CIN delle coordinate bancarie)
+        internal static char CarattereControllo(string codice)
         {
             int somma = 0;
-            for (int i = 0; i < 15; i++)
+            for (int i = 0; i < codice.Length; i++)
             {
                 char c = codice[i];
                 int valore = char.IsDigit(c) ? c - '0' : c - 'A';
