@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Net;
 using System.Net.Http;
 using iscrizioniNetMvc.DB;
@@ -32,9 +31,7 @@ namespace iscrizioniNetMvc.Tests.Portal
         public void ParentSignedInWithSpidChoosesThePupilAndReachesTheForm()
         {
             var portale = new Portale();
-            string saml = "<samlp:Response xmlns:samlp=\"urn:oasis:names:tc:SAML:2.0:protocol\" xmlns:saml=\"urn:oasis:names:tc:SAML:2.0:assertion\"><saml:Assertion><saml:AttributeStatement>"
-                + "<saml:Attribute Name=\"fiscalNumber\"><saml:AttributeValue>TINIT-RSSMRA80A01L736U</saml:AttributeValue></saml:Attribute></saml:AttributeStatement></saml:Assertion></samlp:Response>";
-            var spid = portale.Post("Login/SPID", "SAMLResponse", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(saml)));
+            var spid = portale.AccediConSpid("RSSMRA80A01L736U");
             Assert.EndsWith("/ANPR/SceltaAlunno", spid.Location);
             var accesso = portale.Post("Login/Login", "userName", "RSSLCU19C10L736G", "password", "");
             Assert.Contains("nuovoUtente=false", accesso.Location);
@@ -55,14 +52,10 @@ namespace iscrizioniNetMvc.Tests.Portal
         [Fact]
         public void PupilOfTheParentsPortalOpensANewEnrolmentWithHisData()
         {
-            using (var conn = new SqlConnection(StandIns.SqlConnectionString))
-            {
-                conn.Open();
-                new SqlCommand("DELETE FROM SN_UTENTI WHERE CODICE = 500; DELETE FROM SN_PAGANTI WHERE CODICE = 500; DELETE FROM SN_PASSWORD WHERE R_UTENTE = 500;" +
-                    "INSERT INTO SN_PAGANTI (CODICE, COGNOME, NOME, CODICE_FISCALE, SESSO, EMAIL) VALUES (500, 'VERDI', 'ANNA', 'VRDNNA75M50F205G', 'F', 'anna@example.org');" +
-                    "INSERT INTO SN_UTENTI (CODICE, COGNOME, NOME, CODICE_FISCALE, SESSO, DATA_NASCITA, CITTA_NATALE, PROVINCIA_NATALE, R_PAGANTE) VALUES (500, 'VERDI', 'MARCO', 'VRDMRC21D15G224B', 'M', '15/04/2021', 'PADOVA', 'PD', 500);" +
-                    "INSERT INTO SN_PASSWORD (R_UTENTE, PASSWORD) VALUES (500, 'Portale7')", conn).ExecuteNonQuery();
-            }
+            StandIns.Sql("DELETE FROM SN_UTENTI WHERE CODICE = 500; DELETE FROM SN_PAGANTI WHERE CODICE = 500; DELETE FROM SN_PASSWORD WHERE R_UTENTE = 500;" +
+                "INSERT INTO SN_PAGANTI (CODICE, COGNOME, NOME, CODICE_FISCALE, SESSO, EMAIL) VALUES (500, 'VERDI', 'ANNA', 'VRDNNA75M50F205G', 'F', 'anna@example.org');" +
+                "INSERT INTO SN_UTENTI (CODICE, COGNOME, NOME, CODICE_FISCALE, SESSO, DATA_NASCITA, CITTA_NATALE, PROVINCIA_NATALE, R_PAGANTE) VALUES (500, 'VERDI', 'MARCO', 'VRDMRC21D15G224B', 'M', '15/04/2021', 'PADOVA', 'PD', 500);" +
+                "INSERT INTO SN_PASSWORD (R_UTENTE, PASSWORD) VALUES (500, 'Portale7')");
             var portale = new Portale();
             string hash = GenericHelper.GetMd5Hash("VRDMRC21D15G224B&" + Encoder.EncodeBase64("Portale7") + "&" + Portale.ChiaveSegreta);
             var modulo = portale.Get("Contenuto/Contenuto2DaPortaleGen?codiceFiscale=VRDMRC21D15G224B&hash=" + hash + "&codiceutenteD=500&codicepaganteD=500");

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
@@ -59,12 +58,8 @@ namespace iscrizioniNetMvc.Tests.Portal
 
         static void Protocollazione(int attiva)
         {
-            using (var conn = new SqlConnection(StandIns.SqlConnectionString))
-            {
-                conn.Open();
-                new SqlCommand("UPDATE SN_PROTOCOLLAZIONE_CONFIGURAZIONE SET IS_ACTIVE = " + attiva + " WHERE FUNZIONE = 1;" +
-                    "UPDATE SN_TABELLA_SISTEMA SET DATO = '" + attiva + "' WHERE CLASSE = 'ATTIVA_PROTOCOLLAZIONE_DOCUMENTI_AUTOMATICA'", conn).ExecuteNonQuery();
-            }
+            StandIns.Sql("UPDATE SN_PROTOCOLLAZIONE_CONFIGURAZIONE SET IS_ACTIVE = " + attiva + " WHERE FUNZIONE = 1;" +
+                "UPDATE SN_TABELLA_SISTEMA SET DATO = '" + attiva + "' WHERE CLASSE = 'ATTIVA_PROTOCOLLAZIONE_DOCUMENTI_AUTOMATICA'");
         }
     }
 }

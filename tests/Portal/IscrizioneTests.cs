@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -32,8 +31,8 @@ namespace iscrizioniNetMvc.Tests.Portal
             Assert.Equal("0415209999", Valore(modulo, "moduloPAGANT001.telefono"));
             Assert.Equal("true", Valore(modulo, Trasporto + "iscritto"));
             Assert.Equal("1 2 1 3", string.Join(" ", new[] { "r_linea_andata", "r_fermata_andata", "r_linea_ritorno", "r_fermata_ritorno" }.Select(c => Valore(modulo, Trasporto + c))));
-            Assert.Equal("1", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI_DELEGATI WHERE R_UTENTE = 1 AND R_SERVIZIO = 2 AND COGNOME = 'NERI'"));
-            Assert.Equal("1", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_MODULO_DICHIARA_ACCEPT WHERE R_UTENTE = 1 AND R_DICHIARAZIONE = 3 AND ACCEPT = 1"));
+            Assert.Equal("1", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI_DELEGATI WHERE R_UTENTE = 1 AND R_SERVIZIO = 2 AND COGNOME = 'NERI'"));
+            Assert.Equal("1", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_MODULO_DICHIARA_ACCEPT WHERE R_UTENTE = 1 AND R_DICHIARAZIONE = 3 AND ACCEPT = 1"));
 
             var invio = Salva(portale, modulo, "0", Delegato);
             Assert.Contains("/Survey/ElencoQuestionari?bozza=0&codiceFiscale=RSSLCU19C10L736G&hash=", invio.Location);
@@ -45,9 +44,9 @@ namespace iscrizioniNetMvc.Tests.Portal
         [Fact]
         public void NewPupilWithANewPayerIsSavedAndAnEnrolledFiscalCodeIsRefusedAndReported()
         {
-            Sql("DELETE FROM SN_ISCRIZIONI_UTENTI WHERE CODICE_FISCALE = 'BNCGLI18E60G224E'; DELETE FROM SN_ISCRIZIONI_PAGANTI WHERE CODICE_FISCALE = 'BNCLRA82C41L736J'");
+            StandIns.Sql("DELETE FROM SN_ISCRIZIONI_UTENTI WHERE CODICE_FISCALE = 'BNCGLI18E60G224E'; DELETE FROM SN_ISCRIZIONI_PAGANTI WHERE CODICE_FISCALE = 'BNCLRA82C41L736J'");
             var portale = new Portale();
-            portale.Post("Login/SPID", "SAMLResponse", Saml("BNCLRA82C41L736J"));
+            portale.AccediConSpid("BNCLRA82C41L736J");
             var salvataggio = Salva(portale, Apri(portale, "BNCGLI18E60G224E", ""), "1",
                 "moduloUTENTE001.nome", "GIULIA", "moduloUTENTE001.cognome", "BIANCHI", "moduloUTENTE001.sesso", "F", "moduloUTENTE001.dataNascita", "20/05/2018",
                 "moduloUTENTE001.luogoNascita", "PADOVA", "moduloUTENTE001.provinciaNascita", "PD", "moduloUTENTE001.indirizzo", "VIA ROMA", "moduloUTENTE001.cap", "35100",
@@ -77,21 +76,21 @@ namespace iscrizioniNetMvc.Tests.Portal
             string hash = GenericHelper.GetMd5Hash("VRDPLA20H01L736R&" + Encoder.EncodeBase64("Verdi2020") + "&" + Portale.ChiaveSegreta);
             var portale = new Portale();
             Assert.Equal(HttpStatusCode.InternalServerError, portale.Get("Operazioni/EliminaIscrizioneBozza?codiceUtente=600&codicePagante=600&codiceFiscale=VRDPLA20H01L736R&hash=0" + hash.Substring(1)).Stato);
-            Assert.Equal("1", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 600"));
+            Assert.Equal("1", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 600"));
 
             Assert.Equal(HttpStatusCode.OK, portale.Get("Operazioni/EliminaIscrizioneBozza?codiceUtente=600&codicePagante=600&codiceFiscale=VRDPLA20H01L736R&hash=" + hash).Stato);
-            Assert.Equal("0", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 600"));
-            Assert.Equal("1", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI_ELIMINATI WHERE CODICE = 600 AND CODICE_FISCALE = 'VRDPLA20H01L736R'"));
-            Assert.Equal("1", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_PAGANTI_ELIMINATI WHERE CODICE = 600"));
-            Assert.Equal("1", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_PASSWORD_ELIMINATI WHERE R_UTENTE = 600"));
-            Assert.Equal("1", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI_SERVIZI_ELIMINATI WHERE R_UTENTE = 600"));
+            Assert.Equal("0", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 600"));
+            Assert.Equal("1", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI_ELIMINATI WHERE CODICE = 600 AND CODICE_FISCALE = 'VRDPLA20H01L736R'"));
+            Assert.Equal("1", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_PAGANTI_ELIMINATI WHERE CODICE = 600"));
+            Assert.Equal("1", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_PASSWORD_ELIMINATI WHERE R_UTENTE = 600"));
+            Assert.Equal("1", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI_SERVIZI_ELIMINATI WHERE R_UTENTE = 600"));
         }
 
         [Fact]
         public void ParentChoosesAChildFromAnprAndGetsTheFormWithHisData()
         {
             var portale = new Portale();
-            portale.Post("Login/SPID", "SAMLResponse", Saml("RSSMRA80A01L736U"));
+            portale.AccediConSpid("RSSMRA80A01L736U");
             var scelta = portale.Get("ANPR/SceltaAlunno").Testo;
             Assert.Contains("value=\"RSSLCU19C10L736G\"", scelta);
             Assert.Contains("value=\"RSSGLI21D52L736V\"", scelta);
@@ -119,7 +118,7 @@ namespace iscrizioniNetMvc.Tests.Portal
         [Fact]
         public void AreaCittadinoGivesTheOnceOnlyDataTakesTheFinalSaveAndDeletesTheDraft()
         {
-            Sql("UPDATE SN_AGID_AREA_CITTADINO_CONFIGURAZIONE SET IS_ACTIVE = 1; UPDATE SN_TABELLA_SISTEMA SET DATO = '1' WHERE CLASSE = 'ATTIVA_AGID_AREA_CITTADINO'");
+            StandIns.Sql("UPDATE SN_AGID_AREA_CITTADINO_CONFIGURAZIONE SET IS_ACTIVE = 1; UPDATE SN_TABELLA_SISTEMA SET DATO = '1' WHERE CLASSE = 'ATTIVA_AGID_AREA_CITTADINO'");
             try
             {
                 var portale = new Portale();
@@ -131,7 +130,7 @@ namespace iscrizioniNetMvc.Tests.Portal
                 Bozza();
                 string hash = GenericHelper.GetMd5Hash("VRDPLA20H01L736R&" + Encoder.EncodeBase64("Verdi2020") + "&" + Portale.ChiaveSegreta);
                 Assert.Equal(HttpStatusCode.OK, portale.Get("Operazioni/EliminaIscrizioneBozza?codiceUtente=600&codicePagante=600&eliminaDaAreaCittadino=true&codiceFiscale=VRDPLA20H01L736R&hash=" + hash).Stato);
-                Assert.Equal("1", Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI_ELIMINATI WHERE CODICE = 600 AND AGID_AREA_CITTADINO_ELABORATA = 1"));
+                Assert.Equal("1", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI_ELIMINATI WHERE CODICE = 600 AND AGID_AREA_CITTADINO_ELABORATA = 1"));
                 var client = new HttpClient();
                 client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("comune-iscrizioni:areacittadino-2026")));
                 string token = (string)JObject.Parse(client.PostAsync(StandIns.Http + "regioneveneto/auth/extlogin", new FormUrlEncodedContent(new Dictionary<string, string> { { "grant_type", "client_credentials" } })).Result.Content.ReadAsStringAsync().Result)["access_token"];
@@ -140,7 +139,7 @@ namespace iscrizioniNetMvc.Tests.Portal
             }
             finally
             {
-                Sql("UPDATE SN_AGID_AREA_CITTADINO_CONFIGURAZIONE SET IS_ACTIVE = 0; UPDATE SN_TABELLA_SISTEMA SET DATO = '0' WHERE CLASSE = 'ATTIVA_AGID_AREA_CITTADINO'");
+                StandIns.Sql("UPDATE SN_AGID_AREA_CITTADINO_CONFIGURAZIONE SET IS_ACTIVE = 0; UPDATE SN_TABELLA_SISTEMA SET DATO = '0' WHERE CLASSE = 'ATTIVA_AGID_AREA_CITTADINO'");
             }
         }
 
@@ -152,7 +151,7 @@ namespace iscrizioniNetMvc.Tests.Portal
         // a draft of the Area Cittadino (BOZZA_1002) for VERDI PAOLO, pupil and payer 600, password Verdi2020
         static void Bozza()
         {
-            Sql("DELETE FROM SN_ISCRIZIONI_UTENTI_ELIMINATI WHERE CODICE = 600; DELETE FROM SN_ISCRIZIONI_PAGANTI_ELIMINATI WHERE CODICE = 600;" +
+            StandIns.Sql("DELETE FROM SN_ISCRIZIONI_UTENTI_ELIMINATI WHERE CODICE = 600; DELETE FROM SN_ISCRIZIONI_PAGANTI_ELIMINATI WHERE CODICE = 600;" +
                 "DELETE FROM SN_ISCRIZIONI_PASSWORD_ELIMINATI WHERE R_UTENTE = 600; DELETE FROM SN_ISCRIZIONI_UTENTI_SERVIZI_ELIMINATI WHERE R_UTENTE = 600;" +
                 "DELETE FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 600; DELETE FROM SN_ISCRIZIONI_PAGANTI WHERE CODICE = 600; DELETE FROM SN_ISCRIZIONI_PASSWORD WHERE R_UTENTE = 600;" +
                 "DELETE FROM SN_ISCRIZIONI_UTENTI_SERVIZI WHERE R_UTENTE = 600;" +
@@ -161,22 +160,6 @@ namespace iscrizioniNetMvc.Tests.Portal
                 "VALUES (600, 600, 'VERDI', 'PAOLO', 'VRDPLA20H01L736R', 'BOZZA', 0, 'BOZZA_1002');" +
                 "INSERT INTO SN_ISCRIZIONI_PASSWORD (R_UTENTE, PASSWORD, PrimoAccesso) VALUES (600, 'Verdi2020', 0);" +
                 "INSERT INTO SN_ISCRIZIONI_UTENTI_SERVIZI (R_UTENTE, R_SERVIZIO) VALUES (600, 1)");
-        }
-
-        static string Sql(string comandi)
-        {
-            using (var conn = new SqlConnection(StandIns.SqlConnectionString))
-            {
-                conn.Open();
-                return Convert.ToString(new SqlCommand(comandi, conn).ExecuteScalar());
-            }
-        }
-
-        static string Saml(string codiceFiscale)
-        {
-            string saml = "<samlp:Response xmlns:samlp=\"urn:oasis:names:tc:SAML:2.0:protocol\" xmlns:saml=\"urn:oasis:names:tc:SAML:2.0:assertion\"><saml:Assertion><saml:AttributeStatement>"
-                + "<saml:Attribute Name=\"fiscalNumber\"><saml:AttributeValue>TINIT-" + codiceFiscale + "</saml:AttributeValue></saml:Attribute></saml:AttributeStatement></saml:Assertion></samlp:Response>";
-            return Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(saml));
         }
 
         // signs in with the pupil's fiscal code and opens the enrolment form

@@ -45,6 +45,14 @@ namespace iscrizioniNetMvc.Tests.Portal
             return new Risposta(client.PostAsync(url, contenuto).Result);
         }
 
+        // the SPID identity provider posting back the SAML response of the signed-in parent
+        public Risposta AccediConSpid(string codiceFiscale)
+        {
+            string saml = "<samlp:Response xmlns:samlp=\"urn:oasis:names:tc:SAML:2.0:protocol\" xmlns:saml=\"urn:oasis:names:tc:SAML:2.0:assertion\"><saml:Assertion><saml:AttributeStatement>"
+                + "<saml:Attribute Name=\"fiscalNumber\"><saml:AttributeValue>TINIT-" + codiceFiscale + "</saml:AttributeValue></saml:Attribute></saml:AttributeStatement></saml:Assertion></samlp:Response>";
+            return Post("Login/SPID", "SAMLResponse", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(saml)));
+        }
+
         public Risposta Segui(Risposta risposta)
         {
             return Get(risposta.Location);
