@@ -24,7 +24,7 @@ namespace iscrizioniNetMvc
         }
     }
 
-    // Mono's System.Web loses HttpContext.Current after an await in an async action; the result (view lookup) needs it back.
+    // System.Web di Mono perde HttpContext.Current dopo un await in un'azione async; il risultato (ricerca della vista) ne ha bisogno.
     public class ContextActionInvoker : AsyncControllerActionInvoker
     {
         protected override void InvokeActionResult(ControllerContext controllerContext, ActionResult actionResult)

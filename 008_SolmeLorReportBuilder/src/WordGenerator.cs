@@ -40,7 +40,7 @@ namespace SolmeLor.ReportBuilder
                 string stringPage = page.ExtractText();
                 page.ExtractImages();
 
-                if (string.IsNullOrWhiteSpace(stringPage))
+                if (stringPage == null)
                 {
                     pagesToRemove.Add(page);
                 }
@@ -65,7 +65,6 @@ namespace SolmeLor.ReportBuilder
             MemoryStream result = new MemoryStream();
 
             document.Save(result, FormatType.Docx);
-            result.Position = 0;
 
             return result;
         }
@@ -77,7 +76,6 @@ namespace SolmeLor.ReportBuilder
             MemoryStream result = new MemoryStream();
 
             document.Save(result, FormatType.Docx);
-            result.Position = 0;
 
             return result;
         }
@@ -351,7 +349,6 @@ namespace SolmeLor.ReportBuilder
             MemoryStream result = new MemoryStream();
 
             document.Save(result, FormatType.Docx);
-            result.Position = 0;
 
             return result;
         }
@@ -380,7 +377,6 @@ namespace SolmeLor.ReportBuilder
             MemoryStream result = new MemoryStream();
 
             document.Save(result, FormatType.Docx);
-            result.Position = 0;
 
             return result;
         }
@@ -392,7 +388,6 @@ namespace SolmeLor.ReportBuilder
             MemoryStream result = new MemoryStream();
 
             document.Save(result, FormatType.Docx);
-            result.Position = 0;
 
             return result;
         }

@@ -2,7 +2,7 @@
 // School.Net.ISEE.INPS.Service: POST /pdnd/soap/ConsultazioneISEE/v2/ConsultazioneAttestazione.
 // Only a Bearer token issued by the PDND stand-in is accepted (otherwise HTTP 401). The request's RicercaCF/@CodiceFiscale
 // is looked up among the members of the family units of the attestations; the answer carries Esito OK and
-// XmlEsitoAttestazione = base64 of the EsitoAttestazione XML (ns http://inps.it/ISEERiforma) with the ordinary ISEE
+// XmlEsitoAttestazione (base64Binary) = base64 of the EsitoAttestazione XML's base64 text (ns http://inps.it/ISEERiforma) with the ordinary ISEE
 // and the ISEE of the minors (ISEEMin); an unknown CF gets DATI_NON_TROVATI, a request without RicercaCF RICHIESTA_INVALIDA.
 // The attestations are in data/isee.json ("Attestazioni").
 // The client sends its Identity header folded over two lines (obs-fold), which Kestrel refuses with 400; as RFC 7230
@@ -87,7 +87,7 @@ static class Inps
                     new XElement(ns + "ConsultazioneAttestazioneResult",
                         new XElement(ns + "Esito", esito),
                         descrizioneErrore == null ? null : new XElement(ns + "DescrizioneErrore", descrizioneErrore),
-                        xmlEsitoAttestazione == null ? null : new XElement(ns + "XmlEsitoAttestazione", Convert.ToBase64String(xmlEsitoAttestazione)))))));
+                        xmlEsitoAttestazione == null ? null : new XElement(ns + "XmlEsitoAttestazione", Convert.ToBase64String(Encoding.ASCII.GetBytes(Convert.ToBase64String(xmlEsitoAttestazione)))))))));
         return Results.Text(envelope.ToString(SaveOptions.DisableFormatting), "text/xml; charset=utf-8");
     }
 }

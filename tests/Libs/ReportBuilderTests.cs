@@ -148,8 +148,8 @@ namespace iscrizioniNetMvc.Tests.Libs
         [Fact]
         public void WordGeneratorMergesDataSetIntoDocx()
         {
-            var docx = ReportHelper.ReadFully(new WordGenerator().GenerateDocx(IscrizioneTemplate(), Iscrizione(),
-                args => { if (args.FieldName == "Costo") args.Text = "€ " + ((decimal)args.FieldValue).ToString("0.00"); }));
+            var docx = ((MemoryStream)new WordGenerator().GenerateDocx(IscrizioneTemplate(), Iscrizione(),
+                args => { if (args.FieldName == "Costo") args.Text = "€ " + ((decimal)args.FieldValue).ToString("0.00"); })).ToArray();
 
             Assert.Equal("Alunno Mario Rossi classe 1A\nAlunno Anna Bianchi classe 2B\nServizio\nCosto\nMensa\n€ 3.50\nTrasporto\n€ 20.00", DocxText(docx));
         }
@@ -168,7 +168,7 @@ namespace iscrizioniNetMvc.Tests.Libs
         [Fact]
         public void WordGeneratorMergesNestedGroupsIntoDocx()
         {
-            var docx = ReportHelper.ReadFully(new WordGenerator().GenerateDocx(DomandeTemplate(), Domande(), "Domande"));
+            var docx = ((MemoryStream)new WordGenerator().GenerateDocx(DomandeTemplate(), Domande(), "Domande")).ToArray();
 
             Assert.Equal("Domanda di Mario Rossi\nMensa\n3.5\nPre-scuola\n10\nDomanda di Anna Bianchi\nTrasporto\n20", DocxText(docx));
         }

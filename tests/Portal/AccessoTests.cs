@@ -39,6 +39,18 @@ namespace iscrizioniNetMvc.Tests.Portal
         }
 
         [Fact]
+        public void ReturningPupilWithoutAPayerReachesTheForm()
+        {
+            StandIns.Sql("DELETE FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 600; DELETE FROM SN_ISCRIZIONI_PASSWORD WHERE R_UTENTE = 600;" +
+                "INSERT INTO SN_ISCRIZIONI_UTENTI (CODICE, COGNOME, NOME, CODICE_FISCALE, SESSO, DATA_NASCITA) VALUES (600, 'GIALLI', 'SARA', 'GLLSRA19B41L736Q', 'F', '2019-02-01');" +
+                "INSERT INTO SN_ISCRIZIONI_PASSWORD (R_UTENTE, PASSWORD, PrimoAccesso) VALUES (600, 'Gialli19', 0)");
+            var portale = new Portale();
+            var modulo = portale.Segui(portale.Post("Login/Login", "userName", "GLLSRA19B41L736Q", "password", "Gialli19"));
+            Assert.Equal(HttpStatusCode.OK, modulo.Stato);
+            Assert.Contains("name=\"moduloUTENTE001.nome\" value=\"SARA\"", modulo.Testo);
+        }
+
+        [Fact]
         public void NewUserGetsAnEmptyForm()
         {
             var portale = new Portale();

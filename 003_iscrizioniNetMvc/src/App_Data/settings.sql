@@ -38,7 +38,7 @@ INSERT INTO SN_TABELLA_SISTEMA (CLASSE, DATO) VALUES
     ('TESTO_MODULO_ALLEGATI', 'Allegare i documenti richiesti.'),
     ('TESTO_MODULO_DIETA2_ISCRIZIONI', 'Allegare il certificato medico.'),
     ('TESTO_MODULO_ISEE', 'Indicare i dati della attestazione ISEE.'),
-    ('TESTO_MODULO_NOTE', 'Note'),
+    ('TESTO_MODULO_NOTE', 'Tm90ZQ=='), -- 'Note' in base64, as the form decodes it
     ('TESTO_MODULO_SALDO_ISCRIZIONI', 'Saldo dei servizi.'),
     ('CONSENTI_GRADUATORIA', '1'),
     ('DISABILITA_FLAG_MODULO_DICHIARA_ISCRIZIONI', '0'),

@@ -27,6 +27,7 @@ using iscrizioniNetMvc.Controllers;
 using AlbeDex.SPID.OpenID.Classes;
 using Newtonsoft.Json.Linq;
 using DBTabellaSistema = School.Net.DB.DBTabellaSistema;
+using DBSNUtenti = iscrizioniNetMvc.DB.DBSNUtenti;
 
 namespace iscrizioniNetMvc.Controllers
 {

@@ -12,6 +12,7 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using DBTabellaSistema = School.Net.DB.DBTabellaSistema;
+using DBSNUtenti = iscrizioniNetMvc.DB.DBSNUtenti;
 using DBGnc = School.Net.DB.DBGnc;
 
 namespace iscrizioniNetMvc.Controllers

@@ -198,7 +198,7 @@ namespace iscrizioniNetMvc.Controllers
                         {
                             foreach (FileInfo file in Files)
                             {
-                                if (file.ToString().ToLower() == codiceFiscale.ToLower() + "informativa.pdf" || file.ToString().ToLower() == codiceFiscale.ToLower() + "credenziali.pdf" || file.ToString().ToLower() == codiceFiscale.ToLower() + "iscrizione.pdf")
+                                if (file.Name.ToLower() == codiceFiscale.ToLower() + "informativa.pdf" || file.Name.ToLower() == codiceFiscale.ToLower() + "credenziali.pdf" || file.Name.ToLower() == codiceFiscale.ToLower() + "iscrizione.pdf")
                                 {
                                     //niente
                                 }

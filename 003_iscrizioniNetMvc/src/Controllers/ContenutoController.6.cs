@@ -12,6 +12,7 @@ using System.Linq.Expressions;
 using System.Text;
 using System.Web.Mvc;
 using DBTabellaSistema = School.Net.DB.DBTabellaSistema;
+using DBSNUtenti = iscrizioniNetMvc.DB.DBSNUtenti;
 using OnceOnlyData = iscrizioniNetMvc.AreaCittadino.OnceOnlyData;
 using OnceOnlyFamiliare = iscrizioniNetMvc.AreaCittadino.OnceOnlyFamiliare;
 

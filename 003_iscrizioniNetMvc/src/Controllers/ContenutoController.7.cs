@@ -39,7 +39,7 @@ namespace iscrizioniNetMvc.Controllers
                 using (var messaggio = new MailMessage())
                 using (var smtp = new SmtpClient())
                 {
-                    // Mono's SmtpClient reads only host and sender from system.net/mailSettings: the delivery method as configured
+                    // lo SmtpClient di Mono legge da system.net/mailSettings solo host e mittente: il metodo di consegna come configurato
                     var impostazioni = (System.Net.Configuration.SmtpSection)System.Configuration.ConfigurationManager.GetSection("system.net/mailSettings/smtp");
                     smtp.DeliveryMethod = impostazioni.DeliveryMethod;
                     smtp.PickupDirectoryLocation = impostazioni.SpecifiedPickupDirectory.PickupDirectoryLocation;

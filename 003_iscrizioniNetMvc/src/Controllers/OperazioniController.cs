@@ -85,7 +85,7 @@ namespace iscrizioniNetMvc.Controllers
                         }
                     }
                     //Copia dei dati dell'iscrizione sulla tabella di eliminati
-                    DBGnc.Insert(dsUtente, $"SN_ISCRIZIONI_UTENTI_ELIMINATI");
+                    DBGnc.Insert(dsUtente, $" SN_ISCRIZIONI_UTENTI_ELIMINATI");
                     //Eliminazione dell'iscrizione
                     DBGnc.ExecuteSQL("DELETE SN_ISCRIZIONI_UTENTI WHERE CODICE = " + ValoreSql(codiceUtente));
                 }

@@ -16,7 +16,7 @@ namespace iscrizioniNetMvc.DB
         public static ModuloPAGANT001Models getModuloPAGANT001Models(string codiceFiscale, string moduloAttivo, string codiceFiscalePagante)
         {
             var r = Leggi("SELECT " + CampiIscrizioni + WherePagante, codiceFiscale, codiceFiscalePagante);
-            if (r == null) return null;
+            if (r == null) return new ModuloPAGANT001Models { moduloAttivo = moduloAttivo };
             var model = new ModuloPAGANT001Models { CODICE = int.Parse(r[0]), nome = r[1], cognome = r[2], codiceFiscale = r[3], indirizzo = r[4], civico = r[5], cap = r[6], citta = r[7], provincia = r[8], luogoNascita = r[9], provinciaNascita = r[10], sesso = r[11], dataNascita = r[12], telefono = r[13], cellulare = r[14], email = r[15], cartaID = r[16] };
             model.moduloAttivo = moduloAttivo;
             return model;
@@ -25,7 +25,7 @@ namespace iscrizioniNetMvc.DB
         public static ModuloPAGANT002Models getModuloPAGANT002Models(string codiceFiscale, string moduloAttivo, string codiceFiscalePagante)
         {
             var r = Leggi("SELECT " + CampiIscrizioni + WherePagante, codiceFiscale, codiceFiscalePagante);
-            if (r == null) return null;
+            if (r == null) return new ModuloPAGANT002Models { moduloAttivo = moduloAttivo };
             var model = new ModuloPAGANT002Models { CODICE = int.Parse(r[0]), nome = r[1], cognome = r[2], codiceFiscale = r[3], indirizzo = r[4], civico = r[5], cap = r[6], citta = r[7], provincia = r[8], luogoNascita = r[9], provinciaNascita = r[10], sesso = r[11], dataNascita = r[12], telefono = r[13], cellulare = r[14], email = r[15], smsAttivo = r[17] == "" ? "false" : r[17].ToLower() };
             model.moduloAttivo = moduloAttivo;
             return model;
@@ -34,7 +34,7 @@ namespace iscrizioniNetMvc.DB
         public static ModuloPAGANT004Models getModuloPAGANT004Models(string codiceFiscale, string moduloAttivo, string codiceFiscalePagante)
         {
             var r = Leggi("SELECT " + CampiIscrizioni + WherePagante, codiceFiscale, codiceFiscalePagante);
-            if (r == null) return null;
+            if (r == null) return new ModuloPAGANT004Models { moduloAttivo = moduloAttivo };
             var model = new ModuloPAGANT004Models { CODICE = int.Parse(r[0]), nome = r[1], cognome = r[2], codiceFiscale = r[3], indirizzo = r[4], civico = r[5], cap = r[6], citta = r[7], provincia = r[8], luogoNascita = r[9], provinciaNascita = r[10], sesso = r[11], dataNascita = r[12], telefono = r[13], cellulare = r[14], email = r[15], scadenzaDocumento = r[18] };
             model.moduloAttivo = moduloAttivo;
             return model;

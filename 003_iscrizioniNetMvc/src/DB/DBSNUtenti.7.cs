@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using NuovoIVR.Utils;
 
 namespace iscrizioniNetMvc.DB
 {
@@ -32,15 +31,6 @@ namespace iscrizioniNetMvc.DB
                 }
             }
             return importi;
-        }
-
-        // codice per disdire i pasti con il nuovo IVR
-        public static string CalcolaCodiceDisdettaNuovoIvr(string codiceUtente, object connessione)
-        {
-            int cifre = int.Parse(DBTabellaSistema.GetDatoByClasse("CIFRE_CODICE_UTENTE_NUOVO_IVR").ToString());
-            int utentiPerSlot = int.Parse(DBTabellaSistema.GetDatoByClasse("UTENTI_PER_SLOT_NUOVO_IVR").ToString());
-            string prefisso = DBTabellaSistema.GetDatoByClasse("PREFISSO_SMS").ToString().Trim();
-            return NuovoIVRUtils.GeneraCodiceDisdetta(cifre, utentiPerSlot, prefisso, int.Parse(codiceUtente));
         }
     }
 }

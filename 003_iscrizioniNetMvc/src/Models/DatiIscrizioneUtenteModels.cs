@@ -648,7 +648,7 @@ namespace iscrizioniNetMvc.Models
                                 //ora recupero il restante codice disdetta
                                 if (DBTabellaSistema.GetDatoByClasse("ATTIVA_NUOVO_IVR").ToString() == "1")
                                 {
-                                    Esito.codiceDisdetta = DBSNUtenti.CalcolaCodiceDisdettaNuovoIvr(codiceUtente.ToString(), null);
+                                    Esito.codiceDisdetta = School.Net.DB.DBSNUtenti.CalcolaCodiceDisdettaNuovoIvr(codiceUtente.ToString(), null);
                                 }
                                 else
                                 {
@@ -752,7 +752,7 @@ namespace iscrizioniNetMvc.Models
                                         {
                                             foreach (System.IO.FileInfo f in fiArr)
                                             {
-                                                string fArray = f.ToString();
+                                                string fArray = f.Name;
                                                 if (fArray.ToString().ToLower() != codiceFiscale.ToLower() + "informativa.pdf"
                                                     && fArray.ToString().ToLower() != codiceFiscale.ToLower() + "iscrizione.pdf"
                                                     && fArray.ToString().ToLower() != codiceFiscale.ToLower() + "credenziali.pdf")

@@ -176,7 +176,8 @@ namespace School.Net.ISEE.INPS
             using (MemoryStream ms = new MemoryStream(data))
             using (StreamReader sr = new StreamReader(ms))
             {
-                var xml = sr.ReadToEnd();
+                var base64EncodedBytes = Convert.FromBase64String(sr.ReadToEnd());                
+                var xml = System.Text.Encoding.ASCII.GetString(base64EncodedBytes);
                 XmlSerializer serializer = new XmlSerializer(typeof(T));
                 return (T)serializer.Deserialize(new StringReader(xml));
             }

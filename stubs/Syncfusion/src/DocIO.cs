@@ -627,8 +627,10 @@ namespace Syncfusion.DocIO.DLS
             }
         }
 
+        // the document is read from the start of the stream, also when it is handed over straight after a Save
         private void Open(Stream stream)
         {
+            if (stream.CanSeek) stream.Position = 0;
             data = new MemoryStream();
             stream.CopyTo(data);
             data.Position = 0;

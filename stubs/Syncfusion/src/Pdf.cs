@@ -104,10 +104,11 @@ namespace Syncfusion.Pdf
         // points
         public SizeF Size => new SizeF((float)Inner.Width.Point, (float)Inner.Height.Point);
 
-        // the text of the page as it was read
+        // the text of the page as it was read; null for a page without text
         public string ExtractText()
         {
-            return text.Value.GetPage(number).Text;
+            string pageText = text.Value.GetPage(number).Text;
+            return string.IsNullOrWhiteSpace(pageText) ? null : pageText;
         }
 
         public Image[] ExtractImages()

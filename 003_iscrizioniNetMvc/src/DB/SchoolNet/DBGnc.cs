@@ -48,7 +48,7 @@ namespace School.Net.DB
                 foreach (DataRow row in ds.Tables[0].Rows)
                 {
                     var columns = ds.Tables[0].Columns.Cast<DataColumn>().Where(c => row[c] != DBNull.Value).Select(c => c.ColumnName).ToList();
-                    var sql = "INSERT INTO " + table + " (" + string.Join(",", columns) + ") VALUES (" + string.Join(",", columns.Select((c, i) => "@P" + i)) + ")";
+                    var sql = "INSERT INTO " + table.Trim() + " (" + string.Join(",", columns) + ") VALUES (" + string.Join(",", columns.Select((c, i) => "@P" + i)) + ")";
                     using (var cmd = new SqlCommand(sql, conn))
                     {
                         for (int i = 0; i < columns.Count; i++)
