@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using iscrizioniNetMvc.DB;
@@ -47,6 +49,21 @@ namespace iscrizioniNetMvc.Tests.Portal
             var modulo = portale.Segui(accesso).Testo;
             Assert.Contains("name=\"nuovoUtente\" value=\"true\"", modulo);
             Assert.Contains("name=\"codiceFiscale\" value=\"NRIPLA20A01H501X\"", modulo);
+        }
+
+        [Fact]
+        public void ResetPasswordIsMailedToThePayerAndLogsIn()
+        {
+            string email = "recupero." + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.org";
+            StandIns.Sql("DELETE FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 710; DELETE FROM SN_ISCRIZIONI_PAGANTI WHERE CODICE = 710; DELETE FROM SN_ISCRIZIONI_PASSWORD WHERE R_UTENTE = 710;" +
+                "INSERT INTO SN_ISCRIZIONI_PAGANTI (CODICE, COGNOME, NOME, CODICE_FISCALE, EMAIL) VALUES (710, 'GIALLI', 'ANNA', 'GLLNNA80A41L736P', '" + email + "');" +
+                "INSERT INTO SN_ISCRIZIONI_UTENTI (CODICE, R_PAGANTE, COGNOME, NOME, CODICE_FISCALE) VALUES (710, 710, 'GIALLI', 'LUCA', 'GLLLCU19A01L736X');" +
+                "INSERT INTO SN_ISCRIZIONI_PASSWORD (R_UTENTE, PASSWORD, PrimoAccesso) VALUES (710, 'Dimenticata1', 1)");
+            var portale = new Portale();
+            Assert.Contains("senza indirizzo e-mail", portale.Post("Login/RecuperoPassword", "CodiceFiscale", "GLLNNA80A41L736P").Testo);
+            Assert.Contains("inviata", portale.Post("Login/RecuperoPassword", "CodiceFiscale", "glllcu19a01l736x").Testo);
+            string password = Posta(email).Split(' ').Last();
+            Assert.Contains("nuovoUtente=false", portale.Post("Login/Login", "userName", "GLLLCU19A01L736X", "password", password).Location);
         }
 
         [Fact]
@@ -99,6 +116,14 @@ namespace iscrizioniNetMvc.Tests.Portal
             Assert.Equal(HttpStatusCode.OK, portale.Get("Survey/Survey").Stato);
             Assert.Equal(HttpStatusCode.OK, portale.Get("Operazioni/Index").Stato);
             Assert.Contains("un messaggio", portale.Get("Login/Login2?messaggio=un+messaggio").Testo);
+        }
+
+        // the text of the mail to that address in the pickup folder of Web.config
+        static string Posta(string destinatario)
+        {
+            string eml = Directory.GetFiles("/tmp/iscrizioniNetMvc-mail", "*.eml").Select(File.ReadAllText).Single(t => t.Contains("To: " + destinatario));
+            string corpo = eml.Substring(eml.IndexOf("\r\n\r\n") + 4).Trim();
+            return eml.Contains("base64") ? System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(corpo)) : corpo;
         }
 
         static string[] Con(string[] campi, params string[] altri)

@@ -34,6 +34,12 @@ namespace iscrizioniNetMvc.Controllers
         [NonAction]
         public void InviaMailErrorIscrizioni(string email, string codiceUtente, string codiceFiscale, string nome)
         {
+            InviaMail(email, "Errore iscrizioni: codice fiscale " + codiceFiscale + " già presente", "Salvataggio dell'iscrizione non eseguito: il codice fiscale " + codiceFiscale + " (" + nome + ") è già presente nelle iscrizioni. Codice utente assegnato: " + codiceUtente + ". Data: " + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + ".");
+        }
+
+        // invio di una mail secondo system.net/mailSettings (cartella di prelievo o server SMTP)
+        public static bool InviaMail(string email, string oggetto, string testo)
+        {
             try
             {
                 using (var messaggio = new MailMessage())
@@ -45,14 +51,16 @@ namespace iscrizioniNetMvc.Controllers
                     smtp.PickupDirectoryLocation = impostazioni.SpecifiedPickupDirectory.PickupDirectoryLocation;
                     if (messaggio.From == null && !string.IsNullOrEmpty(impostazioni.From)) messaggio.From = new MailAddress(impostazioni.From);
                     messaggio.To.Add(email);
-                    messaggio.Subject = "Errore iscrizioni: codice fiscale " + codiceFiscale + " già presente";
-                    messaggio.Body = "Salvataggio dell'iscrizione non eseguito: il codice fiscale " + codiceFiscale + " (" + nome + ") è già presente nelle iscrizioni. Codice utente assegnato: " + codiceUtente + ". Data: " + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + ".";
+                    messaggio.Subject = oggetto;
+                    messaggio.Body = testo;
                     smtp.Send(messaggio);
+                    return true;
                 }
             }
             catch (Exception ex)
             {
-                Logger.writeLog("invio mail errore iscrizioni a " + email + " non riuscito: " + ex.Message);
+                Logger.writeLog("invio mail a " + email + " non riuscito: " + ex.Message);
+                return false;
             }
         }
     }

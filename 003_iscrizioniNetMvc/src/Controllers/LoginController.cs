@@ -67,5 +67,31 @@ namespace iscrizioniNetMvc.Controllers
         {
             return View(new LoginModels { messaggio = messaggio, visualizzaMessaggio = true });
         }
+
+        public ActionResult RecuperoPassword()
+        {
+            return View(new RecuperoPasswordModels());
+        }
+
+        // nuova password della riga letta all'accesso (alunno, o pagante con ATTIVA_PASSWORD_SU_PAGANTE), inviata all'e-mail del pagante
+        [HttpPost]
+        public ActionResult RecuperoPassword(RecuperoPasswordModels model)
+        {
+            string codiceFiscale = (model.CodiceFiscale ?? "").Trim().ToUpper();
+            model.Email = DBSNLogin.GetEmailByCFUser(codiceFiscale);
+            model.VisualizzaMessaggio = true;
+            if (string.IsNullOrWhiteSpace(model.Email))
+            {
+                model.Messaggio = "Codice fiscale non presente o senza indirizzo e-mail, contattare il gestore del servizio.";
+                return View(model);
+            }
+            int codice = DBTabellaSistema.GetDatoByClasse("ATTIVA_PASSWORD_SU_PAGANTE").ToString().Trim() == "1" ? DBSNPaganti.getCodicePagante(codiceFiscale) : DBSNUtenti.getCodiceUtente(codiceFiscale);
+            string password = Guid.NewGuid().ToString("N").Substring(0, 8);
+            if (DBSNLogin.RipristinoPassword(codice, password) && ContenutoController.InviaMail(model.Email, "Nuova password iscrizioni", "La nuova password per l'accesso all'iscrizione di " + codiceFiscale + " è: " + password))
+                model.Messaggio = "La nuova password è stata inviata all'indirizzo e-mail del pagante.";
+            else
+                model.Messaggio = "Ripristino della password non riuscito, contattare il gestore del servizio.";
+            return View(model);
+        }
     }
 }
