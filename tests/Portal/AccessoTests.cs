@@ -52,6 +52,32 @@ namespace iscrizioniNetMvc.Tests.Portal
         }
 
         [Fact]
+        public void NewFamilyConfirmsItsEmailWithTheMailedCodeAndAWrongCodeIsRefused()
+        {
+            StandIns.Sql("UPDATE SN_TABELLA_SISTEMA SET DATO = '1' WHERE CLASSE = 'ATTIVA_VERIFICA_EMAIL_ISCRIZIONI'");
+            try
+            {
+                var portale = new Portale();
+                var accesso = portale.Post("Login/Login", "userName", "BNCMRA21A41L736X", "password", "");
+                Assert.Contains("/Login/VerificaMailSms?codiceFiscale=BNCMRA21A41L736X&nuovoUtente=true&hash=", accesso.Location);
+                string hash = accesso.Location.Substring(accesso.Location.IndexOf("hash=") + 5);
+                Assert.Contains("name=\"hash\" value=\"" + hash + "\"", portale.Segui(accesso).Testo);
+
+                string email = "verifica." + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.org";
+                string[] campi = { "CodiceFiscale", "BNCMRA21A41L736X", "NuovoUtente", "true", "hash", hash, "Email", email };
+                Assert.Contains("inviato a " + email, portale.Post("Login/VerificaMailSms", campi).Testo);
+                string codice = Posta(email).Split(' ').Last();
+                Assert.Contains("non corretto", portale.Post("Login/ConfermaCodiceVerifica", Con(campi, "CodiceVerifica", "0" + codice)).Testo);
+                var confermato = portale.Post("Login/ConfermaCodiceVerifica", Con(campi, "CodiceVerifica", codice));
+                Assert.Contains("name=\"moduloPAGANT001.email\" value=\"" + email + "\"", portale.Segui(confermato).Testo);
+            }
+            finally
+            {
+                StandIns.Sql("UPDATE SN_TABELLA_SISTEMA SET DATO = '0' WHERE CLASSE = 'ATTIVA_VERIFICA_EMAIL_ISCRIZIONI'");
+            }
+        }
+
+        [Fact]
         public void ResetPasswordIsMailedToThePayerAndLogsIn()
         {
             string email = "recupero." + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.org";

@@ -42,7 +42,12 @@ namespace iscrizioniNetMvc.Controllers
             if (login.blocca == "1")
                 return RedirectToAction("Login2", new { messaggio = "Accesso bloccato, contattare il gestore del servizio." });
             if (login.userName == "")
-                return RedirectToAction("Contenuto2", "Contenuto", new { codiceFiscale = codiceFiscale, nuovoUtente = "true", hash = GenericHelper.GetMd5Hash(codiceFiscale + "&" + ConfigurationHelper.ChiaveSegreta) });
+            {
+                var nuovo = new { codiceFiscale = codiceFiscale, nuovoUtente = "true", hash = GenericHelper.GetMd5Hash(codiceFiscale + "&" + ConfigurationHelper.ChiaveSegreta) };
+                if (DBTabellaSistema.GetDatoByClasse("ATTIVA_VERIFICA_EMAIL_ISCRIZIONI").ToString() == "1")
+                    return RedirectToAction("VerificaMailSms", nuovo);
+                return RedirectToAction("Contenuto2", "Contenuto", nuovo);
+            }
 
             string hash = GenericHelper.GetMd5Hash(codiceFiscale + "&" + Encoder.EncodeBase64(login.password) + "&" + ConfigurationHelper.ChiaveSegreta);
             return RedirectToAction("Contenuto2", "Contenuto", new { codiceFiscale = codiceFiscale, nuovoUtente = "false", hash = hash });
@@ -66,6 +71,39 @@ namespace iscrizioniNetMvc.Controllers
         public ActionResult Login2(string messaggio)
         {
             return View(new LoginModels { messaggio = messaggio, visualizzaMessaggio = true });
+        }
+
+        // verifica dell'indirizzo e-mail di una nuova iscrizione: la pagina chiede l'indirizzo
+        public ActionResult VerificaMailSms(VerificaMailSmsModels model)
+        {
+            return View(model);
+        }
+
+        // invio del codice di verifica all'indirizzo indicato
+        [HttpPost, ActionName("VerificaMailSms")]
+        public ActionResult InviaCodiceVerifica(VerificaMailSmsModels model)
+        {
+            string codice = new Random().Next(100000, 1000000).ToString();
+            model.Email = (model.Email ?? "").Trim();
+            if (model.Email == "")
+                model.Messaggio = "Inserire l'indirizzo e-mail.";
+            else if (DBSNLogin.InsertCodiceVerifica(model.CodiceFiscale, model.Email, "Email", codice) && ContenutoController.InviaMail(model.Email, "Codice di verifica iscrizioni", "Il codice di verifica per l'iscrizione di " + model.CodiceFiscale + " è: " + codice))
+                model.Messaggio = "Il codice di verifica è stato inviato a " + model.Email + ".";
+            else
+                model.Messaggio = "Invio del codice di verifica non riuscito, riprovare.";
+            return View(model);
+        }
+
+        // codice corretto: il modulo di iscrizione con l'indirizzo confermato
+        [HttpPost]
+        public ActionResult ConfermaCodiceVerifica(VerificaMailSmsModels model)
+        {
+            if (!DBSNLogin.ConfermaCodiceVerifica(model.CodiceFiscale, (model.CodiceVerifica ?? "").Trim()))
+            {
+                model.Messaggio = "Codice di verifica non corretto.";
+                return View("VerificaMailSms", model);
+            }
+            return RedirectToAction("Contenuto2", "Contenuto", new { codiceFiscale = model.CodiceFiscale, nuovoUtente = model.NuovoUtente, hash = model.hash, preview = model.preview, hashNuovaIscrizioneP = model.hashNuovaIscrizioneP, codiceFiscalePagante = model.codiceFiscalePagante, daSPIDportaleGen = model.daSPIDportaleGen, emailconfermata = model.Email });
         }
 
         public ActionResult RecuperoPassword()
