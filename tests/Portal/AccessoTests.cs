@@ -93,6 +93,18 @@ namespace iscrizioniNetMvc.Tests.Portal
         }
 
         [Fact]
+        public void UnbornChildLogsInAsANewPupilWithTheProvisionalFiscalCode()
+        {
+            var portale = new Portale();
+            Assert.Contains("name=\"utenteNonNato\"", portale.Get("").Testo);
+            string cf = Newtonsoft.Json.Linq.JObject.Parse(portale.Post("Contenuto/GeneraCodiceFiscale", "nome", "SARA", "cognome", "BLU", "sesso", "F",
+                "dataNascita", DateTime.Today.AddMonths(3).ToString("yyyy-MM-dd"), "cittaNascita", "VENEZIA", "provinciaNascita", "VE").Testo)["cfGenerato"].ToString();
+            var accesso = portale.Post("Login/Login", "userName", cf, "password", "");
+            Assert.Contains("nuovoUtente=true", accesso.Location);
+            Assert.Contains("name=\"codiceFiscale\" value=\"" + cf + "\"", portale.Segui(accesso).Testo);
+        }
+
+        [Fact]
         public void PupilOfTheParentsPortalOpensANewEnrolmentWithHisData()
         {
             StandIns.Sql("DELETE FROM SN_UTENTI WHERE CODICE = 500; DELETE FROM SN_PAGANTI WHERE CODICE = 500; DELETE FROM SN_PASSWORD WHERE R_UTENTE = 500;" +

@@ -13,7 +13,7 @@ namespace iscrizioniNetMvc.Controllers
     {
         public ActionResult Login()
         {
-            return View(new LoginModels { messaggio = "" });
+            return View(new LoginModels { messaggio = "", AttivaIscrizioniUtentiNonNati = DBTabellaSistema.GetDatoByClasse("ATTIVA_ISCRIZIONI_UTENTI_NON_NATI").ToString() == "1" });
         }
 
         // userName = codice fiscale dell'alunno; password vuota per una nuova iscrizione
