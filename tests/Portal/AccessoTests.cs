@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using iscrizioniNetMvc.DB;
@@ -62,6 +64,59 @@ namespace iscrizioniNetMvc.Tests.Portal
         }
 
         [Fact]
+        public void NewFamilyConfirmsItsEmailWithTheMailedCodeAndAWrongCodeIsRefused()
+        {
+            StandIns.Sql("UPDATE SN_TABELLA_SISTEMA SET DATO = '1' WHERE CLASSE = 'ATTIVA_VERIFICA_EMAIL_ISCRIZIONI'");
+            try
+            {
+                var portale = new Portale();
+                var accesso = portale.Post("Login/Login", "userName", "BNCMRA21A41L736X", "password", "");
+                Assert.Contains("/Login/VerificaMailSms?codiceFiscale=BNCMRA21A41L736X&nuovoUtente=true&hash=", accesso.Location);
+                string hash = accesso.Location.Substring(accesso.Location.IndexOf("hash=") + 5);
+                Assert.Contains("name=\"hash\" value=\"" + hash + "\"", portale.Segui(accesso).Testo);
+
+                string email = "verifica." + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.org";
+                string[] campi = { "CodiceFiscale", "BNCMRA21A41L736X", "NuovoUtente", "true", "hash", hash, "Email", email };
+                Assert.Contains("inviato a " + email, portale.Post("Login/VerificaMailSms", campi).Testo);
+                string codice = Posta(email).Split(' ').Last();
+                Assert.Contains("non corretto", portale.Post("Login/ConfermaCodiceVerifica", Con(campi, "CodiceVerifica", "0" + codice)).Testo);
+                var confermato = portale.Post("Login/ConfermaCodiceVerifica", Con(campi, "CodiceVerifica", codice));
+                Assert.Contains("name=\"moduloPAGANT001.email\" value=\"" + email + "\"", portale.Segui(confermato).Testo);
+            }
+            finally
+            {
+                StandIns.Sql("UPDATE SN_TABELLA_SISTEMA SET DATO = '0' WHERE CLASSE = 'ATTIVA_VERIFICA_EMAIL_ISCRIZIONI'");
+            }
+        }
+
+        [Fact]
+        public void ResetPasswordIsMailedToThePayerAndLogsIn()
+        {
+            string email = "recupero." + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.org";
+            StandIns.Sql("DELETE FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 710; DELETE FROM SN_ISCRIZIONI_PAGANTI WHERE CODICE = 710; DELETE FROM SN_ISCRIZIONI_PASSWORD WHERE R_UTENTE = 710;" +
+                "INSERT INTO SN_ISCRIZIONI_PAGANTI (CODICE, COGNOME, NOME, CODICE_FISCALE, EMAIL) VALUES (710, 'GIALLI', 'ANNA', 'GLLNNA80A41L736P', '" + email + "');" +
+                "INSERT INTO SN_ISCRIZIONI_UTENTI (CODICE, R_PAGANTE, COGNOME, NOME, CODICE_FISCALE) VALUES (710, 710, 'GIALLI', 'LUCA', 'GLLLCU19A01L736X');" +
+                "INSERT INTO SN_ISCRIZIONI_PASSWORD (R_UTENTE, PASSWORD, PrimoAccesso) VALUES (710, 'Dimenticata1', 1)");
+            var portale = new Portale();
+            Assert.Contains("senza indirizzo e-mail", portale.Post("Login/RecuperoPassword", "CodiceFiscale", "GLLNNA80A41L736P").Testo);
+            Assert.Contains("inviata", portale.Post("Login/RecuperoPassword", "CodiceFiscale", "glllcu19a01l736x").Testo);
+            string password = Posta(email).Split(' ').Last();
+            Assert.Contains("nuovoUtente=false", portale.Post("Login/Login", "userName", "GLLLCU19A01L736X", "password", password).Location);
+        }
+
+        [Fact]
+        public void UnbornChildLogsInAsANewPupilWithTheProvisionalFiscalCode()
+        {
+            var portale = new Portale();
+            Assert.Contains("name=\"utenteNonNato\"", portale.Get("").Testo);
+            string cf = Newtonsoft.Json.Linq.JObject.Parse(portale.Post("Contenuto/GeneraCodiceFiscale", "nome", "SARA", "cognome", "BLU", "sesso", "F",
+                "dataNascita", DateTime.Today.AddMonths(3).ToString("yyyy-MM-dd"), "cittaNascita", "VENEZIA", "provinciaNascita", "VE").Testo)["cfGenerato"].ToString();
+            var accesso = portale.Post("Login/Login", "userName", cf, "password", "");
+            Assert.Contains("nuovoUtente=true", accesso.Location);
+            Assert.Contains("name=\"codiceFiscale\" value=\"" + cf + "\"", portale.Segui(accesso).Testo);
+        }
+
+        [Fact]
         public void PupilOfTheParentsPortalOpensANewEnrolmentWithHisData()
         {
             StandIns.Sql("DELETE FROM SN_UTENTI WHERE CODICE = 500; DELETE FROM SN_PAGANTI WHERE CODICE = 500; DELETE FROM SN_PASSWORD WHERE R_UTENTE = 500;" +
@@ -111,6 +166,14 @@ namespace iscrizioniNetMvc.Tests.Portal
             Assert.Equal(HttpStatusCode.OK, portale.Get("Survey/Survey").Stato);
             Assert.Equal(HttpStatusCode.OK, portale.Get("Operazioni/Index").Stato);
             Assert.Contains("un messaggio", portale.Get("Login/Login2?messaggio=un+messaggio").Testo);
+        }
+
+        // the text of the mail to that address in the pickup folder of Web.config
+        static string Posta(string destinatario)
+        {
+            string eml = Directory.GetFiles("/tmp/iscrizioniNetMvc-mail", "*.eml").Select(File.ReadAllText).Single(t => t.Contains("To: " + destinatario));
+            string corpo = eml.Substring(eml.IndexOf("\r\n\r\n") + 4).Trim();
+            return eml.Contains("base64") ? System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(corpo)) : corpo;
         }
 
         static string[] Con(string[] campi, params string[] altri)
