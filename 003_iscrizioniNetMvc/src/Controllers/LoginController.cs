@@ -6,6 +6,7 @@ using iscrizioniNetMvc.Models;
 using iscrizioniNetMvc.Utility;
 using School.Net.DB;
 using DBTabellaSistema = School.Net.DB.DBTabellaSistema;
+using DBSNUtenti = iscrizioniNetMvc.DB.DBSNUtenti;
 
 namespace iscrizioniNetMvc.Controllers
 {
