@@ -22,7 +22,25 @@ namespace iscrizioniNetMvc.Controllers
         {
             // la chiave di accesso che SalvaIscrizione consegna al flusso dei questionari
             string codeToHash = codiceFiscale + "&" + ConfigurationHelper.ChiaveSegreta;
-            DatiIscrizioneUtenteModels dati = GenericHelper.GetMd5Hash(codeToHash) == hash ? DatiIscrizioneUtenteModels.Create(codiceFiscale) : null;
+            DatiIscrizioneUtenteModels dati = null;
+            if (GenericHelper.GetMd5Hash(codeToHash) == hash)
+            {
+                // stato dell'iscrizione (bozza o inviata) e, per una nuova famiglia, la password dei prossimi accessi
+                string accesso = DBTabellaSistema.GetDatoByClasse("ATTIVA_PASSWORD_SU_PAGANTE").ToString().Trim() == "1" ? "R_PAGANTE" : "CODICE";
+                using (SqlConnection conn = new SqlConnection(ConfigurationHelper.getParams("connectionTo")))
+                using (SqlCommand cmd = new SqlCommand("UPDATE SN_ISCRIZIONI_UTENTI SET SALVATAGGIO_ISCRIZIONE = @STATO WHERE CODICE_FISCALE = @CF", conn))
+                {
+                    if (nuovoUtente == "true")
+                        cmd.CommandText += "; INSERT INTO SN_ISCRIZIONI_PASSWORD (R_UTENTE, PASSWORD, PrimoAccesso) SELECT " + accesso + ", @PASSWORD, 0 FROM SN_ISCRIZIONI_UTENTI" +
+                            " WHERE CODICE_FISCALE = @CF AND " + accesso + " NOT IN (SELECT R_UTENTE FROM SN_ISCRIZIONI_PASSWORD)";
+                    cmd.Parameters.AddWithValue("@STATO", bozza == "1" ? "BOZZA" : "SALVATAGGIO_CORRETTO");
+                    cmd.Parameters.AddWithValue("@CF", codiceFiscale);
+                    cmd.Parameters.AddWithValue("@PASSWORD", Guid.NewGuid().ToString("N").Substring(0, 10));
+                    conn.Open();
+                    cmd.ExecuteNonQuery();
+                }
+                dati = DatiIscrizioneUtenteModels.Create(codiceFiscale);
+            }
             if (dati == null)
             {
                 Logger.writeLog("ConfermaIscrizione - hash non conforme o iscrizione assente torno in login");
@@ -34,41 +52,37 @@ namespace iscrizioniNetMvc.Controllers
             {
                 anno += 1;
             }
-            string stampa = "~/Contenuto/Allegati/" + anno + "-" + (anno + 1) + "/" + codiceFiscale + "/" + codiceFiscale + "iscrizione.pdf";
-            string pathStampa = Server.MapPath(stampa);
-            Directory.CreateDirectory(Path.GetDirectoryName(pathStampa));
-            using (Stream modello = System.IO.File.OpenRead(Server.MapPath("~/App_Data/Modelli/Iscrizione.docx")))
-            using (Stream pdf = new WordGenerator().Pdf(modello, new List<DatiIscrizioneUtenteModels> { dati }, "Iscrizione"))
-            using (Stream file = System.IO.File.Create(pathStampa))
-            {
-                pdf.Position = 0;
-                pdf.CopyTo(file);
-            }
+            string cartella = "~/Contenuto/Allegati/" + anno + "-" + (anno + 1) + "/" + codiceFiscale + "/" + codiceFiscale;
+            string stampa = cartella + "iscrizione.pdf";
+            Stampa("Iscrizione", stampa, dati);
 
             ReportModel model = new ReportModel();
             model.codiceFiscale = codiceFiscale;
             model.hashContenuto = hash;
             model.showStampaIscrizione = "block";
+            model.showStapaCredenziali = "none";
             model.GuidIscrizione = dati.GuidIscrizione;
             ViewBag.Stampa = Url.Content(stampa);
+            if (nuovoUtente == "true")
+            {
+                Stampa("Credenziali", cartella + "credenziali.pdf", dati);
+                model.showStapaCredenziali = "block";
+                ViewBag.Credenziali = Url.Content(cartella + "credenziali.pdf");
+            }
 
+            // la domanda si protocolla una volta sola: il numero assegnato in precedenza si mostra di nuovo
+            string protocollata = "R_UTENTE = " + int.Parse(dati.Codice) + " AND R_OPERAZIONE = 6";
+            model.NumeroProtocollo = DBGNC.getValoreCampoWhere("SN_PROTOCOLLO_DOCUMENTI", "top 1 CODICE_PROTOCOLLO", protocollata, "CREATED_AT desc");
+            model.DataProtocollo = DBGNC.getValoreCampoWhere("SN_PROTOCOLLO_DOCUMENTI", "top 1 DATA_PROTOCOLLO", protocollata, "CREATED_AT desc");
             ConfigurazioneProtocollo configurazione = DBSNProtocollazione.GetConfigurazioneProtocolloAttivo(DBSNProtocollazione.FunzioniProtocollo.Iscrizioni);
-            if (bozza != "1" && configurazione != null && DBTabellaSistema.GetDatoByClasse("ATTIVA_PROTOCOLLAZIONE_DOCUMENTI_AUTOMATICA").ToString() == "1")
+            if (bozza != "1" && model.NumeroProtocollo == "" && configurazione != null && DBTabellaSistema.GetDatoByClasse("ATTIVA_PROTOCOLLAZIONE_DOCUMENTI_AUTOMATICA").ToString() == "1")
             {
                 try
                 {
                     string[] protocollo = Protocolla(configurazione, dati, stampa);
                     if (!string.IsNullOrEmpty(protocollo[0]))
                     {
-                        using (SqlConnection conn = new SqlConnection(ConfigurationHelper.getParams("connectionTo")))
-                        using (SqlCommand cmd = new SqlCommand("INSERT INTO SN_PROTOCOLLO_DOCUMENTI (CODICE_PROTOCOLLO, DATA_PROTOCOLLO, R_OPERAZIONE, R_UTENTE, CREATED_AT) VALUES (@CODICE, @DATA, 6, @UTENTE, GETDATE())", conn))
-                        {
-                            cmd.Parameters.AddWithValue("@CODICE", protocollo[0]);
-                            cmd.Parameters.AddWithValue("@DATA", protocollo[1]);
-                            cmd.Parameters.AddWithValue("@UTENTE", int.Parse(dati.Codice));
-                            conn.Open();
-                            cmd.ExecuteNonQuery();
-                        }
+                        SalvaProtocollo(protocollo[0], protocollo[1], int.Parse(dati.Codice));
                         model.NumeroProtocollo = protocollo[0];
                         model.DataProtocollo = protocollo[1];
                     }
@@ -79,6 +93,36 @@ namespace iscrizioniNetMvc.Controllers
                 }
             }
             return View(model);
+        }
+
+        // stampa in pdf dei dati dell'iscrizione con il modello di App_Data/Modelli (gruppo con il nome del modello)
+        [NonAction]
+        public void Stampa(string nomeModello, string stampa, DatiIscrizioneUtenteModels dati)
+        {
+            string pathStampa = Server.MapPath(stampa);
+            Directory.CreateDirectory(Path.GetDirectoryName(pathStampa));
+            using (Stream modello = System.IO.File.OpenRead(Server.MapPath("~/App_Data/Modelli/" + nomeModello + ".docx")))
+            using (Stream pdf = new WordGenerator().Pdf(modello, new List<DatiIscrizioneUtenteModels> { dati }, nomeModello))
+            using (Stream file = System.IO.File.Create(pathStampa))
+            {
+                pdf.Position = 0;
+                pdf.CopyTo(file);
+            }
+        }
+
+        // numero di protocollo della domanda di iscrizione dell'alunno
+        [NonAction]
+        public void SalvaProtocollo(string numero, string data, int codiceUtente)
+        {
+            using (SqlConnection conn = new SqlConnection(ConfigurationHelper.getParams("connectionTo")))
+            using (SqlCommand cmd = new SqlCommand("INSERT INTO SN_PROTOCOLLO_DOCUMENTI (CODICE_PROTOCOLLO, DATA_PROTOCOLLO, R_OPERAZIONE, R_UTENTE, CREATED_AT) VALUES (@CODICE, @DATA, 6, @UTENTE, GETDATE())", conn))
+            {
+                cmd.Parameters.AddWithValue("@CODICE", numero);
+                cmd.Parameters.AddWithValue("@DATA", data);
+                cmd.Parameters.AddWithValue("@UTENTE", codiceUtente);
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
         }
 
         // protocolla la domanda con il provider configurato: { numero, data } (numero vuoto se non assegnato)
