@@ -125,6 +125,23 @@ namespace iscrizioniNetMvc.Controllers
             }
         }
 
+        // chiamata di PaDoc con la registrazione (xmlmetadata in base64) della domanda dell'alunno codice
+        [HttpPost]
+        public ActionResult AggiornaProtocolloPaDoc(string xmlmetadata, string codice)
+        {
+            var registrazione = Providers.PaDoc.Services.Update(xmlmetadata, codice);
+            SalvaProtocollo(registrazione.NumeroProtocollo, registrazione.DataProtocollo, int.Parse(registrazione.CodiceUnivocoPratica));
+            return new HttpStatusCodeResult(200);
+        }
+
+        // chiamata di PaDoc quando la registrazione non riesce
+        [HttpPost]
+        public ActionResult ErroreProtocolloPaDoc(string xmlmetadata)
+        {
+            Logger.writeLog("ErroreProtocolloPaDoc - " + xmlmetadata);
+            return new HttpStatusCodeResult(200);
+        }
+
         // protocolla la domanda con il provider configurato: { numero, data } (numero vuoto se non assegnato)
         [NonAction]
         public string[] Protocolla(ConfigurazioneProtocollo configurazione, DatiIscrizioneUtenteModels dati, string stampa)
@@ -220,7 +237,8 @@ namespace iscrizioniNetMvc.Controllers
                     {
                         // PaDoc assegna il numero in seguito, con la chiamata di aggiornamento
                         string indirizzo = Request.Url.GetLeftPart(UriPartial.Authority);
-                        new Providers.PaDoc.Services(configurazione).Register(new Providers.PaDoc.DatiProtocollo(oggetto, indirizzo, null, null, null, 1, int.Parse(dati.Codice), null, indirizzo + Url.Content(stampa)),
+                        new Providers.PaDoc.Services(configurazione).Register(new Providers.PaDoc.DatiProtocollo(oggetto, indirizzo, null,
+                            indirizzo + Url.Action("AggiornaProtocolloPaDoc", new { codice = dati.Codice }), indirizzo + Url.Action("ErroreProtocolloPaDoc"), 1, int.Parse(dati.Codice), null, indirizzo + Url.Content(stampa)),
                             null, new List<Providers.PaDoc.ModelRequest.Doc>());
                         return new string[] { null, null };
                     }
