@@ -87,6 +87,30 @@ namespace iscrizioniNetMvc.Tests.Portal
         }
 
         [Fact]
+        public void NewFamilyGetsItsPasswordInTheCredentialsPrintAndLogsInWithIt()
+        {
+            var portale = new Portale();
+            string credenziali = Regex.Match(Nuova(portale, "0").Testo, "href=\"/(Contenuto/Allegati/[^\"]+credenziali\\.pdf)\"").Groups[1].Value;
+            string password;
+            using (var pdf = UglyToad.PdfPig.PdfDocument.Open(portale.Get(credenziali).Dati))
+                password = Regex.Match(string.Concat(pdf.GetPages().Select(p => p.Text)), "Password: (\\w+)\\(Da cambiare al primo accesso\\)").Groups[1].Value;
+            Assert.Equal("MARCO", Valore(Apri(new Portale(), "VRDMRC19L15L736Z", password), "moduloUTENTE001.nome"));
+            Assert.Equal("SALVATAGGIO_CORRETTO", StandIns.Sql("SELECT SALVATAGGIO_ISCRIZIONE FROM SN_ISCRIZIONI_UTENTI WHERE CODICE_FISCALE = 'VRDMRC19L15L736Z'"));
+        }
+
+        [Fact]
+        public void NewFamilysDraftConfirmedAsDraftCanBeDeleted()
+        {
+            var portale = new Portale();
+            Nuova(portale, "1");
+            string codice = StandIns.Sql("SELECT CODICE FROM SN_ISCRIZIONI_UTENTI WHERE CODICE_FISCALE = 'VRDMRC19L15L736Z'");
+            string pagante = StandIns.Sql("SELECT R_PAGANTE FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = " + codice);
+            string hash = GenericHelper.GetMd5Hash("VRDMRC19L15L736Z&" + Encoder.EncodeBase64(StandIns.Sql("SELECT PASSWORD FROM SN_ISCRIZIONI_PASSWORD WHERE R_UTENTE = " + codice)) + "&" + Portale.ChiaveSegreta);
+            Assert.Equal(HttpStatusCode.OK, portale.Get("Operazioni/EliminaIscrizioneBozza?codiceUtente=" + codice + "&codicePagante=" + pagante + "&codiceFiscale=VRDMRC19L15L736Z&hash=" + hash).Stato);
+            Assert.Equal("0", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = " + codice));
+        }
+
+        [Fact]
         public void ParentChoosesAChildFromAnprAndGetsTheFormWithHisData()
         {
             var portale = new Portale();
@@ -160,6 +184,20 @@ namespace iscrizioniNetMvc.Tests.Portal
                 "VALUES (600, 600, 'VERDI', 'PAOLO', 'VRDPLA20H01L736R', 'BOZZA', 0, 'BOZZA_1002');" +
                 "INSERT INTO SN_ISCRIZIONI_PASSWORD (R_UTENTE, PASSWORD, PrimoAccesso) VALUES (600, 'Verdi2020', 0);" +
                 "INSERT INTO SN_ISCRIZIONI_UTENTI_SERVIZI (R_UTENTE, R_SERVIZIO) VALUES (600, 1)");
+        }
+
+        // a new family without SPID (VERDI MARCO, payer VERDI SARA; the pre-school service has no questionnaire) saves the
+        // enrolment, sent (salvataggioBozza 0) or as a draft (1), and goes on to the confirmation page
+        static Risposta Nuova(Portale portale, string salvataggioBozza)
+        {
+            StandIns.Sql("DELETE FROM SN_ISCRIZIONI_UTENTI WHERE CODICE_FISCALE = 'VRDMRC19L15L736Z'; DELETE FROM SN_ISCRIZIONI_PAGANTI WHERE CODICE_FISCALE = 'VRDSRA85A41L736F'");
+            var salvataggio = Salva(portale, Apri(portale, "VRDMRC19L15L736Z", ""), salvataggioBozza, "moduloUTENTE001.nome", "MARCO", "moduloUTENTE001.cognome", "VERDI",
+                "moduloUTENTE001.dataNascita", "15/07/2019", "moduloPAGANT001.codiceFiscale", "VRDSRA85A41L736F", "moduloPAGANT001.nome", "SARA",
+                "moduloPAGANT001.cognome", "VERDI", "moduloPAGANT001.dataNascita", "01/01/1985",
+                "moduloSERVIZ004Group.iscrizioneServizi[2].iscritto", "true", "moduloSCUCL001.rScuola", "PRI01", "moduloSCUCL001.rClasse", "1B");
+            var conferma = portale.Segui(portale.Segui(salvataggio));
+            Assert.Equal(HttpStatusCode.OK, conferma.Stato);
+            return conferma;
         }
 
         // signs in with the pupil's fiscal code and opens the enrolment form
