@@ -46,6 +46,8 @@ namespace iscrizioniNetMvc.Tests.Portal
                 string numero = Regex.Match(Conferma(portale, Hash).Testo, "Numero protocollo: (\\d+)").Groups[1].Value;
                 var registro = JArray.Parse(new WebClient().DownloadString(StandIns.Http + "datagraph/registro/" + DateTime.Now.Year));
                 Assert.Contains(registro, e => (string)e["number"] == numero && ((string)e["subject"]).Contains("ROSSI LUCA"));
+                Assert.Contains("Numero protocollo: " + numero + " ", Conferma(portale, Hash).Testo);
+                Assert.Equal("1", StandIns.Sql("SELECT COUNT(*) FROM SN_PROTOCOLLO_DOCUMENTI WHERE R_UTENTE = 1 AND R_OPERAZIONE = 6"));
 
                 var accesso = portale.Post("Login/Login", "userName", Cf, "password", "Password1");
                 Assert.Contains("name=\"moduloStatoIscrizione.NumeroProtocollo\" value=\"" + numero + "\"", portale.Segui(accesso).Testo);
@@ -56,9 +58,30 @@ namespace iscrizioniNetMvc.Tests.Portal
             }
         }
 
-        static void Protocollazione(int attiva)
+        [Fact]
+        public void PaDocNumberReachesTheDatabaseThroughItsCallback()
         {
-            StandIns.Sql("UPDATE SN_PROTOCOLLAZIONE_CONFIGURAZIONE SET IS_ACTIVE = " + attiva + " WHERE FUNZIONE = 1;" +
+            Protocollazione(1, "PaDoc", "41");
+            try
+            {
+                Conferma(new Portale(), Hash);
+                string numero = "";
+                for (int i = 0; i < 50 && numero == ""; i++, System.Threading.Thread.Sleep(200))
+                    numero = StandIns.Sql("SELECT CODICE_PROTOCOLLO FROM SN_PROTOCOLLO_DOCUMENTI WHERE R_UTENTE = 1 AND R_OPERAZIONE = 6");
+                var registro = JArray.Parse(new WebClient().DownloadString(StandIns.Http + "padoc/registro/" + DateTime.Now.Year));
+                Assert.Contains(registro, e => (string)e["number"] == numero && ((string)e["subject"]).Contains("ROSSI LUCA"));
+            }
+            finally
+            {
+                Protocollazione(0);
+            }
+        }
+
+        // automatic filing of the pupil's enrolment (none filed yet) with the provider's server of the HTTP stand-in
+        static void Protocollazione(int attiva, string provider = "Datagraph", string ufficio = "UFF1")
+        {
+            StandIns.Sql("DELETE FROM SN_PROTOCOLLO_DOCUMENTI WHERE R_UTENTE = 1;" +
+                "UPDATE SN_PROTOCOLLAZIONE_CONFIGURAZIONE SET IS_ACTIVE = " + attiva + ", PROVIDER = '" + provider + "', URL_WS = '" + StandIns.Http + provider.ToLower() + "', CODICE_UFFICIO = '" + ufficio + "' WHERE FUNZIONE = 1;" +
                 "UPDATE SN_TABELLA_SISTEMA SET DATO = '" + attiva + "' WHERE CLASSE = 'ATTIVA_PROTOCOLLAZIONE_DOCUMENTI_AUTOMATICA'");
         }
     }
