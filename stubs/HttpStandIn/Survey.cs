@@ -2,7 +2,8 @@
 // POST {ep}/SurveyRunner/CheckState activates a questionnaire for an external key and validates its parameters,
 // /Check reports whether it was completed, /DeleteAnswers deletes the answers, /PrintSurvey returns them as a PDF.
 // {ep}/SurveyRunner/Answer is what the browser's survey runner posts when the family sends the questionnaire:
-// {"exekey": <ResultSurveyGUID>, "answers": {"<question name>": value, ...}}.
+// {"exekey": <ResultSurveyGUID>, "answers": {"<question name>": value, ...}}. The runner is the script the portal's
+// page loads from /lib/survey-core/survey-runner.v1.js (SurveyIntegration.GetPlugIn), with its css.
 // Questionnaires (parameters, questions) are in data/survey.json; executions and answers are kept in memory.
 // Enums go out as integers, in the order of the client's enums.
 using System.Globalization;
@@ -148,8 +149,44 @@ static class Survey
             return Results.File(Pdf(righe), "application/pdf");
         });
 
-        app.MapPost("/{tenant}/SurveyRunner/Answer", (string tenant, AnswerRequest req) =>
+        // The runner: in place of its script tag, the questions of the questionnaire (qguid) as a form; on sending, the
+        // answers for the execution key (exekey in k, base64 "baseUrl=...&exekey=...&istest=...") go to {burl}, then rurl.
+        string runner = """
+            (function () {
+                var s = document.getElementById("survey-snippet"), domande = QUESTIONARI[s.getAttribute("qguid")] || [];
+                var exekey = new URLSearchParams(atob(s.getAttribute("k"))).get("exekey"), f = document.createElement("form");
+                domande.forEach(function (d) {
+                    var l = f.appendChild(document.createElement("label"));
+                    l.textContent = d.title + " ";
+                    l.appendChild(document.createElement("input")).name = d.name;
+                    f.appendChild(document.createElement("br"));
+                });
+                f.appendChild(document.createElement("button")).textContent = "Invia il questionario";
+                f.onsubmit = function (e) {
+                    e.preventDefault();
+                    var risposte = {};
+                    domande.forEach(function (d) { risposte[d.name] = f.elements[d.name].value; });
+                    fetch(s.getAttribute("burl") + "/SurveyRunner/Answer", { method: "POST", headers: { "Content-Type": "application/json" }, body: JSON.stringify({ exekey: exekey, answers: risposte }) })
+                        .then(function (r) { if (r.ok) location.href = s.getAttribute("rurl"); else alert("Invio del questionario non riuscito"); });
+                };
+                s.parentNode.insertBefore(f, s);
+            })();
+            """.Replace("QUESTIONARI", JsonSerializer.Serialize(dati.Questionari.ToDictionary(q => q.Guid.ToString(), q => q.Domande), JsonSerializerOptions.Web));
+        app.MapGet("/lib/survey-core/survey-runner.v1.js", () => Results.Text(runner, "text/javascript"));
+        foreach (var css in new[] { "/lib/survey-core/mui.css", "/SurveyRunner/css/siteV1.css" })
         {
+            app.MapGet(css, () => Results.Text("form { font-family: sans-serif; } label { display: inline-block; margin: 4px 0; }", "text/css"));
+        }
+        // the runner posts from the portal's page, another origin
+        app.MapMethods("/{tenant}/SurveyRunner/Answer", new[] { "OPTIONS" }, (HttpResponse r) =>
+        {
+            r.Headers.AccessControlAllowOrigin = "*";
+            r.Headers.AccessControlAllowHeaders = "Content-Type";
+        });
+
+        app.MapPost("/{tenant}/SurveyRunner/Answer", (string tenant, AnswerRequest req, HttpResponse risposta) =>
+        {
+            risposta.Headers.AccessControlAllowOrigin = "*";
             lock (esecuzioni)
             {
                 var e = esecuzioni.FirstOrDefault(x => x.Tenant == tenant && x.ResultSurveyGUID == req.Exekey);
