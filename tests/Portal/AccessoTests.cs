@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 using iscrizioniNetMvc.DB;
 using iscrizioniNetMvc.Utility;
 using Xunit;
@@ -88,6 +90,30 @@ namespace iscrizioniNetMvc.Tests.Portal
             Assert.Contains("OK", portale.Post("Contenuto/DeleteFile", "filepercorso", percorso, "codicefiscale", "NRIPLA20A01H501X").Testo);
             Assert.Equal("ko", portale.Get("Contenuto/checkFileAllegato001?codiceFiscale=NRIPLA20A01H501X").Testo);
             Assert.Contains("\"Esito\":\"KO\"", portale.Post("Contenuto/Upload", Allegato("NRIPLA20A01H501X", "note.txt", "testo")).Testo);
+        }
+
+        [Fact]
+        public void AttachmentsOfEachModuleGoThroughTheControlsOfTheForm()
+        {
+            var portale = new Portale();
+            Func<string[]> controlli = () => portale.Segui(portale.Post("Login/Login", "userName", "NRIPLA20A01H501X", "password", "")).Testo.Split(new[] { "class=\"allegati\"" }, StringSplitOptions.None).Skip(1).ToArray();
+            // upload, check and delete action of each control, and the service whose folder it fills
+            var azioni = controlli().Select(c => Regex.Matches(c.Substring(0, c.IndexOf('>')), "=\"([^\"]*)\"").Cast<Match>().Select(m => WebUtility.HtmlDecode(m.Groups[1].Value)).ToArray()).ToList();
+            Assert.Equal("UploadDieta001 UploadDieta002 UploadServiz003 UploadServiz003 UploadServiz003 UploadIsee001 UploadIsee002 UploadIsee004 Upload", string.Join(" ", azioni.Select(a => a[0])));
+            for (int i = 0; i < azioni.Count; i++)
+            {
+                var allegato = Allegato("NRIPLA20A01H501X", "allegato" + i + ".pdf", "%PDF-1.4\n%%EOF\n");
+                allegato.Add(new StringContent(azioni[i][3]), "servizio");
+                Assert.Contains(":\"OK\"", portale.Post("Contenuto/" + azioni[i][0], allegato).Testo);
+                Assert.Equal("ok", portale.Post("Contenuto/" + azioni[i][1], "codiceFiscale", "NRIPLA20A01H501X", "servizio", azioni[i][3]).Testo);
+            }
+            var elencati = controlli();
+            for (int i = 0; i < azioni.Count; i++)
+            {
+                string percorso = WebUtility.HtmlDecode(Regex.Match(elencati[i], "data-percorso=\"([^\"]*/allegato" + i + "\\.pdf)\"").Groups[1].Value);
+                Assert.Contains(":\"OK\"", portale.Post("Contenuto/" + azioni[i][2], "filepercorso", percorso, "codicefiscale", "NRIPLA20A01H501X").Testo);
+            }
+            Assert.All(azioni, a => Assert.Equal("ko", portale.Post("Contenuto/" + a[1], "codiceFiscale", "NRIPLA20A01H501X", "servizio", a[3]).Testo));
         }
 
         [Fact]

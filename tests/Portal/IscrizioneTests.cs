@@ -70,15 +70,16 @@ namespace iscrizioniNetMvc.Tests.Portal
         }
 
         [Fact]
-        public void DraftIsDeletedIntoTheDeletedTablesAndABadHashIsRefused()
+        public void DraftIsDeletedFromItsLinkIntoTheDeletedTablesAndABadHashIsRefused()
         {
             Bozza();
-            string hash = GenericHelper.GetMd5Hash("VRDPLA20H01L736R&" + Encoder.EncodeBase64("Verdi2020") + "&" + Portale.ChiaveSegreta);
             var portale = new Portale();
-            Assert.Equal(HttpStatusCode.InternalServerError, portale.Get("Operazioni/EliminaIscrizioneBozza?codiceUtente=600&codicePagante=600&codiceFiscale=VRDPLA20H01L736R&hash=0" + hash.Substring(1)).Stato);
+            string link = WebUtility.HtmlDecode(Regex.Match(Apri(portale, "VRDPLA20H01L736R", "Verdi2020"), "id=\"eliminaBozza\" href=\"([^\"]*)\"").Groups[1].Value);
+            Assert.Contains("codiceUtente=600&codicePagante=600&", link);
+            Assert.Equal(HttpStatusCode.InternalServerError, portale.Get(link.Replace("hash=", "hash=0")).Stato);
             Assert.Equal("1", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 600"));
 
-            Assert.Equal(HttpStatusCode.OK, portale.Get("Operazioni/EliminaIscrizioneBozza?codiceUtente=600&codicePagante=600&codiceFiscale=VRDPLA20H01L736R&hash=" + hash).Stato);
+            Assert.Equal(HttpStatusCode.OK, portale.Get(link).Stato);
             Assert.Equal("0", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 600"));
             Assert.Equal("1", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI_ELIMINATI WHERE CODICE = 600 AND CODICE_FISCALE = 'VRDPLA20H01L736R'"));
             Assert.Equal("1", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_PAGANTI_ELIMINATI WHERE CODICE = 600"));
@@ -87,21 +88,20 @@ namespace iscrizioniNetMvc.Tests.Portal
         }
 
         [Fact]
-        public void ParentChoosesAChildFromAnprAndGetsTheFormWithHisData()
+        public void ParentChoosesAChildFromAnprAndGetsTheFormWithTheirData()
         {
+            StandIns.Sql("DELETE FROM SN_ISCRIZIONI_UTENTI WHERE CODICE_FISCALE = 'VRDPLA20H01L736R'; DELETE FROM SN_ISCRIZIONI_PAGANTI WHERE CODICE_FISCALE = 'VRDNNA85E50C383A'");
             var portale = new Portale();
-            portale.AccediConSpid("RSSMRA80A01L736U");
+            portale.AccediConSpid("VRDNNA85E50C383A");
             var scelta = portale.Get("ANPR/SceltaAlunno").Testo;
-            Assert.Contains("value=\"RSSLCU19C10L736G\"", scelta);
-            Assert.Contains("value=\"RSSGLI21D52L736V\"", scelta);
-            Assert.DoesNotContain("RSSMRA80A01L736U", scelta);
+            Assert.Contains("value=\"VRDPLA20H01L736R\"", scelta);
+            Assert.DoesNotContain("VRDNNA85E50C383A", scelta);
 
-            var scelto = portale.Post("ANPR/SceltaAlunno", "CodiceFiscaleScelto", "RSSGLI21D52L736V");
-            Assert.Contains("/Contenuto/Contenuto2?codiceFiscale=RSSGLI21D52L736V&nuovoUtente=true&hash=", scelto.Location);
+            var scelto = portale.Post("ANPR/SceltaAlunno", "CodiceFiscaleScelto", "VRDPLA20H01L736R");
+            Assert.Contains("/Contenuto/Contenuto2?codiceFiscale=VRDPLA20H01L736R&nuovoUtente=true&hash=", scelto.Location);
             var modulo = portale.Segui(scelto).Testo;
-            Assert.Equal("GIULIA", Valore(modulo, "moduloUTENTE001.nome"));
-            Assert.Equal("12/04/2021", Valore(modulo, "moduloUTENTE001.dataNascita"));
-            Assert.Equal("VIA GARIBALDI 12B", Valore(modulo, "moduloUTENTE001.indirizzo"));
+            Assert.Equal("PAOLO 01/06/2020 CALLE LARGA 5", string.Join(" ", new[] { "nome", "dataNascita", "indirizzo" }.Select(c => Valore(modulo, "moduloUTENTE001." + c))));
+            Assert.Equal("ANNA 10/05/1985 CAVARZERE CALLE LARGA 5 MARTELLAGO", string.Join(" ", new[] { "nome", "dataNascita", "luogoNascita", "indirizzo", "citta" }.Select(c => Valore(modulo, "moduloPAGANT001." + c))));
         }
 
         [Fact]
@@ -113,6 +113,19 @@ namespace iscrizioniNetMvc.Tests.Portal
             Assert.Equal(10150.20, (double)isee["ISEE"]);
             Assert.Equal("INPS-ISEE-2026-00012345G-00", (string)isee["ProtocolloDSU"]);
             Assert.Equal("ko", (string)JObject.Parse(portale.Post("Contenuto/RecuperaISEE", "datocriptato", DBSuperManager.Encrypt("XXXYYY90A01H501Z", Portale.ChiaveSegreta)).Testo)["Esito"]);
+        }
+
+        [Fact]
+        public void NewFamilysFormFetchesThePayersIseeFromInps()
+        {
+            var portale = new Portale();
+            portale.AccediConSpid("RSSMRA80A01L736U");
+            var modulo = Apri(portale, "NRIPLA20A01H501X", "");
+            Assert.Contains("onclick=\"recuperaIsee(this)\"", modulo);
+            var isee = JObject.Parse(portale.Post("Contenuto/RecuperaISEE", "datocriptato", Valore(modulo, "moduloADISEE005.CodiceFiscaleCriptato")).Testo);
+            Assert.Equal("ok", (string)isee["Esito"]);
+            Assert.Equal(12398.37, (double)isee["ISEE"]);
+            Assert.Equal("31/12/2026 20/01/2026", isee["DataScadenzaISEE"] + " " + isee["DataPresentazione"]);
         }
 
         [Fact]

@@ -55,6 +55,12 @@ namespace iscrizioniNetMvc.Tests.Portal
             Assert.Contains("burl=\"http://127.0.0.1:5080/comune\" rurl=\"http://127.0.0.1:8080/Survey/ElencoQuestionari?" + Flusso + "&messaggio=", pagina);
             Assert.Contains("qguid=\"" + Questionario + "\"", pagina);
             Assert.Contains("k=\"" + Encoder.EncodeBase64("baseUrl=http://127.0.0.1:5080/comune&exekey=" + key + "&istest=False") + "\"", pagina);
+
+            // the runner the page loads shows the questionnaire's questions
+            string runner = new HttpClient().GetStringAsync(Regex.Match(pagina, "src=\"([^\"]*/lib/survey-core/survey-runner.v1.js[^\"]*)\"").Groups[1].Value).Result;
+            Assert.Contains("\"title\":\"Fratelli o sorelle che frequentano lo stesso servizio\"", runner);
+            Assert.Contains("\"title\":\"Entrambi i genitori lavorano\"", runner);
+            Assert.Contains("/SurveyRunner/Answer", runner);
         }
 
         [Fact]
