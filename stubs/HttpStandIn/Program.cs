@@ -1,5 +1,5 @@
 // Stand-in for the outside HTTP services the portal and its libraries call (ANPR proxy, PDND, INPS,
-// survey server, Regione Veneto, protocol servers). Each service lives in its own file, keeps its own
+// survey server, Regione Veneto, protocol servers, SPID identity provider). Each service lives in its own file, keeps its own
 // small data under data/, and is mapped here. Usage: HttpStandIn <port>; binds 127.0.0.1 only.
 var port = args.Length > 0 ? args[0] : "5080";
 var builder = WebApplication.CreateBuilder();
@@ -24,5 +24,6 @@ ProtocolloSicraWeb.Map(app, data);
 ProtocolloQuaratec.Map(app, data);
 ProtocolloPaDigitale.Map(app, data);
 ProtocolloPaDoc.Map(app, data);
+Spid.Map(app);
 
 app.Run();

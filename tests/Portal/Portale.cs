@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 using System.Xml.Linq;
 
 namespace iscrizioniNetMvc.Tests.Portal
@@ -45,12 +46,14 @@ namespace iscrizioniNetMvc.Tests.Portal
             return new Risposta(client.PostAsync(url, contenuto).Result);
         }
 
-        // the SPID identity provider posting back the SAML response of the signed-in parent
+        // sign-in with SPID from the login page's link: the identity provider's page takes the parent's fiscal code and
+        // posts the SAML response back to the portal
         public Risposta AccediConSpid(string codiceFiscale)
         {
-            string saml = "<samlp:Response xmlns:samlp=\"urn:oasis:names:tc:SAML:2.0:protocol\" xmlns:saml=\"urn:oasis:names:tc:SAML:2.0:assertion\"><saml:Assertion><saml:AttributeStatement>"
-                + "<saml:Attribute Name=\"fiscalNumber\"><saml:AttributeValue>TINIT-" + codiceFiscale + "</saml:AttributeValue></saml:Attribute></saml:AttributeStatement></saml:Assertion></samlp:Response>";
-            return Post("Login/SPID", "SAMLResponse", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(saml)));
+            string link = WebUtility.HtmlDecode(Regex.Match(Get("").Testo, "href=\"([^\"]+)\">Entra con SPID").Groups[1].Value);
+            string acs = Regex.Match(Get(link).Testo, "name=\"acs\" value=\"([^\"]*)\"").Groups[1].Value;
+            var ritorno = Regex.Match(Post(link, "acs", WebUtility.HtmlDecode(acs), "codiceFiscale", codiceFiscale).Testo, "action=\"([^\"]+)\"><input type=\"hidden\" name=\"SAMLResponse\" value=\"([^\"]+)\"");
+            return Post(WebUtility.HtmlDecode(ritorno.Groups[1].Value), "SAMLResponse", ritorno.Groups[2].Value);
         }
 
         public Risposta Segui(Risposta risposta)
