@@ -1,6 +1,6 @@
 // Stand-in for the outside HTTP services the portal and its libraries call (ANPR proxy, PDND, INPS,
-// survey server, Regione Veneto, protocol servers). Each service lives in its own file, keeps its own
-// small data under data/, and is mapped here. Usage: HttpStandIn <port>; binds 127.0.0.1 only.
+// survey server, customer-satisfaction service, Regione Veneto, protocol servers). Each service lives in
+// its own file, keeps its own small data under data/, and is mapped here. Usage: HttpStandIn <port>; binds 127.0.0.1 only.
 var port = args.Length > 0 ? args[0] : "5080";
 var builder = WebApplication.CreateBuilder();
 builder.WebHost.UseUrls($"http://127.0.0.1:{port}");
@@ -13,6 +13,7 @@ Pdnd.Map(app, data);
 Inps.Map(app, data);
 Anpr.Map(app, data);
 Survey.Map(app, data);
+Customer.Map(app, data);
 ProtocolloDalbeno.Map(app, data);
 ProtocolloDatagraph.Map(app, data);
 ProtocolloHalley.Map(app, data);
