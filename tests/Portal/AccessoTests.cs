@@ -146,6 +146,25 @@ namespace iscrizioniNetMvc.Tests.Portal
         }
 
         [Fact]
+        public void CustomerQuestionnaireIsFilledAtTheLinkOfTheFormAndChecked()
+        {
+            var portale = new Portale();
+            string modulo = portale.Segui(portale.Post("Login/Login", "userName", "NRIPLA20A01H501X", "password", "")).Testo;
+            string guid = Regex.Match(modulo, "name=\"moduloCUSTOMER001.guidCustomer\" value=\"([^\"]+)\"").Groups[1].Value;
+            string link = WebUtility.HtmlDecode(Regex.Match(modulo, "<a href=\"([^\"]*)\"[^>]*>Compila il questionario di gradimento").Groups[1].Value);
+            Assert.Contains("&externalGuid=" + guid + "&locked=0", link);
+            Assert.Equal("\"ko\"", portale.Post("Contenuto/checkCustomerCompilata", "guidCustomer", guid).Testo);
+
+            // the questionnaire's form as the browser sends it: hidden fields and the first choice of each question
+            string pagina = portale.Get(link).Testo;
+            var campi = Regex.Matches(pagina, "<input type=\"(?:hidden|radio)\"[^>]* name=\"([^\"]*)\" value=\"([^\"]*)\"").Cast<Match>()
+                .GroupBy(m => m.Groups[1].Value).SelectMany(g => new[] { g.Key, WebUtility.HtmlDecode(g.First().Groups[2].Value) }).ToArray();
+            var azione = new Uri(new Uri(link), Regex.Match(pagina, "<form method=\"post\" action=\"([^\"]*)\"").Groups[1].Value);
+            Assert.Contains("Grazie", portale.Post(azione.ToString(), campi).Testo);
+            Assert.Equal("\"ok\"", portale.Post("Contenuto/checkCustomerCompilata", "guidCustomer", guid).Testo);
+        }
+
+        [Fact]
         public void AttachmentIsUploadedCheckedAndDeletedAndOtherTypesAreRefused()
         {
             var portale = new Portale();
