@@ -17,13 +17,13 @@ namespace iscrizioniNetMvc.Tests.Portal
         public void ReturningUserReachesHisFilledFormAndAWrongPasswordIsRefused()
         {
             var portale = new Portale();
-            var accesso = portale.Post("Login/Login", "userName", "rsslcu19c10l736g", "password", "Password1");
+            var accesso = portale.Accedi("rsslcu19c10l736g", "Password1");
             Assert.Contains("/Contenuto/Contenuto2?codiceFiscale=RSSLCU19C10L736G&nuovoUtente=false", accesso.Location);
             var modulo = portale.Segui(accesso).Testo;
             Assert.Contains("name=\"moduloUTENTE001.nome\" value=\"LUCA\"", modulo);
             Assert.Contains("name=\"moduloPAGANT001.codiceFiscale\" value=\"RSSMRA80A01L736U\"", modulo);
 
-            var rifiutato = portale.Post("Login/Login", "userName", "RSSLCU19C10L736G", "password", "password1");
+            var rifiutato = portale.Accedi("RSSLCU19C10L736G", "password1");
             Assert.Contains("/Login/Login2", rifiutato.Location);
             Assert.Contains("non corretti", portale.Segui(rifiutato).Testo);
 
@@ -36,7 +36,7 @@ namespace iscrizioniNetMvc.Tests.Portal
             var portale = new Portale();
             var spid = portale.AccediConSpid("RSSMRA80A01L736U");
             Assert.EndsWith("/ANPR/SceltaAlunno", spid.Location);
-            var accesso = portale.Post("Login/Login", "userName", "RSSLCU19C10L736G", "password", "");
+            var accesso = portale.Accedi("RSSLCU19C10L736G", "");
             Assert.Contains("nuovoUtente=false", accesso.Location);
             Assert.Contains("name=\"moduloUTENTE001.nome\" value=\"LUCA\"", portale.Segui(accesso).Testo);
         }
@@ -48,7 +48,7 @@ namespace iscrizioniNetMvc.Tests.Portal
                 "INSERT INTO SN_ISCRIZIONI_UTENTI (CODICE, COGNOME, NOME, CODICE_FISCALE, SESSO, DATA_NASCITA) VALUES (600, 'GIALLI', 'SARA', 'GLLSRA19B41L736Q', 'F', '2019-02-01');" +
                 "INSERT INTO SN_ISCRIZIONI_PASSWORD (R_UTENTE, PASSWORD, PrimoAccesso) VALUES (600, 'Gialli19', 0)");
             var portale = new Portale();
-            var modulo = portale.Segui(portale.Post("Login/Login", "userName", "GLLSRA19B41L736Q", "password", "Gialli19"));
+            var modulo = portale.Segui(portale.Accedi("GLLSRA19B41L736Q", "Gialli19"));
             Assert.Equal(HttpStatusCode.OK, modulo.Stato);
             Assert.Contains("name=\"moduloUTENTE001.nome\" value=\"SARA\"", modulo.Testo);
         }
@@ -57,7 +57,7 @@ namespace iscrizioniNetMvc.Tests.Portal
         public void NewUserGetsAnEmptyForm()
         {
             var portale = new Portale();
-            var accesso = portale.Post("Login/Login", "userName", "NRIPLA20A01H501X", "password", "");
+            var accesso = portale.Accedi("NRIPLA20A01H501X", "");
             Assert.Contains("nuovoUtente=true", accesso.Location);
             var modulo = portale.Segui(accesso).Testo;
             Assert.Contains("name=\"nuovoUtente\" value=\"true\"", modulo);
@@ -67,27 +67,19 @@ namespace iscrizioniNetMvc.Tests.Portal
         [Fact]
         public void NewFamilyConfirmsItsEmailWithTheMailedCodeAndAWrongCodeIsRefused()
         {
-            StandIns.Sql("UPDATE SN_TABELLA_SISTEMA SET DATO = '1' WHERE CLASSE = 'ATTIVA_VERIFICA_EMAIL_ISCRIZIONI'");
-            try
-            {
-                var portale = new Portale();
-                var accesso = portale.Post("Login/Login", "userName", "BNCMRA21A41L736X", "password", "");
-                Assert.Contains("/Login/VerificaMailSms?codiceFiscale=BNCMRA21A41L736X&nuovoUtente=true&hash=", accesso.Location);
-                string hash = accesso.Location.Substring(accesso.Location.IndexOf("hash=") + 5);
-                Assert.Contains("name=\"hash\" value=\"" + hash + "\"", portale.Segui(accesso).Testo);
+            var portale = new Portale();
+            var accesso = portale.Post("Login/Login", "userName", "BNCMRA21A41L736X", "password", "");
+            Assert.Contains("/Login/VerificaMailSms?codiceFiscale=BNCMRA21A41L736X&nuovoUtente=true&hash=", accesso.Location);
+            string hash = accesso.Location.Substring(accesso.Location.IndexOf("hash=") + 5);
+            Assert.Contains("name=\"hash\" value=\"" + hash + "\"", portale.Segui(accesso).Testo);
 
-                string email = "verifica." + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.org";
-                string[] campi = { "CodiceFiscale", "BNCMRA21A41L736X", "NuovoUtente", "true", "hash", hash, "Email", email };
-                Assert.Contains("inviato a " + email, portale.Post("Login/VerificaMailSms", campi).Testo);
-                string codice = Posta(email).Split(' ').Last();
-                Assert.Contains("non corretto", portale.Post("Login/ConfermaCodiceVerifica", Con(campi, "CodiceVerifica", "0" + codice)).Testo);
-                var confermato = portale.Post("Login/ConfermaCodiceVerifica", Con(campi, "CodiceVerifica", codice));
-                Assert.Contains("name=\"moduloPAGANT001.email\" value=\"" + email + "\"", portale.Segui(confermato).Testo);
-            }
-            finally
-            {
-                StandIns.Sql("UPDATE SN_TABELLA_SISTEMA SET DATO = '0' WHERE CLASSE = 'ATTIVA_VERIFICA_EMAIL_ISCRIZIONI'");
-            }
+            string email = "verifica." + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.org";
+            string[] campi = { "CodiceFiscale", "BNCMRA21A41L736X", "NuovoUtente", "true", "hash", hash, "Email", email };
+            Assert.Contains("inviato a " + email, portale.Post("Login/VerificaMailSms", campi).Testo);
+            string codice = Portale.Posta(email).Split(' ').Last();
+            Assert.Contains("non corretto", portale.Post("Login/ConfermaCodiceVerifica", Con(campi, "CodiceVerifica", "0" + codice)).Testo);
+            var confermato = portale.Post("Login/ConfermaCodiceVerifica", Con(campi, "CodiceVerifica", codice));
+            Assert.Contains("name=\"moduloPAGANT001.email\" value=\"" + email + "\"", portale.Segui(confermato).Testo);
         }
 
         [Fact]
@@ -101,7 +93,7 @@ namespace iscrizioniNetMvc.Tests.Portal
             var portale = new Portale();
             Assert.Contains("senza indirizzo e-mail", portale.Post("Login/RecuperoPassword", "CodiceFiscale", "GLLNNA80A41L736P").Testo);
             Assert.Contains("inviata", portale.Post("Login/RecuperoPassword", "CodiceFiscale", "glllcu19a01l736x").Testo);
-            string password = Posta(email).Split(' ').Last();
+            string password = Portale.Posta(email).Split(' ').Last();
             Assert.Contains("nuovoUtente=false", portale.Post("Login/Login", "userName", "GLLLCU19A01L736X", "password", password).Location);
         }
 
@@ -112,7 +104,7 @@ namespace iscrizioniNetMvc.Tests.Portal
             Assert.Contains("name=\"utenteNonNato\"", portale.Get("").Testo);
             string cf = Newtonsoft.Json.Linq.JObject.Parse(portale.Post("Contenuto/GeneraCodiceFiscale", "nome", "SARA", "cognome", "BLU", "sesso", "F",
                 "dataNascita", DateTime.Today.AddMonths(3).ToString("yyyy-MM-dd"), "cittaNascita", "VENEZIA", "provinciaNascita", "VE").Testo)["cfGenerato"].ToString();
-            var accesso = portale.Post("Login/Login", "userName", cf, "password", "");
+            var accesso = portale.Accedi(cf, "");
             Assert.Contains("nuovoUtente=true", accesso.Location);
             Assert.Contains("name=\"codiceFiscale\" value=\"" + cf + "\"", portale.Segui(accesso).Testo);
         }
@@ -149,7 +141,7 @@ namespace iscrizioniNetMvc.Tests.Portal
         public void CustomerQuestionnaireIsFilledAtTheLinkOfTheFormAndChecked()
         {
             var portale = new Portale();
-            string modulo = portale.Segui(portale.Post("Login/Login", "userName", "NRIPLA20A01H501X", "password", "")).Testo;
+            string modulo = portale.Segui(portale.Accedi("NRIPLA20A01H501X", "")).Testo;
             string guid = Regex.Match(modulo, "name=\"moduloCUSTOMER001.guidCustomer\" value=\"([^\"]+)\"").Groups[1].Value;
             string link = WebUtility.HtmlDecode(Regex.Match(modulo, "<a href=\"([^\"]*)\"[^>]*>Compila il questionario di gradimento").Groups[1].Value);
             Assert.Contains("&externalGuid=" + guid + "&locked=0", link);
@@ -181,7 +173,7 @@ namespace iscrizioniNetMvc.Tests.Portal
         public void AttachmentsOfEachModuleGoThroughTheControlsOfTheForm()
         {
             var portale = new Portale();
-            Func<string[]> controlli = () => portale.Segui(portale.Post("Login/Login", "userName", "NRIPLA20A01H501X", "password", "")).Testo.Split(new[] { "class=\"allegati\"" }, StringSplitOptions.None).Skip(1).ToArray();
+            Func<string[]> controlli = () => portale.Segui(portale.Accedi("NRIPLA20A01H501X", "")).Testo.Split(new[] { "class=\"allegati\"" }, StringSplitOptions.None).Skip(1).ToArray();
             // upload, check and delete action of each control, and the service whose folder it fills
             var azioni = controlli().Select(c => Regex.Matches(c.Substring(0, c.IndexOf('>')), "=\"([^\"]*)\"").Cast<Match>().Select(m => WebUtility.HtmlDecode(m.Groups[1].Value)).ToArray()).ToList();
             Assert.Equal("UploadDieta001 UploadDieta002 UploadServiz003 UploadServiz003 UploadServiz003 UploadIsee001 UploadIsee002 UploadIsee004 Upload", string.Join(" ", azioni.Select(a => a[0])));
@@ -213,13 +205,6 @@ namespace iscrizioniNetMvc.Tests.Portal
         }
 
         // the text of the mail to that address in the pickup folder of Web.config
-        static string Posta(string destinatario)
-        {
-            string eml = Directory.GetFiles("/tmp/iscrizioniNetMvc-mail", "*.eml").Select(File.ReadAllText).Single(t => t.Contains("To: " + destinatario));
-            string corpo = eml.Substring(eml.IndexOf("\r\n\r\n") + 4).Trim();
-            return eml.Contains("base64") ? System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(corpo)) : corpo;
-        }
-
         static string[] Con(string[] campi, params string[] altri)
         {
             var tutti = new string[campi.Length + altri.Length];

@@ -216,7 +216,7 @@ namespace iscrizioniNetMvc.Tests.Portal
         // signs in with the pupil's fiscal code and opens the enrolment form
         static string Apri(Portale portale, string codiceFiscale, string password)
         {
-            var accesso = portale.Post("Login/Login", "userName", codiceFiscale, "password", password);
+            var accesso = portale.Accedi(codiceFiscale, password);
             Assert.Contains("/Contenuto/Contenuto2?", accesso.Location);
             return portale.Segui(accesso).Testo;
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -44,6 +45,29 @@ namespace iscrizioniNetMvc.Tests.Portal
         public Risposta Post(string url, HttpContent contenuto)
         {
             return new Risposta(client.PostAsync(url, contenuto).Result);
+        }
+
+        // login from the login page; a new family first confirms its e-mail with the code mailed to it, as the page asks
+        public Risposta Accedi(string codiceFiscale, string password)
+        {
+            var accesso = Post("Login/Login", "userName", codiceFiscale, "password", password);
+            if (accesso.Location == null || !accesso.Location.Contains("/Login/VerificaMailSms")) return accesso;
+            var campi = new List<string>();
+            foreach (Match nascosto in Regex.Matches(Segui(accesso).Testo, "type=\"hidden\" name=\"([^\"]*)\" value=\"([^\"]*)\""))
+                campi.AddRange(new[] { nascosto.Groups[1].Value, WebUtility.HtmlDecode(nascosto.Groups[2].Value) });
+            string email = "famiglia." + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.org";
+            campi.AddRange(new[] { "Email", email });
+            Post("Login/VerificaMailSms", campi.ToArray());
+            campi.AddRange(new[] { "CodiceVerifica", Posta(email).Split(' ').Last() });
+            return Post("Login/ConfermaCodiceVerifica", campi.ToArray());
+        }
+
+        // text of the mail sent to this address (pickup folder of Web.config)
+        public static string Posta(string destinatario)
+        {
+            string eml = Directory.GetFiles("/tmp/iscrizioniNetMvc-mail", "*.eml").Select(File.ReadAllText).Single(t => t.Contains("To: " + destinatario));
+            string corpo = eml.Substring(eml.IndexOf("\r\n\r\n") + 4).Trim();
+            return eml.Contains("base64") ? System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(corpo)) : corpo;
         }
 
         // sign-in with SPID from the login page's link: the identity provider's page takes the parent's fiscal code and
