@@ -84,7 +84,8 @@ static class Customer
 
     static string Nascosto(string nome, string valore) => "<input type=\"hidden\" name=\"" + nome + "\" value=\"" + H(valore) + "\">";
 
-    static IResult Pagina(string titolo, string corpo, int stato) =>
+    // an HTML page with its title (also the SPID identity provider's pages)
+    internal static IResult Pagina(string titolo, string corpo, int stato = 200) =>
         Results.Content("<!DOCTYPE html><html lang=\"it\"><head><meta charset=\"utf-8\"><title>" + H(titolo) + "</title></head><body><h1>" + H(titolo) + "</h1>" + corpo + "</body></html>",
             "text/html; charset=utf-8", Encoding.UTF8, stato);
 }

@@ -10,7 +10,7 @@ static class Spid
 {
     public static void Map(WebApplication app)
     {
-        app.MapGet("/spid/login", (string? acs) => Pagina("Accesso con SPID (identità di prova)",
+        app.MapGet("/spid/login", (string? acs) => Customer.Pagina("Accesso con SPID (identità di prova)",
             $"<form method=\"post\"><input type=\"hidden\" name=\"acs\" value=\"{WebUtility.HtmlEncode(acs)}\" />" +
             "<label>Codice fiscale <input name=\"codiceFiscale\" /></label> <button type=\"submit\">Entra</button></form>"));
 
@@ -19,19 +19,13 @@ static class Spid
             string acs = request.Form["acs"].ToString();
             string codiceFiscale = request.Form["codiceFiscale"].ToString().Trim().ToUpperInvariant();
             if (!Uri.TryCreate(acs, UriKind.Absolute, out _) || !Regex.IsMatch(codiceFiscale, "^[A-Z0-9]{16}$"))
-                return Pagina("Accesso con SPID non riuscito", "<p>Codice fiscale o indirizzo di ritorno non validi.</p>", 400);
+                return Customer.Pagina("Accesso con SPID non riuscito", "<p>Codice fiscale o indirizzo di ritorno non validi.</p>", 400);
             string saml = "<samlp:Response xmlns:samlp=\"urn:oasis:names:tc:SAML:2.0:protocol\" xmlns:saml=\"urn:oasis:names:tc:SAML:2.0:assertion\">" +
                 "<saml:Assertion><saml:AttributeStatement><saml:Attribute Name=\"fiscalNumber\"><saml:AttributeValue>TINIT-" + codiceFiscale +
                 "</saml:AttributeValue></saml:Attribute></saml:AttributeStatement></saml:Assertion></samlp:Response>";
-            return Pagina("Accesso con SPID",
+            return Customer.Pagina("Accesso con SPID",
                 $"<form method=\"post\" action=\"{WebUtility.HtmlEncode(acs)}\"><input type=\"hidden\" name=\"SAMLResponse\" value=\"{Convert.ToBase64String(Encoding.UTF8.GetBytes(saml))}\" />" +
                 "<button type=\"submit\">Torna al servizio</button></form><script>document.forms[0].submit()</script>");
         });
-    }
-
-    static IResult Pagina(string titolo, string corpo, int stato = 200)
-    {
-        return Results.Content($"<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title>{titolo}</title></head><body><h1>{titolo}</h1>{corpo}</body></html>",
-            "text/html; charset=utf-8", Encoding.UTF8, stato);
     }
 }
