@@ -172,11 +172,36 @@ namespace iscrizioniNetMvc.Tests.Portal
         [Fact]
         public void AttachmentsOfEachModuleGoThroughTheControlsOfTheForm()
         {
+            Allegati("UploadDieta001 Upload");
+            // the modules of each group that ship off, in place of the ones that ship on
+            string[] spenti = { "DIETA002", "SERVIZ003", "ADISEE001", "ADISEE002", "ADISEE004" }, accesi = { "DIETA001", "SERVIZ004", "ADISEE005" };
+            Moduli(1, spenti);
+            Moduli(0, accesi);
+            try
+            {
+                Allegati("UploadDieta002 UploadServiz003 UploadServiz003 UploadServiz003 UploadIsee001 UploadIsee002 UploadIsee004 Upload");
+            }
+            finally
+            {
+                Moduli(0, spenti);
+                Moduli(1, accesi);
+            }
+        }
+
+        // modules of the form on (1) or off (0); the portal reads SN_ISCRIZIONI_MODULI at each request
+        static void Moduli(int attivo, params string[] codici)
+        {
+            StandIns.Sql("UPDATE SN_ISCRIZIONI_MODULI SET ATTIVO = " + attivo + " WHERE CODICE IN ('" + string.Join("', '", codici) + "')");
+        }
+
+        // each attachment control of the new family's form, in order, uploads, checks and deletes through its module's actions
+        static void Allegati(string caricamenti)
+        {
             var portale = new Portale();
             Func<string[]> controlli = () => portale.Segui(portale.Accedi("NRIPLA20A01H501X", "")).Testo.Split(new[] { "class=\"allegati\"" }, StringSplitOptions.None).Skip(1).ToArray();
             // upload, check and delete action of each control, and the service whose folder it fills
             var azioni = controlli().Select(c => Regex.Matches(c.Substring(0, c.IndexOf('>')), "=\"([^\"]*)\"").Cast<Match>().Select(m => WebUtility.HtmlDecode(m.Groups[1].Value)).ToArray()).ToList();
-            Assert.Equal("UploadDieta001 UploadDieta002 UploadServiz003 UploadServiz003 UploadServiz003 UploadIsee001 UploadIsee002 UploadIsee004 Upload", string.Join(" ", azioni.Select(a => a[0])));
+            Assert.Equal(caricamenti, string.Join(" ", azioni.Select(a => a[0])));
             for (int i = 0; i < azioni.Count; i++)
             {
                 var allegato = Allegato("NRIPLA20A01H501X", "allegato" + i + ".pdf", "%PDF-1.4\n%%EOF\n");

@@ -42,6 +42,20 @@ namespace iscrizioniNetMvc.Tests.Portal
         }
 
         [Fact]
+        public void IseeTypedAndServiceTickedOnTheShippedFormComeBackAfterADraftSave()
+        {
+            var portale = new Portale();
+            var modulo = Apri(portale, "RSSLCU19C10L736G", "Password1");
+            // the ISEE field and PRE SCUOLA's tick of the first ISEE module and service list the family sees
+            string isee = Campi(modulo).First(c => c.Key.EndsWith(".ISEE")).Key;
+            string preScuola = Campi(modulo).First(c => c.Value == "PRE SCUOLA").Key.Replace(".descrizione", ".iscritto");
+            Salva(portale, modulo, "1", isee, "5000,00", preScuola, "true");
+            modulo = Apri(portale, "RSSLCU19C10L736G", "Password1");
+            Assert.Equal("5000,00", Valore(modulo, isee));
+            Assert.Equal("true", Valore(modulo, preScuola));
+        }
+
+        [Fact]
         public void NewPupilWithANewPayerIsSavedAndAnEnrolledFiscalCodeIsRefusedAndReported()
         {
             StandIns.Sql("DELETE FROM SN_ISCRIZIONI_UTENTI WHERE CODICE_FISCALE = 'BNCGLI18E60G224E'; DELETE FROM SN_ISCRIZIONI_PAGANTI WHERE CODICE_FISCALE = 'BNCLRA82C41L736J'");

@@ -85,6 +85,7 @@ INSERT INTO SN_PROGRESSIVI (CHIAVE, VALORE) VALUES ('KEY', 1), ('BADGE', 1)
 GO
 
 -- Modules of the enrolment form: pupil, payer, services (with transport lines and delegates), school and class, declarations, notes, attachments, ISEE
+-- The modules of a group (UTENTE, PAGANT, ADISEE, DIETA, SERVIZ) save the same columns: one of each group is on
 INSERT INTO SN_ISCRIZIONI_MODULI (CODICE, GRUPPO, ATTIVO) VALUES
     ('UTENTE001', 1, 1),
     ('UTENTE002', 1, 0),
@@ -101,14 +102,14 @@ INSERT INTO SN_ISCRIZIONI_MODULI (CODICE, GRUPPO, ATTIVO) VALUES
     ('DICHIARA001', 1, 1),
     ('NOTE001', 1, 1),
     ('ALLEG001', 1, 1),
-    ('ADISEE001', 1, 1),
-    ('ADISEE002', 1, 1),
+    ('ADISEE001', 1, 0),
+    ('ADISEE002', 1, 0),
     ('ADISEE003', 1, 0),
-    ('ADISEE004', 1, 1),
+    ('ADISEE004', 1, 0),
     ('ADISEE005', 1, 1),
     ('FASCIA001', 1, 0),
     ('DIETA001', 1, 1),
-    ('DIETA002', 1, 1),
+    ('DIETA002', 1, 0),
     ('FIGLI001', 1, 0),
     ('LAVORO001', 1, 0),
     ('VACCINAZIONE001', 1, 0),
@@ -119,7 +120,7 @@ INSERT INTO SN_ISCRIZIONI_MODULI (CODICE, GRUPPO, ATTIVO) VALUES
     ('SALDO001', 1, 0),
     ('SERVIZ001', 2, 0),
     ('SERVIZ002', 2, 0),
-    ('SERVIZ003', 2, 1),
+    ('SERVIZ003', 2, 0),
     ('SERVIZ004', 2, 1),
     ('SERVZALNOLIX001', 2, 0),
     ('TRASPORTO001', 2, 0),
