@@ -47,7 +47,7 @@ namespace iscrizioniNetMvc.Tests.Portal
             var portale = new Portale();
             var modulo = Apri(portale, "RSSLCU19C10L736G", "Password1");
             // the ISEE field and PRE SCUOLA's tick of the first ISEE module and service list the family sees
-            string isee = Campi(modulo).First(c => c.Key.EndsWith(".ISEE")).Key;
+            string isee = Campi(modulo).First(c => c.Key.EndsWith(".isee", StringComparison.OrdinalIgnoreCase)).Key;
             string preScuola = Campi(modulo).First(c => c.Value == "PRE SCUOLA").Key.Replace(".descrizione", ".iscritto");
             Salva(portale, modulo, "1", isee, "5000,00", preScuola, "true");
             modulo = Apri(portale, "RSSLCU19C10L736G", "Password1");
