@@ -10,6 +10,7 @@ namespace AlbeDex.Web.ANPR.C020.Models {
     /// <summary>
     /// Gestisce necessità di distinguere l&#39;atto 
     /// </summary>
+    [DataContract]
     public class TipoAttoANPR {
       /// <summary>
       /// Initializes a new instance of the <see cref="TipoAttoANPR" /> class.
