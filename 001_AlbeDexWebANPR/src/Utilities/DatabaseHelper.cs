@@ -52,6 +52,8 @@ namespace AlbeDex.Web.ANPR.Utilities
                     cmd.Parameters.AddWithValue("@PROVINCIA_RESIDENZA_DA_ANPR", provinciaResidenzaDaANPR);
                     cmd.Parameters.AddWithValue("@CITTA_RESIDENZA_DA_ANPR", cittaResidenzaDaANPR);
                     cmd.Parameters.AddWithValue("@DATA_NASCITA_DA_ANPR", dataNascitaDaANPR);
+                    foreach (SqlParameter p in cmd.Parameters)
+                        if (p.Value == null) p.Value = DBNull.Value;
                     using (SqlDataAdapter da = new SqlDataAdapter(cmd))
                     {
                         cmd.ExecuteNonQuery();
