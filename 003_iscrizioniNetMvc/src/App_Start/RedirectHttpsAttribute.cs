@@ -112,7 +112,7 @@ public class RedirectHttpsAttribute : ActionFilterAttribute
                 }
             }
 
-            if (url.Contains("203.0.113.189"))
+            if (url.Contains("203.0.113.189") && !filterContext.HttpContext.Request.IsSecureConnection)
             {
                 url = "https://203.0.113.189" + urlRelative;
                 redirect = true;
