@@ -21,9 +21,9 @@ namespace iscrizioniNetMvc.Common
             {
                 DataSet dataSet = new DataSet();
 
-                SqlConnection sqlConnection = new SqlConnection(connectionString);
-
-                SqlCommand sqlCommand = new SqlCommand();
+                using (SqlConnection sqlConnection = new SqlConnection(connectionString))
+                using (SqlCommand sqlCommand = new SqlCommand())
+                {
                 sqlCommand.Connection = sqlConnection;
                 sqlCommand.CommandTimeout = 0;
                 sqlCommand.CommandText = "SET ARITHABORT ON";
@@ -50,11 +50,12 @@ namespace iscrizioniNetMvc.Common
                     dump = string.Empty;
                 }
 
-                SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand);
-                sqlDataAdapter.Fill(dataSet);
+                using (SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand))
+                    sqlDataAdapter.Fill(dataSet);
                 table = dataSet.Tables[0];
 
                 sqlConnection.Close();
+                }
             }
             catch (Exception ex)
             {
