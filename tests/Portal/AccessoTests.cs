@@ -116,11 +116,17 @@ namespace iscrizioniNetMvc.Tests.Portal
                 "INSERT INTO SN_PAGANTI (CODICE, COGNOME, NOME, CODICE_FISCALE, SESSO, EMAIL) VALUES (500, 'VERDI', 'ANNA', 'VRDNNA75M50F205G', 'F', 'anna@example.org');" +
                 "INSERT INTO SN_UTENTI (CODICE, COGNOME, NOME, CODICE_FISCALE, SESSO, DATA_NASCITA, CITTA_NATALE, PROVINCIA_NATALE, R_PAGANTE) VALUES (500, 'VERDI', 'MARCO', 'VRDMRC21D15G224B', 'M', '15/04/2021', 'PADOVA', 'PD', 500);" +
                 "INSERT INTO SN_PASSWORD (R_UTENTE, PASSWORD) VALUES (500, 'Portale7')");
+            // the pupil's prepared enrolment stays when the link does not match his password, and goes when it does
+            StandIns.Sql("DELETE FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 501; INSERT INTO SN_ISCRIZIONI_UTENTI (CODICE, CODICE_FISCALE, SALVATAGGIO_ISCRIZIONE, R_PAGANTE) VALUES (501, 'VRDMRC21D15G224B', 'PREDISPOSTO', 501)");
+            string vecchio = GenericHelper.GetMd5Hash("VRDMRC21D15G224B&" + Encoder.EncodeBase64("Portale6") + "&" + Portale.ChiaveSegreta);
+            new Portale().Get("Contenuto/Contenuto2DaPortaleGen?codiceFiscale=VRDMRC21D15G224B&hash=" + vecchio + "&codiceutenteD=500&codicepaganteD=500");
+            Assert.Equal("1", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 501"));
             var portale = new Portale();
             string hash = GenericHelper.GetMd5Hash("VRDMRC21D15G224B&" + Encoder.EncodeBase64("Portale7") + "&" + Portale.ChiaveSegreta);
             var modulo = portale.Get("Contenuto/Contenuto2DaPortaleGen?codiceFiscale=VRDMRC21D15G224B&hash=" + hash + "&codiceutenteD=500&codicepaganteD=500");
             Assert.Equal(HttpStatusCode.OK, modulo.Stato);
             Assert.Contains("value=\"MARCO\"", modulo.Testo);
+            Assert.Equal("0", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 501"));
         }
 
         [Fact]

@@ -34,7 +34,7 @@ namespace iscrizioniNetMvc.Controllers
             Session["permetti_avanti"] = "true";
             string nuovo_utente = "";
 
-            if (DBSNLogin.ispresenteInIscrizioni(codiceFiscale))
+            if (DBSNLogin.ispresenteInIscrizioni(codiceFiscale) && GenericHelper.GetMd5Hash(String.Format("{0}&{1}&{2}", codiceFiscale?.ToUpper(), Encoder.EncodeBase64(DBSNLogin.getPasswordSn(codiceutenteD, codicepaganteD)), ConfigurationHelper.ChiaveSegreta)) == hash)
             {
                 if (DBGNC.getValoreCampo("SN_ISCRIZIONI_UTENTI", "SALVATAGGIO_ISCRIZIONE", "CODICE_FISCALE", codiceFiscale, "") == "PREDISPOSTO")
                 {
