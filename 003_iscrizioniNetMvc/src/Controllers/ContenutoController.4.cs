@@ -586,6 +586,10 @@ namespace iscrizioniNetMvc.Controllers
                     {
                         if (file != null && file.ContentLength > 0 && file.ContentLength < 5000000)
                         {
+                            if (codiceFiscale.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || codiceFiscale == "." || codiceFiscale.Contains(".."))
+                            {
+                                return Json(new { Esito = "KO", Msg = "Errore nel caricamento" }, JsonRequestBehavior.AllowGet);
+                            }
                             var pathString = Server.MapPath("~/Contenuto/Allegati/" + pathAccess + "/" + codiceFiscale + "/");
 
                             if (!Directory.Exists(pathString))
@@ -701,6 +705,10 @@ namespace iscrizioniNetMvc.Controllers
                         if (file != null && file.ContentLength > 0 && file.ContentLength < 5000000)
                         {
 
+                            if (codiceFiscale.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || codiceFiscale == "." || codiceFiscale.Contains(".."))
+                            {
+                                return Json(new { Esito = "KO", Msg = "Errore nel caricamento" }, JsonRequestBehavior.AllowGet);
+                            }
                             var pathString = Server.MapPath("~/Contenuto/Allegati/" + pathAccess + "/" + codiceFiscale + "/Isee/");
                             if (!Directory.Exists(pathString))
                             {
