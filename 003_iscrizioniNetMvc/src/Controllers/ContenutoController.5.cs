@@ -20,6 +20,10 @@ namespace iscrizioniNetMvc.Controllers
             string messaggioRitorno = "";
             string nomeFile = "";
             string codiceFiscale = Request.Form["codiceFiscale"].ToString().ToUpper();
+            if (!NomeCartellaValido(codiceFiscale))
+            {
+                return Json(new { Stato = "KO", Messaggio = "Errore nel caricamento" }, JsonRequestBehavior.AllowGet);
+            }
             try
             {
                 if (Request.Files.Count > 0)
@@ -95,6 +99,10 @@ namespace iscrizioniNetMvc.Controllers
             string messaggioRitorno = "";
             string nomeFile = "";
             string codiceFiscale = Request.Form["codiceFiscale"].ToString().ToUpper();
+            if (!NomeCartellaValido(codiceFiscale))
+            {
+                return Json(new { Stato = "KO", Messaggio = "Errore nel caricamento" }, JsonRequestBehavior.AllowGet);
+            }
             try
             {
                 if (Request.Files.Count > 0)
@@ -171,6 +179,10 @@ namespace iscrizioniNetMvc.Controllers
             string messaggioRitorno = "";
             string nomeFile = "";
             string codiceFiscale = Request.Form["codiceFiscale"].ToString().ToUpper();
+            if (!NomeCartellaValido(codiceFiscale))
+            {
+                return Json(new { Stato = "KO", Messaggio = "Errore nel caricamento" }, JsonRequestBehavior.AllowGet);
+            }
             try
             {
                 if (Request.Files.Count > 0)
@@ -246,6 +258,10 @@ namespace iscrizioniNetMvc.Controllers
             string messaggioRitorno = "";
             string nomeFile = "";
             string codiceFiscale = Request.Form["codiceFiscale"].ToString().ToUpper();
+            if (!NomeCartellaValido(codiceFiscale))
+            {
+                return Json(new { Stato = "KO", Messaggio = "Errore nel caricamento" }, JsonRequestBehavior.AllowGet);
+            }
             try
             {
                 if (Request.Files.Count > 0)
@@ -322,6 +338,10 @@ namespace iscrizioniNetMvc.Controllers
             string messaggioRitorno = "";
             string nomeFile = "";
             string codiceFiscale = Request.Form["codiceFiscale"].ToString().ToUpper();
+            if (!NomeCartellaValido(codiceFiscale))
+            {
+                return Json(new { Stato = "KO", Messaggio = "Errore nel caricamento" }, JsonRequestBehavior.AllowGet);
+            }
             try
             {
                 if (Request.Files.Count > 0)
@@ -353,6 +373,11 @@ namespace iscrizioniNetMvc.Controllers
                     }
                     HttpPostedFileBase fileObj = Request.Files[0];
                     var servizio = Request.Form["servizio"].ToString().ToUpper();
+                    if (!NomeCartellaValido(servizio))
+                    {
+                        messaggioRitorno = "Errore nel caricamento";
+                        return Json(new { Stato = "KO", Messaggio = messaggioRitorno }, JsonRequestBehavior.AllowGet);
+                    }
                     nomeFile = Path.GetFileName(fileObj.FileName);
                     if (nomeFile.ToLower().EndsWith(".pdf") || nomeFile.ToLower().EndsWith(".jpg") || nomeFile.ToLower().EndsWith(".png"))
                     {
@@ -394,6 +419,7 @@ namespace iscrizioniNetMvc.Controllers
         }
 
         //metodo fisso per eliminazione
+        [HttpPost]
         public JsonResult DeleteFileServiz003(string filepercorso,string codicefiscale)
         {
             try
@@ -408,6 +434,10 @@ namespace iscrizioniNetMvc.Controllers
                         var messaggioRitornoRip = "Attenzione: la domanda d'iscrizione è già stata confermata dal gestore del servizio. NON è possibile eliminare l'allegato";
                         return Json(new { Stato = "KO", Messaggio = messaggioRitornoRip }, JsonRequestBehavior.AllowGet);
                     }
+                }
+                if (filepercorso != null && filepercorso != "" && (!NomeCartellaValido(codicefiscale) || !PercorsoConsentito(filepercorso, Server.MapPath("~/Contenuto/Allegati/")) || !string.Equals(Path.GetFileName(Path.GetDirectoryName(Path.GetDirectoryName(Path.GetFullPath(filepercorso)))), codicefiscale, StringComparison.OrdinalIgnoreCase)))
+                {
+                    return Json(new { Stato = "KO", Messaggio = "Errore nell'eliminazione" }, JsonRequestBehavior.AllowGet);
                 }
                 if (filepercorso != null && filepercorso != "")
                 {
@@ -483,6 +513,10 @@ namespace iscrizioniNetMvc.Controllers
                         return Json(new { Stato = "KO", Messaggio = messaggioRitornoRip }, JsonRequestBehavior.AllowGet);
                     }
                 }
+                if (filepercorso != null && filepercorso != "" && (!NomeCartellaValido(codicefiscale) || !PercorsoConsentito(filepercorso, Server.MapPath("~/Contenuto/Allegati/" + cartellaAnno + "/" + codicefiscale + "/"))))
+                {
+                    return Json(new { Stato = "KO", Messaggio = "Errore nell'eliminazione" }, JsonRequestBehavior.AllowGet);
+                }
                 if (filepercorso != null && filepercorso != "")
                 {
                     System.IO.File.Delete(filepercorso);
@@ -545,6 +579,10 @@ namespace iscrizioniNetMvc.Controllers
                         return Json(new { Stato = "KO", Messaggio = messaggioRitornoRip }, JsonRequestBehavior.AllowGet);
                     }
                 }
+                if (filepercorso != null && filepercorso != "" && (!NomeCartellaValido(codicefiscale) || !PercorsoConsentito(filepercorso, Server.MapPath("~/Contenuto/Allegati/" + cartellaAnno + "/" + codicefiscale + "/"))))
+                {
+                    return Json(new { Stato = "KO", Messaggio = "Errore nell'eliminazione" }, JsonRequestBehavior.AllowGet);
+                }
                 if (filepercorso != null && filepercorso != "")
                 {
                     System.IO.File.Delete(filepercorso);
@@ -561,6 +599,17 @@ namespace iscrizioniNetMvc.Controllers
                 string messaggioRitornoRip = "Errore nell'eliminazione";
                 return Json(new { Stato = "KO", Messaggio = messaggioRitornoRip }, JsonRequestBehavior.AllowGet);
             }
+        }
+
+        private static bool NomeCartellaValido(string nome)
+        {
+            return nome != null && nome.IndexOfAny(Path.GetInvalidFileNameChars()) < 0 && nome.Trim('.', ' ').Length > 0;
+        }
+
+        private static bool PercorsoConsentito(string percorso, string cartellaBase)
+        {
+            string radice = Path.GetFullPath(cartellaBase).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            return Path.GetFullPath(percorso).StartsWith(radice, StringComparison.OrdinalIgnoreCase);
         }
     }
 }
