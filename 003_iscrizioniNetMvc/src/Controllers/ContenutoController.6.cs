@@ -34,7 +34,8 @@ namespace iscrizioniNetMvc.Controllers
             {
                 return RedirectToAction("Login2", "Login", new { messaggio = "Salvataggio non possibile, si raccomanda di non usare il tasto avanti del browser, effettuare nuovamente il login." });
             }
-            SqlConnection conn = new SqlConnection(ConfigurationHelper.getParams("connectionTo"));
+            using (SqlConnection conn = new SqlConnection(ConfigurationHelper.getParams("connectionTo")))
+            {
             conn.Open();
             SqlTransaction trans = conn.BeginTransaction("Salvataggio_Iscrizione");
 
@@ -2261,6 +2262,7 @@ namespace iscrizioniNetMvc.Controllers
             }
 
             return RedirectToAction("Login2", "Login", new { messaggio = "Errore durante il salvataggio, ripetere operazione o contattare il gestore del servizio." });
+            }
         }
     }
 }
