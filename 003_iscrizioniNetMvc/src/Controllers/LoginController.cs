@@ -89,7 +89,10 @@ namespace iscrizioniNetMvc.Controllers
             if (model.Email == "")
                 model.Messaggio = "Inserire l'indirizzo e-mail.";
             else if (DBSNLogin.InsertCodiceVerifica(model.CodiceFiscale, model.Email, "Email", codice) && ContenutoController.InviaMail(model.Email, "Codice di verifica iscrizioni", "Il codice di verifica per l'iscrizione di " + model.CodiceFiscale + " è: " + codice))
+            {
+                Session["EMAIL_VERIFICA_" + model.CodiceFiscale] = model.Email;
                 model.Messaggio = "Il codice di verifica è stato inviato a " + model.Email + ".";
+            }
             else
                 model.Messaggio = "Invio del codice di verifica non riuscito, riprovare.";
             return View(model);
@@ -99,7 +102,8 @@ namespace iscrizioniNetMvc.Controllers
         [HttpPost]
         public ActionResult ConfermaCodiceVerifica(VerificaMailSmsModels model)
         {
-            if (!DBSNLogin.ConfermaCodiceVerifica(model.CodiceFiscale, (model.CodiceVerifica ?? "").Trim()))
+            string emailVerificata = Session["EMAIL_VERIFICA_" + model.CodiceFiscale] as string;
+            if (emailVerificata == null || emailVerificata != (model.Email ?? "").Trim() || !DBSNLogin.ConfermaCodiceVerifica(model.CodiceFiscale, (model.CodiceVerifica ?? "").Trim()))
             {
                 model.Messaggio = "Codice di verifica non corretto.";
                 return View("VerificaMailSms", model);
