@@ -60,7 +60,10 @@ namespace iscrizioniNetMvc.Controllers
                         throw new HttpException(500, $"L'iscrizione con codice {dsUtente.Tables[0].Rows[0]["CODICE"].ToString()} non è un bozza");
                     }
                 }
-                idBozza = dsUtente.Tables[0].Rows[0]["ID_AGID_AREA_CITTADINO"].ToString().Replace("BOZZA_", string.Empty);
+                if (dsUtente.Tables[0].Rows.Count > 0)
+                {
+                    idBozza = dsUtente.Tables[0].Rows[0]["ID_AGID_AREA_CITTADINO"].ToString().Replace("BOZZA_", string.Empty);
+                }
 
                 //Recupero configurazione AREA Cittadino
                 DataSet dsConfigurazioneAreaCittadino = DBGnc.GetSomeRowsFromTable("SN_AGID_AREA_CITTADINO_CONFIGURAZIONE", "IS_ACTIVE", true);
