@@ -248,7 +248,7 @@ namespace iscrizioniNetMvc.Controllers
 
                                 if (checkResult.QuestionarioState == QuestionarioState.SubscriptionStart && checkResult.State == ActivationResultState.AlreadyCreated)
                                 {
-                                    questionari.Add(checkResult.ResultSurveyGUID.ToString(), checkResult.QuestionarioTitolo);
+                                    questionari[checkResult.ResultSurveyGUID.ToString()] = checkResult.QuestionarioTitolo;
                                 }
                             }
                         }
