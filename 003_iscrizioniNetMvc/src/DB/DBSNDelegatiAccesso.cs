@@ -239,6 +239,7 @@ namespace iscrizioniNetMvc.DB
                 FROM SN_ISCRIZIONI_DELEGATI_ACCESSO_PORTALEGEN dap
                 INNER JOIN SN_ISCRIZIONI_DELEGATI_UTENTI_ACCESSO_PORTALEGEN duap
                     ON duap.CODICE_FISCALE_DELEGATO_ACCESSO = dap.CODICE_FISCALE
+                    AND duap.R_PAGANTE_DELEGATO_ACCESSO = dap.R_PAGANTE
                 WHERE dap.R_PAGANTE = @R_PAGANTE
                 AND duap.R_UTENTE = @R_UTENTE;
 
@@ -326,7 +327,7 @@ namespace iscrizioniNetMvc.DB
                 command.Parameters.Add(new SqlParameter("@NOME", delegato.nome ?? ""));
                 command.Parameters.Add(new SqlParameter("@COGNOME", delegato.cognome ?? ""));
                 command.Parameters.Add(new SqlParameter("@CODICE_FISCALE", delegato.codiceFiscale ?? ""));
-                command.Parameters.Add(new SqlParameter("@DATA_NASCITA", delegato.dataNascita));
+                command.Parameters.Add(new SqlParameter("@DATA_NASCITA", (object)delegato.dataNascita ?? DBNull.Value));
                 command.Parameters.Add(new SqlParameter("@SESSO", delegato.sesso ?? ""));
                 command.Parameters.Add(new SqlParameter("@PROVINCIA_NASCITA", delegato.provinciaNascita ?? ""));
                 command.Parameters.Add(new SqlParameter("@CITTA_NASCITA", delegato.luogoNascita ?? ""));
