@@ -543,7 +543,7 @@ namespace iscrizioniNetMvc.DB
                 command.CommandType = CommandType.Text;
                 command.CommandText = campi;
                 command.Transaction = trans;
-                command.Parameters.Add(new SqlParameter("@ISEE", (model.isee.Replace(",",".")!= null) ? (SqlString)model.isee.Replace(",", ".") : SqlString.Null));
+                command.Parameters.Add(new SqlParameter("@ISEE", (model.isee != null) ? (SqlString)model.isee.Replace(",", ".") : SqlString.Null));
                 command.Parameters.Add(new SqlParameter("@SCADENZA_ISEE", (model.scadenzaIsee != null) ? (SqlString)model.scadenzaIsee : SqlString.Null));
                 if (model.famigliaNumerosa != null && model.famigliaNumerosa.ToLower() == "on" && model.abilitaCampiIsee != null && model.abilitaCampiIsee.ToLower() == "on")
                     command.Parameters.Add(new SqlParameter("@FAMIGLIA_NUMEROSA", true));
@@ -637,7 +637,7 @@ namespace iscrizioniNetMvc.DB
                 if (model.isee == null || model.isee.Trim() == "")
                     command.Parameters.Add(new SqlParameter("@SCADENZA_ISEE", DBNull.Value));
                 else
-                    command.Parameters.Add(new SqlParameter("@SCADENZA_ISEE", model.scadenzaIsee));
+                    command.Parameters.Add(new SqlParameter("@SCADENZA_ISEE", (object)model.scadenzaIsee ?? DBNull.Value));
                 command.Parameters.Add(new SqlParameter("@CODICE", codiceUtente));
             }
             catch (Exception ex)
