@@ -30,7 +30,7 @@ namespace iscrizioniNetMvc.DB
                 command.CommandType = System.Data.CommandType.Text;
                 command.CommandText = ssqlUpdate;
                 command.Transaction = trans;
-                command.Parameters.Add(new SqlParameter("@ISEE", model.isee.Replace(",", ".") ?? (object)DBNull.Value));
+                command.Parameters.Add(new SqlParameter("@ISEE", model.isee?.Replace(",", ".") ?? (object)DBNull.Value));
                 command.Parameters.Add(new SqlParameter("@DSU", model.DSU ?? (object)DBNull.Value));
                 command.Parameters.Add(new SqlParameter("@DATA_PRESENTAZIONE_DSU", model.DataPresentazioneDSU ?? (object)DBNull.Value));
                 command.Parameters.Add(new SqlParameter("@CODICE", codiceUtente));
@@ -60,7 +60,7 @@ namespace iscrizioniNetMvc.DB
                 command.CommandType = System.Data.CommandType.Text;
                 command.CommandText = ssqlUpdate;
                 command.Transaction = trans;
-                command.Parameters.Add(new SqlParameter("@ISEE", model.isee.Replace(",", ".") ?? (object)DBNull.Value));
+                command.Parameters.Add(new SqlParameter("@ISEE", model.isee?.Replace(",", ".") ?? (object)DBNull.Value));
                 command.Parameters.Add(new SqlParameter("@NUMERO_PROTOCOLLO", model.protocolloIsee ?? (object)DBNull.Value));
                 command.Parameters.Add(new SqlParameter("@SCADENZA_ISEE", model.scadenzaIsee ?? (object)DBNull.Value));
                 command.Parameters.Add(new SqlParameter("@N_NUCLEO_FAMIGLIARE", model.N_nucleoFamigliare ?? (object)DBNull.Value));
@@ -100,7 +100,7 @@ namespace iscrizioniNetMvc.DB
                 command.CommandType = System.Data.CommandType.Text;
                 command.CommandText = ssqlUpdate;
                 command.Transaction = trans;
-                command.Parameters.Add(new SqlParameter("@ISEE", model.ISEE.Replace(",", ".") ?? (object)DBNull.Value));
+                command.Parameters.Add(new SqlParameter("@ISEE", model.ISEE?.Replace(",", ".") ?? (object)DBNull.Value));
                 command.Parameters.Add(new SqlParameter("@DATA_PRESENTAZIONE_DSU", model.DataPresentazioneDSU ?? (object)DBNull.Value));
                 command.Parameters.Add(new SqlParameter("@SCADENZA_ISEE", model.DataScadenzaIsee ?? (object)DBNull.Value));
                 command.Parameters.Add(new SqlParameter("@DATA_CONSEGNA_ISEE", model.DataPresentazioneISEE ?? (object)DBNull.Value));
