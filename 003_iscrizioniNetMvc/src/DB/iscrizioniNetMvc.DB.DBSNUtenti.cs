@@ -327,7 +327,7 @@ namespace iscrizioniNetMvc.DB
                 try
                 {
                     StringBuilder builder = new StringBuilder();
-                    builder.Append(" select isnull(isee,0) as isee,ISNULL(NUMERO_protocollo,''), isnull(SCADENZA_ISEE, ''),isnull(CONSEGNA_ISEE, ''),isnull(RILASCIO_ISEE, ''),r_fascia,figli_a_carico from sn_iscrizioni_utenti  where codice_fiscale=@CODICE_FISCALE");
+                    builder.Append(" select isnull(isee,0) as isee,ISNULL(NUMERO_protocollo,''), SCADENZA_ISEE,CONSEGNA_ISEE,RILASCIO_ISEE,r_fascia,figli_a_carico from sn_iscrizioni_utenti  where codice_fiscale=@CODICE_FISCALE");
                     sqlConnection.Open();
                     using (SqlCommand sqlCommand = new SqlCommand(builder.ToString(), sqlConnection))
                     {
@@ -341,9 +341,9 @@ namespace iscrizioniNetMvc.DB
                                 {
                                     value.isee = (double.Parse(sqlDataReader[0].ToString()).ToString("0.00"));
                                     value.protocolloIsee = sqlDataReader[1].ToString();
-                                    value.scadenzaIsee = Convert.ToDateTime(sqlDataReader[2].ToString()).ToShortDateString();
-                                    value.consegnaIsee = Convert.ToDateTime(sqlDataReader[3].ToString()).ToShortDateString();
-                                    value.rilascioIsee = Convert.ToDateTime(sqlDataReader[4].ToString()).ToShortDateString();
+                                    value.scadenzaIsee = String.IsNullOrWhiteSpace(sqlDataReader[2].ToString()) ? null : Convert.ToDateTime(sqlDataReader[2].ToString()).ToShortDateString();
+                                    value.consegnaIsee = String.IsNullOrWhiteSpace(sqlDataReader[3].ToString()) ? null : Convert.ToDateTime(sqlDataReader[3].ToString()).ToShortDateString();
+                                    value.rilascioIsee = String.IsNullOrWhiteSpace(sqlDataReader[4].ToString()) ? null : Convert.ToDateTime(sqlDataReader[4].ToString()).ToShortDateString();
                                     value.rFascia = sqlDataReader[5].ToString();
                                     value.figliCarico = sqlDataReader[6].ToString();
 
