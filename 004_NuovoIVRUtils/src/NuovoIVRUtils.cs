@@ -15,7 +15,7 @@ namespace NuovoIVR.Utils
                 throw new Exception("Codice utente non valido per lo slot calcolato.");
             string h = codiceUtente.ToString().PadLeft(cifreCodiceUtente, '0');
             int i = SommaCifre(c) + SommaCifre(codiceUtente);
-            int j = ((codiceUtente * c) + i) % 97;
+            int j = (int)((((long)codiceUtente * c) + i) % 97);
             return string.Format("{0}{1}{2:D2}", prefissoSMS, h, j);
         }
 

@@ -36,6 +36,8 @@ namespace iscrizioniNetMvc.Tests.Libs
         {
             // 4567*123 + (1+2+3) + (4+5+6+7) = 561769 -> 561769 % 97 = 42
             Assert.Equal("01230456742", NuovoIVRUtils.GeneraCodiceDisdetta(5, 1000, "0123", 4567));
+            // 999999*9999 is past the range of an int: (9998990001 + 90) % 97 = 7
+            Assert.Equal("999999999907", NuovoIVRUtils.GeneraCodiceDisdetta(6, 1000, "9999", 999999));
         }
     }
 }
