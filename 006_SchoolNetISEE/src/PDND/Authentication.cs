@@ -71,9 +71,12 @@ namespace School.Net.ISEE.PDND
             using (var reqStream = httpWebRequest.GetRequestStream())
                 reqStream.Write(data, 0, data.Length);
 
-            var response = (HttpWebResponse)httpWebRequest.GetResponse();
-            var responseString = new StreamReader(response.GetResponseStream()).ReadToEnd();
-            return responseString;
+            using (var response = (HttpWebResponse)httpWebRequest.GetResponse())
+            using (var reader = new StreamReader(response.GetResponseStream()))
+            {
+                var responseString = reader.ReadToEnd();
+                return responseString;
+            }
         }    
     }
 }
