@@ -53,6 +53,11 @@ namespace iscrizioniNetMvc.Tests.Protocollo
             Assert.Equal("Domanda di iscrizione", (string)entry["subject"]);
             Assert.Equal(new[] { id }, entry["documents"].ToObject<string[]>());
             Assert.Equal(new[] { "ROSSI MARIO - " + Cf }, entry["correspondents"].ToObject<string[]>());
+
+            // a subject with an ampersand is filed as written
+            response = services.InserisciProtocollo(pagante, new List<Dalbeno.Documento> { new Dalbeno.Documento { ID = id, FileName = "domanda.pdf", Primario = true } },
+                "Mensa & trasporto", School.Net.Protocollazione.WSDalbenoProtocollo.verso.A);
+            Assert.Equal("Mensa & trasporto", (string)Entry("dalbeno", ((School.Net.Protocollazione.WSDalbenoProtocollo.ProtocolloResponse)response.Items[0]).numero)["subject"]);
         }
 
         [Fact]

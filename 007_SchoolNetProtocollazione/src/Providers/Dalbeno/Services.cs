@@ -46,31 +46,31 @@ namespace School.Net.Protocollazione.Providers.Dalbeno
             sbPayload.Append("             <tip:codice>" + this.configurazioneProtocollo.UserProtocollo + "</tip:codice> ");
             sbPayload.Append("          </pred:utente> ");
             sbPayload.Append("          <pred:anagrafica> ");
-            sbPayload.Append("             <pred:cognome>" + cognome + "</pred:cognome> ");
-            sbPayload.Append("             <pred:nome>" + nome + "</pred:nome> ");
-            sbPayload.Append("             <pred:codiceFiscale>" + codiceFiscale + "</pred:codiceFiscale> ");
+            sbPayload.Append("             <pred:cognome>" + EscapeXml(cognome) + "</pred:cognome> ");
+            sbPayload.Append("             <pred:nome>" + EscapeXml(nome) + "</pred:nome> ");
+            sbPayload.Append("             <pred:codiceFiscale>" + EscapeXml(codiceFiscale) + "</pred:codiceFiscale> ");
             if (!string.IsNullOrEmpty(indirizzo))
             {
-                sbPayload.Append("             <pred:indirizzo>" + indirizzo + "</pred:indirizzo> ");
+                sbPayload.Append("             <pred:indirizzo>" + EscapeXml(indirizzo) + "</pred:indirizzo> ");
             }
             if (!string.IsNullOrEmpty(citta))
             {
-                sbPayload.Append("             <pred:comune>" + citta + "</pred:comune> ");
+                sbPayload.Append("             <pred:comune>" + EscapeXml(citta) + "</pred:comune> ");
             }
             if (!string.IsNullOrEmpty(provincia))
             {
-                sbPayload.Append("             <pred:provincia>" + provincia + "</pred:provincia> ");
+                sbPayload.Append("             <pred:provincia>" + EscapeXml(provincia) + "</pred:provincia> ");
             }
             if (!string.IsNullOrEmpty(cap))
             {
-                sbPayload.Append("             <pred:cap>" + cap + "</pred:cap> ");
+                sbPayload.Append("             <pred:cap>" + EscapeXml(cap) + "</pred:cap> ");
             }
             sbPayload.Append("             <pred:emailList> ");
 
             if (!string.IsNullOrEmpty(email))
             {
                 sbPayload.Append("                <tip1:email> ");
-                sbPayload.Append("                   <tip1:email>" + email + "</tip1:email> ");
+                sbPayload.Append("                   <tip1:email>" + EscapeXml(email) + "</tip1:email> ");
                 sbPayload.Append("                   <tip1:tipo>peo</tip1:tipo> ");
                 sbPayload.Append("                   <tip1:principale>true</tip1:principale> ");
                 sbPayload.Append("                </tip1:email> ");
@@ -136,7 +136,7 @@ namespace School.Net.Protocollazione.Providers.Dalbeno
             sbPayload.Append(" 			<ns27:utente> ");
             sbPayload.Append(" 				<codice>" + this.configurazioneProtocollo.UserProtocollo + "</codice> ");
             sbPayload.Append(" 			</ns27:utente> ");
-            sbPayload.Append("            <codfis>" + codiceFiscale + "</codfis> ");
+            sbPayload.Append("            <codfis>" + EscapeXml(codiceFiscale) + "</codfis> ");
             sbPayload.Append(" 		</ns27:InterrogaAnagraficaRequest> ");
             sbPayload.Append(" 	</soap:Body> ");
             sbPayload.Append(" </soap:Envelope> ");
@@ -191,37 +191,37 @@ namespace School.Net.Protocollazione.Providers.Dalbeno
             sbPayload.Append(" 				<codice>" + this.configurazioneProtocollo.UserProtocollo + "</codice> ");
             sbPayload.Append(" 			</ns20:utente> ");
             sbPayload.Append("             <ns20:anagrafica> ");
-            sbPayload.Append("               <cap>" + cap + "</cap> ");
+            sbPayload.Append("               <cap>" + EscapeXml(cap) + "</cap> ");
             sbPayload.Append("               <codAna></codAna> ");
-            sbPayload.Append("               <codfis>" + codiceFiscale + "</codfis> ");
+            sbPayload.Append("               <codfis>" + EscapeXml(codiceFiscale) + "</codfis> ");
             sbPayload.Append("               <codQualDipe></codQualDipe> ");
             sbPayload.Append("               <codTipoAna></codTipoAna> ");
             sbPayload.Append("               <codTipolAna></codTipolAna> ");
-            sbPayload.Append("               <cognome>" + cognome + "</cognome> ");
+            sbPayload.Append("               <cognome>" + EscapeXml(cognome) + "</cognome> ");
 
             sbPayload.Append("               <datanasc>" + dataNascita.ToString("dd/MM/yyyy") + "</datanasc> ");
 
             sbPayload.Append("               <denominaz></denominaz> ");
-            sbPayload.Append("               <descAna>" + cognome + " " + nome + " - " + codiceFiscale + "</descAna> ");
+            sbPayload.Append("               <descAna>" + EscapeXml(cognome + " " + nome + " - " + codiceFiscale) + "</descAna> ");
             sbPayload.Append("               <desc_ana_2></desc_ana_2> ");
             sbPayload.Append("               <flImportGd></flImportGd> ");
             sbPayload.Append("               <flNoAlbero></flNoAlbero> ");
             sbPayload.Append("               <flUtilizzaProt></flUtilizzaProt> ");
-            sbPayload.Append("               <indirizzo>" + indirizzo + "</indirizzo> ");
+            sbPayload.Append("               <indirizzo>" + EscapeXml(indirizzo) + "</indirizzo> ");
             sbPayload.Append("               <livAbil></livAbil> ");
-            sbPayload.Append("               <localita>" + citta + "</localita> ");
-            sbPayload.Append("               <locnasc>" + cittaNascita + "</locnasc> ");
+            sbPayload.Append("               <localita>" + EscapeXml(citta) + "</localita> ");
+            sbPayload.Append("               <locnasc>" + EscapeXml(cittaNascita) + "</locnasc> ");
             sbPayload.Append("               <piva></piva> ");
-            sbPayload.Append("               <nome>" + nome + "</nome> ");
-            sbPayload.Append("               <provincia>" + provincia + "</provincia> ");
-            sbPayload.Append("               <provnasc>" + provinciaNascita + "</provnasc> ");
+            sbPayload.Append("               <nome>" + EscapeXml(nome) + "</nome> ");
+            sbPayload.Append("               <provincia>" + EscapeXml(provincia) + "</provincia> ");
+            sbPayload.Append("               <provnasc>" + EscapeXml(provinciaNascita) + "</provnasc> ");
             sbPayload.Append("               <sesso>" + (sesso ?? string.Empty) + "</sesso> ");
             sbPayload.Append("               <sigla></sigla> ");
             sbPayload.Append("               <stato></stato> ");
             sbPayload.Append("               <titolo></titolo> ");
             sbPayload.Append("                <emailList> ");
             sbPayload.Append("                   <emailAnagrafica> ");
-            sbPayload.Append("                      <email>" + email + "</email> ");
+            sbPayload.Append("                      <email>" + EscapeXml(email) + "</email> ");
             sbPayload.Append("                       <note></note> ");
             sbPayload.Append("                       <principale>true</principale> ");
             sbPayload.Append("                       <tipo>peo</tipo> ");
@@ -335,10 +335,10 @@ namespace School.Net.Protocollazione.Providers.Dalbeno
                 sbPayloadProtocollazione.Append("          <ns12:codiceUfficio>" + this.configurazioneProtocollo.CodiceUfficio + "</ns12:codiceUfficio> ");
                 sbPayloadProtocollazione.Append("          <ns12:codiceRegistro>" + this.configurazioneProtocollo.TipoDocumento + "</ns12:codiceRegistro> ");
                 sbPayloadProtocollazione.Append($"          <ns12:verso>{versoEstratto}</ns12:verso> ");
-                sbPayloadProtocollazione.Append("          <ns12:oggetto>" + oggettoDocumento + "</ns12:oggetto> ");
+                sbPayloadProtocollazione.Append("          <ns12:oggetto>" + EscapeXml(oggettoDocumento) + "</ns12:oggetto> ");
                 sbPayloadProtocollazione.Append("           <ns12:mittenti> ");
                 sbPayloadProtocollazione.Append("              <ns12:mittente> ");
-                sbPayloadProtocollazione.Append("                 <descrizione>" + mittente + "</descrizione> ");
+                sbPayloadProtocollazione.Append("                 <descrizione>" + EscapeXml(mittente) + "</descrizione> ");
                 sbPayloadProtocollazione.Append("              </ns12:mittente> ");
                 sbPayloadProtocollazione.Append("           </ns12:mittenti> ");
                 if (!string.IsNullOrEmpty(this.configurazioneProtocollo.UfficioOperatore))
@@ -357,7 +357,7 @@ namespace School.Net.Protocollazione.Providers.Dalbeno
 
                 foreach (var f in listFileUploaded.OrderByDescending(g => g.Primario))
                 {
-                    sbPayloadProtocollazione.Append("<ns12:documenti><id>" + f.ID + "</id><nome>" + f.FileName + "</nome><primario>" + f.Primario.ToString().ToLower() + "</primario></ns12:documenti>");
+                    sbPayloadProtocollazione.Append("<ns12:documenti><id>" + f.ID + "</id><nome>" + EscapeXml(f.FileName) + "</nome><primario>" + f.Primario.ToString().ToLower() + "</primario></ns12:documenti>");
                 }
 
                 sbPayloadProtocollazione.Append("      </ns12:documenti> ");
@@ -518,6 +518,11 @@ namespace School.Net.Protocollazione.Providers.Dalbeno
             webRequest.Accept = "text/xml";
             webRequest.Method = "POST";
             return webRequest;
+        }
+
+        private static string EscapeXml(string value)
+        {
+            return System.Security.SecurityElement.Escape(value);
         }
 
         /// <summary>
