@@ -98,7 +98,7 @@ namespace School.Net.Protocollazione.Providers.PaDigitale.Models
                         {
                             s += "&";
                         }
-                        s += properties[i].Name + "=" + value.ToString();
+                        s += properties[i].Name + "=" + HttpUtility.UrlEncode(value.ToString());
                     }
                 }
             }
