@@ -299,7 +299,7 @@ namespace School.Net.Protocollazione.Providers.PaDoc
                         IndirizzoTelematico = new Segnatura.IndirizzoTelematico()
                         {
                             Tipo = "smtp",
-                            Text = destinatario.Indirizzo
+                            Text = destinatario.Email
                         },
                         Mittente = new Segnatura.Mittente
                         {
