@@ -9,7 +9,7 @@ namespace School.Net.Protocollazione.Providers.PaDoc.Error
 		[XmlAttribute(AttributeName = "verb")]
 		public string Verb { get; set; }
 		[XmlAttribute(AttributeName = "pid")]
-		public object Pid { get; set; }
+		public string Pid { get; set; }
 		[XmlAttribute(AttributeName = "regtype")]
 		public string Regtype { get; set; }
 		[XmlText]
