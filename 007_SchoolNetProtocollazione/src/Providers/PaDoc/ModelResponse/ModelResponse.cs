@@ -46,7 +46,7 @@ namespace School.Net.Protocollazione.Providers.PaDoc.ModelResponse
 		[XmlElement(ElementName = "description")]
 		public string Description { get; set; }
 		[XmlElement(ElementName = "subject")]
-		public DateTime Subject { get; set; }
+		public string Subject { get; set; }
 		[XmlElement(ElementName = "language")]
 		public string Language { get; set; }
 		[XmlAttribute(AttributeName = "level")]
