@@ -209,7 +209,7 @@ namespace School.Net.Protocollazione.Providers.Quaratec.Models
         /// </summary>
         /// <value>Parametro opzionale che cerca per una lista di ID</value>
         [DataMember(Name="ids", EmitDefaultValue=false)]
-        public List<long?> Ids { get; private set; }
+        public List<long?> Ids { get; set; }
 
 
         /// <summary>
