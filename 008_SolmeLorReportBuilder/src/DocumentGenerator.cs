@@ -72,6 +72,7 @@ namespace SolmeLor.ReportBuilder
             var outputStream = new System.IO.MemoryStream();
             document.Save(outputStream);
             document.Close();
+            outputStream.Position = 0;
             return outputStream;
         }
 
