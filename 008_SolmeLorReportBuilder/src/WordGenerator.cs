@@ -38,9 +38,9 @@ namespace SolmeLor.ReportBuilder
             foreach (PdfPageBase page in document.Pages)
             {
                 string stringPage = page.ExtractText();
-                page.ExtractImages();
+                var images = page.ExtractImages();
 
-                if (stringPage == null)
+                if (string.IsNullOrWhiteSpace(stringPage) && (images == null || images.Length == 0))
                 {
                     pagesToRemove.Add(page);
                 }
@@ -213,9 +213,9 @@ namespace SolmeLor.ReportBuilder
                     WParagraph par1 = new WParagraph(doc);
                     if (dt.Columns[0] == col)
                         par1.AppendField($"TableStart:{tableName}", FieldType.FieldMergeField);
+                    par1.AppendField(col.ToString(), FieldType.FieldMergeField);
                     if (dt.Columns[dt.Columns.Count - 1] == col)
                         par1.AppendField($"TableEnd:{tableName}", FieldType.FieldMergeField);
-                    par1.AppendField(col.ToString(), FieldType.FieldMergeField);
                     tableCell1.Paragraphs.Add(par1);
                     tableCell1.Width = cellWidth;
 
@@ -733,9 +733,9 @@ namespace SolmeLor.ReportBuilder
                     WParagraph par1 = new WParagraph(doc);
                     if(props[0] == prop)
                         par1.AppendField($"TableStart:{tableName}", FieldType.FieldMergeField);
+                    par1.AppendField(prop.Name, FieldType.FieldMergeField);
                     if(props[props.Length - 1] == prop)
                         par1.AppendField($"TableEnd:{tableName}", FieldType.FieldMergeField);
-                    par1.AppendField(prop.Name, FieldType.FieldMergeField);
 
                     tableCell1.Paragraphs.Add(par1);
                     tableCell1.Width = cellWidth;

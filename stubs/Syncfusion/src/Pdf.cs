@@ -104,11 +104,10 @@ namespace Syncfusion.Pdf
         // points
         public SizeF Size => new SizeF((float)Inner.Width.Point, (float)Inner.Height.Point);
 
-        // the text of the page as it was read; null for a page without text
+        // the text of the page as it was read; empty for a page without text
         public string ExtractText()
         {
-            string pageText = text.Value.GetPage(number).Text;
-            return string.IsNullOrWhiteSpace(pageText) ? null : pageText;
+            return text.Value.GetPage(number).Text;
         }
 
         public Image[] ExtractImages()
