@@ -27,6 +27,7 @@ namespace School.Net.Protocollazione.Providers.Dalbeno {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute("virtual")]
         public bool _virtual {
             get {
                 return this._virtualField;

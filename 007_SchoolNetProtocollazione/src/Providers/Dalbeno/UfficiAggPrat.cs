@@ -32,6 +32,7 @@ namespace School.Net.Protocollazione.Providers.Dalbeno
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("virtual")]
         public bool _virtual {
             get {
                 return this._virtualField;
