@@ -154,7 +154,7 @@ namespace iscrizioniNetMvc.DB
                 command.Parameters.Add(new SqlParameter("@CITTA", (model.citta ?? "")));
                 command.Parameters.Add(new SqlParameter("@PROVINCIA", (model.provincia ?? "")));
                 command.Parameters.Add(new SqlParameter("@CF", (model.codiceFiscale ?? "")));
-                command.Parameters.Add(new SqlParameter("@DATA_NASCITA", (model.dataNascita ?? "")));
+                command.Parameters.Add(new SqlParameter("@DATA_NASCITA", string.IsNullOrEmpty(model.dataNascita) ? (object)DBNull.Value : Convert.ToDateTime(model.dataNascita)));
                 command.Parameters.Add(new SqlParameter("@SESSO", (model.sesso ?? "" )));
                 command.Parameters.Add(new SqlParameter("@CITTA_NATALE", (model.luogoNascita ?? "" )));
                 command.Parameters.Add(new SqlParameter("@PROVINCIA_NATALE", (model.provinciaNascita ?? "") ));
