@@ -481,7 +481,7 @@ namespace iscrizioniNetMvc.DB
             {
                 try
                 {
-                    string skQuery = " select isnull(isee,0) as isee, isnull(SCADENZA_ISEE, ''), isnull(FAMIGLIA_NUMEROSA,0) from sn_iscrizioni_utenti " +
+                    string skQuery = " select isnull(isee,0) as isee, SCADENZA_ISEE, isnull(FAMIGLIA_NUMEROSA,0) from sn_iscrizioni_utenti " +
                         " where codice_fiscale=@CODICE_FISCALE";
 
                     conn.Open();
@@ -496,7 +496,7 @@ namespace iscrizioniNetMvc.DB
                                 while (reader.Read())
                                 {
                                     model.isee = double.Parse(reader[0].ToString()).ToString("0.00");
-                                    model.scadenzaIsee = Convert.ToDateTime(reader[1].ToString()).ToShortDateString();
+                                    model.scadenzaIsee = String.IsNullOrWhiteSpace(reader[1].ToString()) ? null : Convert.ToDateTime(reader[1].ToString()).ToShortDateString();
                                     model.famigliaNumerosa = bool.Parse((reader[2] ?? false).ToString()).ToString();
 
                                     model.moduloAttivo = moduloAttivo;
@@ -570,7 +570,7 @@ namespace iscrizioniNetMvc.DB
             {
                 try
                 {
-                    string skQuery = " select isnull(isee,0) as isee, isnull(SCADENZA_ISEE, '') from sn_iscrizioni_utenti " +
+                    string skQuery = " select isnull(isee,0) as isee, SCADENZA_ISEE from sn_iscrizioni_utenti " +
                         " where codice_fiscale=@CODICE_FISCALE";
 
                     conn.Open();
@@ -585,7 +585,7 @@ namespace iscrizioniNetMvc.DB
                                 while (reader.Read())
                                 {
                                     model.isee = double.Parse(reader[0].ToString()).ToString("0.00");
-                                    model.scadenzaIsee = Convert.ToDateTime(reader[1].ToString()).ToShortDateString();
+                                    model.scadenzaIsee = String.IsNullOrWhiteSpace(reader[1].ToString()) ? null : Convert.ToDateTime(reader[1].ToString()).ToShortDateString();
 
                                     model.moduloAttivo = moduloAttivo;
                                     contaRighe++;
@@ -660,7 +660,7 @@ namespace iscrizioniNetMvc.DB
             {
                 try
                 {
-                    string skQuery = " select isnull(isee,0) as isee,ISNULL(NUMERO_protocollo,''), isnull(SCADENZA_ISEE, ''),isnull(CONSEGNA_ISEE, ''),isnull(RILASCIO_ISEE, ''), isnull(FAMIGLIA_NUMEROSA,0) from sn_iscrizioni_utenti " +
+                    string skQuery = " select isnull(isee,0) as isee,ISNULL(NUMERO_protocollo,''), SCADENZA_ISEE,CONSEGNA_ISEE,RILASCIO_ISEE, isnull(FAMIGLIA_NUMEROSA,0) from sn_iscrizioni_utenti " +
                         " where codice_fiscale=@CODICE_FISCALE";
 
                     conn.Open();
@@ -676,9 +676,9 @@ namespace iscrizioniNetMvc.DB
                                 {
                                     model.isee = double.Parse(reader[0].ToString()).ToString("0.00");
                                     model.protocolloIsee = reader[1].ToString();
-                                    model.scadenzaIsee = Convert.ToDateTime(reader[2].ToString()).ToShortDateString();
-                                    model.consegnaIsee = Convert.ToDateTime(reader[3].ToString()).ToShortDateString();
-                                    model.rilascioIsee = Convert.ToDateTime(reader[4].ToString()).ToShortDateString();
+                                    model.scadenzaIsee = String.IsNullOrWhiteSpace(reader[2].ToString()) ? null : Convert.ToDateTime(reader[2].ToString()).ToShortDateString();
+                                    model.consegnaIsee = String.IsNullOrWhiteSpace(reader[3].ToString()) ? null : Convert.ToDateTime(reader[3].ToString()).ToShortDateString();
+                                    model.rilascioIsee = String.IsNullOrWhiteSpace(reader[4].ToString()) ? null : Convert.ToDateTime(reader[4].ToString()).ToShortDateString();
                                     model.famigliaNumerosa = bool.Parse((reader[5] ?? false).ToString()).ToString();
 
                                     model.moduloAttivo = moduloAttivo;
@@ -721,7 +721,7 @@ namespace iscrizioniNetMvc.DB
             {
                 try
                 {
-                    string skQuery = " select isnull(isee,0) as isee,ISNULL(NUMERO_protocollo,''), isnull(SCADENZA_ISEE, ''),isnull(N_NUCLEO_FAMIGLIARE, ''),isnull(RILASCIO_ISEE, ''),isnull(DSU, ''),isnull(DATA_PRESENTAZIONE_DSU, ''), isnull(FAMIGLIA_NUMEROSA,0) from sn_iscrizioni_utenti " +
+                    string skQuery = " select isnull(isee,0) as isee,ISNULL(NUMERO_protocollo,''), SCADENZA_ISEE,isnull(N_NUCLEO_FAMIGLIARE, ''),RILASCIO_ISEE,isnull(DSU, ''),DATA_PRESENTAZIONE_DSU, isnull(FAMIGLIA_NUMEROSA,0) from sn_iscrizioni_utenti " +
                         " where codice_fiscale=@CODICE_FISCALE";
 
                     conn.Open();
@@ -737,11 +737,11 @@ namespace iscrizioniNetMvc.DB
                                 {
                                     model.isee = double.Parse(reader[0].ToString()).ToString("0.00");
                                     model.protocolloIsee = reader[1].ToString();
-                                    model.scadenzaIsee = Convert.ToDateTime(reader[2].ToString()).ToShortDateString();
+                                    model.scadenzaIsee = String.IsNullOrWhiteSpace(reader[2].ToString()) ? null : Convert.ToDateTime(reader[2].ToString()).ToShortDateString();
                                     model.N_nucleoFamigliare = reader[3].ToString();
-                                    model.rilascioIsee = Convert.ToDateTime(reader[4].ToString()).ToShortDateString();
+                                    model.rilascioIsee = String.IsNullOrWhiteSpace(reader[4].ToString()) ? null : Convert.ToDateTime(reader[4].ToString()).ToShortDateString();
                                     model.DSU = reader[5].ToString();
-                                    model.DataPresentazioneDSU = Convert.ToDateTime(reader[6].ToString()).ToShortDateString();
+                                    model.DataPresentazioneDSU = String.IsNullOrWhiteSpace(reader[6].ToString()) ? null : Convert.ToDateTime(reader[6].ToString()).ToShortDateString();
                                     model.famigliaNumerosa = bool.Parse((reader[7] ?? false).ToString()).ToString();
 
                                     model.moduloAttivo = moduloAttivo;
@@ -784,8 +784,8 @@ namespace iscrizioniNetMvc.DB
             {
                 try
                 {
-                    string skQuery = @" SELECT ISNULL(ISEE, 0) AS ISEE, ISNULL(SCADENZA_ISEE, '') AS DataScadenzaISEE, ISNULL(DSU, '') AS ProtocolloDSU, 
-                                         ISNULL(DATA_PRESENTAZIONE_DSU, '') AS DataPresentazioneDSU, ISNULL(DATA_CONSEGNA_ISEE, '') AS DataPresentazioneISEE 
+                    string skQuery = @" SELECT ISNULL(ISEE, 0) AS ISEE, SCADENZA_ISEE AS DataScadenzaISEE, ISNULL(DSU, '') AS ProtocolloDSU, 
+                                         DATA_PRESENTAZIONE_DSU AS DataPresentazioneDSU, DATA_CONSEGNA_ISEE AS DataPresentazioneISEE 
                                        FROM SN_ISCRIZIONI_UTENTI WHERE CODICE_FISCALE=@CODICE_FISCALE";
 
                     conn.Open();
@@ -800,10 +800,10 @@ namespace iscrizioniNetMvc.DB
                                 while (reader.Read())
                                 {
                                     model.ISEE = double.Parse(reader[0].ToString()).ToString("0.00");
-                                    model.DataScadenzaIsee = Convert.ToDateTime(reader[1].ToString()).ToShortDateString();
+                                    model.DataScadenzaIsee = String.IsNullOrWhiteSpace(reader[1].ToString()) ? null : Convert.ToDateTime(reader[1].ToString()).ToShortDateString();
                                     model.ProtocolloDSU = reader[2].ToString();
-                                    model.DataPresentazioneDSU = Convert.ToDateTime(reader[3].ToString()).ToShortDateString();
-                                    model.DataPresentazioneISEE = Convert.ToDateTime(reader[4].ToString()).ToShortDateString();
+                                    model.DataPresentazioneDSU = String.IsNullOrWhiteSpace(reader[3].ToString()) ? null : Convert.ToDateTime(reader[3].ToString()).ToShortDateString();
+                                    model.DataPresentazioneISEE = String.IsNullOrWhiteSpace(reader[4].ToString()) ? null : Convert.ToDateTime(reader[4].ToString()).ToShortDateString();
 
                                     model.moduloAttivo = moduloAttivo;
                                     model.codiceFiscale = codiceFiscale;
