@@ -5,7 +5,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 run=${RUN_DIR:-/tmp/iscrizioniNetMvc}
-web=$(pwd)/003_iscrizioniNetMvc/src
+web=$(pwd)/iscrizioniNetMvc/src
 
 stop() {
   [ -f "$run/nginx.pid" ] && kill "$(cat "$run/nginx.pid")" 2>/dev/null || true

@@ -2,7 +2,7 @@
 // Usage: SqlStandIn <port> [--db <file>] [--keep] [--scripts <dir>]
 //   --db      SQLite file (default: iscrizioni-<port>.db beside the program)
 //   --keep    keep an existing file instead of loading it afresh from the scripts
-//   --scripts folder of schema.sql and settings.sql (default: 003_iscrizioniNetMvc/src/App_Data found from here upwards)
+//   --scripts folder of schema.sql and settings.sql (default: iscrizioniNetMvc/src/App_Data found from here upwards)
 using System.Net;
 using System.Net.Sockets;
 using SqlStandIn;
@@ -18,7 +18,7 @@ for (int i = 1; i < args.Length; i++)
     else if (args[i] == "--scripts" && i + 1 < args.Length) scriptsDir = Path.GetFullPath(args[++i]);
 }
 scriptsDir ??= FindAppData(Directory.GetCurrentDirectory()) ?? FindAppData(AppContext.BaseDirectory);
-if (scriptsDir == null) { Console.Error.WriteLine("003_iscrizioniNetMvc/src/App_Data not found; use --scripts <dir>"); return 1; }
+if (scriptsDir == null) { Console.Error.WriteLine("iscrizioniNetMvc/src/App_Data not found; use --scripts <dir>"); return 1; }
 
 try
 {
@@ -49,7 +49,7 @@ static string FindAppData(string from)
 {
     for (var d = new DirectoryInfo(from); d != null; d = d.Parent)
     {
-        var candidate = Path.Combine(d.FullName, "003_iscrizioniNetMvc", "src", "App_Data");
+        var candidate = Path.Combine(d.FullName, "iscrizioniNetMvc", "src", "App_Data");
         if (Directory.Exists(candidate)) return candidate;
     }
     return null;

@@ -23,7 +23,7 @@ namespace iscrizioniNetMvc.Tests.Portal
         {
             get
             {
-                var webConfig = Path.Combine(Path.GetDirectoryName(typeof(Portale).Assembly.Location), "../../../../003_iscrizioniNetMvc/src/Web.config");
+                var webConfig = Path.Combine(Path.GetDirectoryName(typeof(Portale).Assembly.Location), "../../../../iscrizioniNetMvc/src/Web.config");
                 foreach (var add in XDocument.Load(webConfig).Descendants("add"))
                     if ((string)add.Attribute("key") == "ChiaveSegreta") return (string)add.Attribute("value");
                 return null;

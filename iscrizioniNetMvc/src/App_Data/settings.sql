@@ -76,7 +76,7 @@ INSERT INTO SN_TABELLA_PDND (CLASSE, DATO) VALUES
     ('PDND.ClientID', '5f1c2a7e-0b3d-4e29-9a61-3c8d7e2f4b10'),
     ('PDND.Kid', 'kid-comune-2026'),
     ('PDND.PurposeId', '8a4e6d2c-91f0-4b7a-a5c3-1e2d3f4a5b6c'),
-    ('PDND.PathPrivateKey', '003_iscrizioniNetMvc/src/App_Data/pdnd_private_key.pem'),
+    ('PDND.PathPrivateKey', 'iscrizioniNetMvc/src/App_Data/pdnd_private_key.pem'),
     ('PDND.SecretString', 'pdnd-segreto-comune')
 GO
 
