@@ -177,8 +177,8 @@ namespace Elnolor.Survey.ServiceIntegration
 
             try
             {
-                var elencoQuestionariString = JsonSerializer.Serialize(ActivationRequest);
-                HttpContent httpContent = new StringContent(elencoQuestionariString, Encoding.UTF8, "application/json");
+                var richiestaJson = JsonSerializer.Serialize(ActivationRequest);
+                HttpContent httpContent = new StringContent(richiestaJson, Encoding.UTF8, "application/json");
                 HttpResponseMessage response = await client.PostAsync(new Uri(endpointSurveyServer + "/SurveyRunner/CheckState"), httpContent);
                 var options = new JsonSerializerOptions();
                 options.PropertyNameCaseInsensitive = true;
@@ -201,8 +201,8 @@ namespace Elnolor.Survey.ServiceIntegration
             HttpClient client = new HttpClient();
             try
             {
-                var elencoQuestionariString = JsonSerializer.Serialize(surveyResultRequest);
-                HttpContent httpContent = new StringContent(elencoQuestionariString, Encoding.UTF8, "application/json");
+                var richiestaJson = JsonSerializer.Serialize(surveyResultRequest);
+                HttpContent httpContent = new StringContent(richiestaJson, Encoding.UTF8, "application/json");
                 HttpResponseMessage response = await client.PostAsync(new Uri(endpointSurveyServer + "/SurveyRunner/PrintSurvey"), httpContent);
                 var options = new JsonSerializerOptions();
                 options.PropertyNameCaseInsensitive = true;
@@ -230,8 +230,8 @@ namespace Elnolor.Survey.ServiceIntegration
 
             try
             {
-                var elencoQuestionariString = JsonSerializer.Serialize(CheckAndDeleteRequest);
-                HttpContent httpContent = new StringContent(elencoQuestionariString, Encoding.UTF8, "application/json");
+                var richiestaJson = JsonSerializer.Serialize(CheckAndDeleteRequest);
+                HttpContent httpContent = new StringContent(richiestaJson, Encoding.UTF8, "application/json");
                 HttpResponseMessage response = await client.PostAsync(new Uri(endpointSurveyServer + "/SurveyRunner/Check"), httpContent);
                 var options = new JsonSerializerOptions();
                 options.PropertyNameCaseInsensitive = true;
@@ -256,8 +256,8 @@ namespace Elnolor.Survey.ServiceIntegration
 
             try
             {
-                var elencoQuestionariString = JsonSerializer.Serialize(DeleteAnswersRequest);
-                HttpContent httpContent = new StringContent(elencoQuestionariString, Encoding.UTF8, "application/json");
+                var richiestaJson = JsonSerializer.Serialize(DeleteAnswersRequest);
+                HttpContent httpContent = new StringContent(richiestaJson, Encoding.UTF8, "application/json");
                 HttpResponseMessage response = await client.PostAsync(new Uri(endpointSurveyServer + "/SurveyRunner/DeleteAnswers"), httpContent);
                 var options = new JsonSerializerOptions();
                 options.PropertyNameCaseInsensitive = true;

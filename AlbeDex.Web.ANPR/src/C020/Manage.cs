@@ -39,11 +39,11 @@ namespace AlbeDex.Web.ANPR.C020
                 }
                 string casuale = (BitConverter.ToUInt32(randomBytes, 0) % 1000).ToString();
                 string authentication = CryptographyHelper.Encrypt128(string.Concat(nomeUtente, "|", password, "|", casuale), passPhrase);
-                ResultPOST r1 = RequestHelper.POST(string.Format("{0}c020?codiceFiscale={1}&databaseID={2}&authentication={3}", UrlAPI, codiceFiscale, databaseID, HttpUtility.UrlEncode(authentication)), null, string.Empty, string.Empty, "application/json");
-                result.Esito = r1.Esito;
-                result.DescrizioneEsito = r1.DescrizioneEsito;
-                C020Response response = JsonConvert.DeserializeObject<C020Response>(r1.Result);
-                if (r1.Esito)
+                ResultPOST postResult = RequestHelper.POST(string.Format("{0}c020?codiceFiscale={1}&databaseID={2}&authentication={3}", UrlAPI, codiceFiscale, databaseID, HttpUtility.UrlEncode(authentication)), null, string.Empty, string.Empty, "application/json");
+                result.Esito = postResult.Esito;
+                result.DescrizioneEsito = postResult.DescrizioneEsito;
+                C020Response response = JsonConvert.DeserializeObject<C020Response>(postResult.Result);
+                if (postResult.Esito)
                 {
                     result.ListaSoggetti = response.ListaSoggetti;
                 }

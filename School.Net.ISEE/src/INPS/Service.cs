@@ -129,14 +129,14 @@ namespace School.Net.ISEE.INPS
 
         private INPSConsultazioneAttestazioneISEE.ConsultazioneAttestazioneRequestType GetRequest(string codiceFiscale)
         {
-            INPSConsultazioneAttestazioneISEE.PrestazioneDaErogareType prestazioneDaErogareTypeAssegnotti;
-            Enum.TryParse(this._prestazioneDaErogare.Replace(".", string.Empty), out prestazioneDaErogareTypeAssegnotti);
+            INPSConsultazioneAttestazioneISEE.PrestazioneDaErogareType prestazioneDaErogareType;
+            Enum.TryParse(this._prestazioneDaErogare.Replace(".", string.Empty), out prestazioneDaErogareType);
             INPSConsultazioneAttestazioneISEE.StatoDomandaPrestazioneType statoDomandaPrestazioneType;
             Enum.TryParse(this._statoDomandaPrestazione, out statoDomandaPrestazioneType);
             var itemCf = new INPSConsultazioneAttestazioneISEE.RicercaCFType()
             {
                 CodiceFiscale = codiceFiscale,
-                PrestazioneDaErogare = prestazioneDaErogareTypeAssegnotti,
+                PrestazioneDaErogare = prestazioneDaErogareType,
                 ProtocolloDomandaEnteErogatore = this._protocolloDomandaEnteErogatore,
                 StatodomandaPrestazione = statoDomandaPrestazioneType,
             };
@@ -176,8 +176,8 @@ namespace School.Net.ISEE.INPS
             using (MemoryStream ms = new MemoryStream(data))
             using (StreamReader sr = new StreamReader(ms))
             {
-                var base64EncodedBytes = Convert.FromBase64String(sr.ReadToEnd());                
-                var xml = System.Text.Encoding.ASCII.GetString(base64EncodedBytes);
+                var xmlBytes = Convert.FromBase64String(sr.ReadToEnd());                
+                var xml = System.Text.Encoding.ASCII.GetString(xmlBytes);
                 XmlSerializer serializer = new XmlSerializer(typeof(T));
                 return (T)serializer.Deserialize(new StringReader(xml));
             }

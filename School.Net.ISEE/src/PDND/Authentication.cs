@@ -41,8 +41,8 @@ namespace School.Net.ISEE.PDND
             };
 
             var json = JsonConvert.SerializeObject(reqAuth);
-            var jsonBase64InByteArray = Encoding.UTF8.GetBytes(json);
-            var jsonBase64 = Convert.ToBase64String(jsonBase64InByteArray);
+            var jsonBytes = Encoding.UTF8.GetBytes(json);
+            var jsonBase64 = Convert.ToBase64String(jsonBytes);
 
             var response = Post(this._urlAutenticazionePDND, jsonBase64);
             if (!string.IsNullOrEmpty(response))

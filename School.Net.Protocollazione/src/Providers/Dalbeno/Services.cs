@@ -483,8 +483,8 @@ namespace School.Net.Protocollazione.Providers.Dalbeno
                         var exceptDalbeno = reader.ReadToEnd();
                         if (exceptDalbeno.ToLower().Contains("<ns3:uploadfileresponse xmlns"))
                         {
-                            var response1 = exceptDalbeno.IndexOf("</ns3:UploadFileResponse>") + "</ns3:UploadFileResponse>".Length - exceptDalbeno.IndexOf("<ns3:UploadFileResponse xmlns");
-                            var ee1 = exceptDalbeno.Substring(exceptDalbeno.IndexOf("<ns3:UploadFileResponse xmlns"), response1);
+                            var lunghezzaUploadFileResponse = exceptDalbeno.IndexOf("</ns3:UploadFileResponse>") + "</ns3:UploadFileResponse>".Length - exceptDalbeno.IndexOf("<ns3:UploadFileResponse xmlns");
+                            var uploadFileResponse = exceptDalbeno.Substring(exceptDalbeno.IndexOf("<ns3:UploadFileResponse xmlns"), lunghezzaUploadFileResponse);
                         }
                     }
                 }

@@ -394,14 +394,13 @@ namespace School.Net.Protocollazione.Providers.PaDoc
             int start = result.IndexOf("<NumeroRegistrazione>");
             start = start + 21;
             int length = result.IndexOf("</NumeroRegistrazione>") - start;
-            string str2 = result.Substring(start, length);
+            string numeroProtocollo = result.Substring(start, length);
             start = result.IndexOf("<DataRegistrazione>");
             start = start + 19;
             length = result.IndexOf("</DataRegistrazione>") - start;
-            string str3 = result.Substring(start, length).Replace("-", "/");
-            str3 = Convert.ToDateTime(str3).ToShortDateString();
-            string str4 = sourceIdentifier;
-            return new UpdateResponseDetails { NumeroProtocollo = str2, DataProtocollo = str3, CodiceUnivocoPratica = str4 };
+            string dataProtocollo = result.Substring(start, length).Replace("-", "/");
+            dataProtocollo = Convert.ToDateTime(dataProtocollo).ToShortDateString();
+            return new UpdateResponseDetails { NumeroProtocollo = numeroProtocollo, DataProtocollo = dataProtocollo, CodiceUnivocoPratica = sourceIdentifier };
         }
 
         public static string base64Encode(string data)
