@@ -47,17 +47,14 @@ namespace Elnolor.Survey.ServiceIntegration
             public static string GetEncodedString(string inputString)
             {
                 byte[] byt = System.Text.Encoding.UTF8.GetBytes(inputString);
-                string encodedText = Convert.ToBase64String(byt);
-                return encodedText;
+                return Convert.ToBase64String(byt);
             }
 
             //DESCODIFICA DATA FROM STRING
             public static string GetDecodedString(string inputString)
             {
                 byte[] byt = Convert.FromBase64String(inputString);
-                string encodedText = System.Text.Encoding.UTF8.GetString(byt);
-
-                return encodedText;
+                return System.Text.Encoding.UTF8.GetString(byt);
             }
 
 

@@ -365,7 +365,7 @@ namespace SolmeLor.ReportBuilder
             document.MailMerge.ClearFields = !isDebug;
 
             MailMerge mergeFields = document.MailMerge;
-            mergeFields.ExecuteNestedGroup(new MailMergeDataTable(mergeFieldName, (IEnumerable)ds));
+            mergeFields.ExecuteNestedGroup(new MailMergeDataTable(mergeFieldName, ds));
 
             this.formatter.Format(document);
 

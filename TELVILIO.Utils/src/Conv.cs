@@ -8,8 +8,7 @@ namespace TELVILIO.Utils
         {
             try
             {
-                int ret = int.Parse(val.ToString());
-                return ret;
+                return int.Parse(val.ToString());
             }
             catch
             {
@@ -21,8 +20,7 @@ namespace TELVILIO.Utils
         {
             try
             {
-                int ret = int.Parse(val.ToString());
-                return ret;
+                return int.Parse(val.ToString());
             }
             catch
             {
@@ -34,8 +32,7 @@ namespace TELVILIO.Utils
         {
             try
             {
-                double ret = double.Parse(val.ToString());
-                return ret;
+                return double.Parse(val.ToString());
             }
             catch
             {
@@ -47,8 +44,7 @@ namespace TELVILIO.Utils
         {
             try
             {
-                double ret = double.Parse(val.ToString());
-                return ret;
+                return double.Parse(val.ToString());
             }
             catch
             {
@@ -60,8 +56,7 @@ namespace TELVILIO.Utils
         {
             try
             {
-                bool ret = bool.Parse(val.ToString());
-                return ret;
+                return bool.Parse(val.ToString());
             }
             catch
             {
@@ -73,8 +68,7 @@ namespace TELVILIO.Utils
         {
             try
             {
-                DateTime ret = DateTime.Parse(val.ToString());
-                return ret;
+                return DateTime.Parse(val.ToString());
             }
             catch
             {
@@ -86,8 +80,7 @@ namespace TELVILIO.Utils
         {
             try
             {
-                DateTime ret = DateTime.Parse(val.ToString());
-                return ret;
+                return DateTime.Parse(val.ToString());
             }
             catch
             {

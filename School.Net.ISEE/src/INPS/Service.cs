@@ -140,11 +140,10 @@ namespace School.Net.ISEE.INPS
                 ProtocolloDomandaEnteErogatore = this._protocolloDomandaEnteErogatore,
                 StatodomandaPrestazione = statoDomandaPrestazioneType,
             };
-            INPSConsultazioneAttestazioneISEE.ConsultazioneAttestazioneRequestType req = new INPSConsultazioneAttestazioneISEE.ConsultazioneAttestazioneRequestType()
+            return new INPSConsultazioneAttestazioneISEE.ConsultazioneAttestazioneRequestType()
             {
                 Item = itemCf
             };
-            return req;
         }
         private String GetBearerTokenPDND()
         {            

@@ -74,8 +74,7 @@ namespace School.Net.ISEE.PDND
             using (var response = (HttpWebResponse)httpWebRequest.GetResponse())
             using (var reader = new StreamReader(response.GetResponseStream()))
             {
-                var responseString = reader.ReadToEnd();
-                return responseString;
+                return reader.ReadToEnd();
             }
         }    
     }

@@ -141,9 +141,7 @@ namespace School.Net.Protocollazione.Providers.Datagraph
                     serializer.Serialize(writer, segnatura);
                     xmlString = writer.ToString();
                 }
-                byte[] bFile = System.Text.Encoding.UTF8.GetBytes(xmlString);
-
-                return bFile;
+                return System.Text.Encoding.UTF8.GetBytes(xmlString);
             }
             catch (Exception ex)
             {

@@ -408,8 +408,7 @@ namespace School.Net.Protocollazione.Providers.PaDoc
             try
             {
                 byte[] encData_byte = new byte[data.Length];
-                string encodedData = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(data));
-                return encodedData;
+                return Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(data));
             }
             catch (Exception e)
             {
@@ -428,8 +427,7 @@ namespace School.Net.Protocollazione.Providers.PaDoc
                 int charCount = utf8Decode.GetCharCount(todecode_byte, 0, todecode_byte.Length);
                 char[] decoded_char = new char[charCount];
                 utf8Decode.GetChars(todecode_byte, 0, todecode_byte.Length, decoded_char, 0);
-                string result = new String(decoded_char);
-                return result;
+                return new String(decoded_char);
             }
             catch (Exception e)
             {

@@ -34,7 +34,6 @@ namespace School.Net.Protocollazione.Providers.Quaratec
         /// <returns></returns>
         private string GetToken(string urlAutenticazione)
         {
-            string result = string.Empty;
             Configuration configuration = new Configuration()
             {
                 BasePath = urlAutenticazione,
@@ -62,8 +61,7 @@ namespace School.Net.Protocollazione.Providers.Quaratec
             if (response.StatusCode == System.Net.HttpStatusCode.OK)
             {
                 var retVal = JsonConvert.DeserializeObject<GetTokenResponse>(response.Content);
-                result = retVal.access_token;
-                return result;
+                return retVal.access_token;
             }
             else
             {
