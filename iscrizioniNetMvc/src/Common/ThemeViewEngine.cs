@@ -13,20 +13,20 @@ namespace iscrizioniNetMvc.Common
         private static readonly string themeLegacy = "Legacy";
         private string theme = themeLegacy;
 
-        private string[] kidsLocations = new string[] {
+        private string[] themeLocations = new string[] {
                 "~/Views/%1/{1}/{0}.cshtml",
                 "~/Views/%1/Shared/{0}.cshtml"
         };
 
         public ThemeViewEngine() : base()
         {
-            this.AreaViewLocationFormats = AppendLocationFormats(kidsLocations, this.AreaViewLocationFormats);
-            this.AreaMasterLocationFormats = AppendLocationFormats(kidsLocations, this.AreaMasterLocationFormats);
-            this.AreaPartialViewLocationFormats = AppendLocationFormats(kidsLocations, this.AreaPartialViewLocationFormats);
+            this.AreaViewLocationFormats = AppendLocationFormats(themeLocations, this.AreaViewLocationFormats);
+            this.AreaMasterLocationFormats = AppendLocationFormats(themeLocations, this.AreaMasterLocationFormats);
+            this.AreaPartialViewLocationFormats = AppendLocationFormats(themeLocations, this.AreaPartialViewLocationFormats);
 
-            this.ViewLocationFormats = AppendLocationFormats(kidsLocations, this.ViewLocationFormats);
-            this.MasterLocationFormats = AppendLocationFormats(kidsLocations, this.MasterLocationFormats);
-            this.PartialViewLocationFormats = AppendLocationFormats(kidsLocations, this.PartialViewLocationFormats);
+            this.ViewLocationFormats = AppendLocationFormats(themeLocations, this.ViewLocationFormats);
+            this.MasterLocationFormats = AppendLocationFormats(themeLocations, this.MasterLocationFormats);
+            this.PartialViewLocationFormats = AppendLocationFormats(themeLocations, this.PartialViewLocationFormats);
 
             SetTheme();
         }

@@ -73,17 +73,17 @@ namespace iscrizioniNetMvc.Controllers
 
 
             string pwddb = iscrizioniNetMvc.DB.DBSNLogin.getPasswordSnIscrizioni(model.CodiceFiscaleScelto);
-            string nv = string.IsNullOrEmpty(pwddb) ? "true" : "false";
-            string stringa = string.Empty;
-            if (nv == "false")
+            string nuovoUtente = string.IsNullOrEmpty(pwddb) ? "true" : "false";
+            string codeToHash = string.Empty;
+            if (nuovoUtente == "false")
             {
 
                 pwddb = Encoder.EncodeBase64(pwddb);
-                stringa = model.CodiceFiscaleScelto + "&" + pwddb + "&" + ConfigurationHelper.ChiaveSegreta;
+                codeToHash = model.CodiceFiscaleScelto + "&" + pwddb + "&" + ConfigurationHelper.ChiaveSegreta;
             }
             else
             {
-                stringa = model.CodiceFiscaleScelto + "&" + ConfigurationHelper.ChiaveSegreta;
+                codeToHash = model.CodiceFiscaleScelto + "&" + ConfigurationHelper.ChiaveSegreta;
             }
             var alunno = datiSoggetto.FirstOrDefault(g => g.Generalita.CodiceFiscale.CodFiscale.ToUpper() == model.CodiceFiscaleScelto.ToUpper());
 
@@ -161,7 +161,7 @@ namespace iscrizioniNetMvc.Controllers
                 Logger.writeLog($"Errore durante chiamata ANPR c020 pagante {resPagante.DescrizioneEsito}");
                 return RedirectToAction("Login", "Login");
             }
-            return RedirectToAction("Contenuto2", "Contenuto", new { codiceFiscale = model.CodiceFiscaleScelto.ToUpper(), nuovoUtente = nv, hash = GenericHelper.GetMd5Hash(stringa), anpr = "1" });
+            return RedirectToAction("Contenuto2", "Contenuto", new { codiceFiscale = model.CodiceFiscaleScelto.ToUpper(), nuovoUtente = nuovoUtente, hash = GenericHelper.GetMd5Hash(codeToHash), anpr = "1" });
         }
 
 

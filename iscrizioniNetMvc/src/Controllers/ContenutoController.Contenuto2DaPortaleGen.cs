@@ -57,28 +57,28 @@ namespace iscrizioniNetMvc.Controllers
                 annoScolastico = (int.Parse(DBTabellaSistema.GetDatoByClasse("ANNO_SCOLASTICO").ToString().Substring(0, 4)) + 1).ToString() + "-" + (int.Parse(DBTabellaSistema.GetDatoByClasse("ANNO_SCOLASTICO").ToString().Substring(0, 4)) + 2).ToString();
             }
 
-            string realData = DBTabellaSistema.GetDatoByClasse("DATA_FINE_CONTRATTO_ISCRIZIONI").ToString().Replace(@".", @":");
+            string dataFineContratto = DBTabellaSistema.GetDatoByClasse("DATA_FINE_CONTRATTO_ISCRIZIONI").ToString().Replace(@".", @":");
 
-            DateTime dtSpid = new DateTime();
-            DateTime dtSpidAfter = new DateTime();
+            DateTime startDate = new DateTime();
+            DateTime endDate = new DateTime();
 
-
-            try
-            {
-                dtSpid = Convert.ToDateTime(data_inizio_iscrizione);
-            }
-            catch
-            {
-                dtSpid = DateTime.MinValue;
-            }
 
             try
             {
-                dtSpidAfter = Convert.ToDateTime(data_fine_iscrizione);
+                startDate = Convert.ToDateTime(data_inizio_iscrizione);
             }
             catch
             {
-                dtSpidAfter = DateTime.MaxValue;
+                startDate = DateTime.MinValue;
+            }
+
+            try
+            {
+                endDate = Convert.ToDateTime(data_fine_iscrizione);
+            }
+            catch
+            {
+                endDate = DateTime.MaxValue;
             }
 
 
@@ -89,7 +89,7 @@ namespace iscrizioniNetMvc.Controllers
                     messaggio = "Le iscrizioni non sono ancora attive, contattare il gestore del servizio."
                 });
             }
-            else if (Convert.ToDateTime(realData).Date < DateTime.Now.Date)
+            else if (Convert.ToDateTime(dataFineContratto).Date < DateTime.Now.Date)
             {
                 return RedirectToAction("Login2", "Login", new
                 {
@@ -103,14 +103,14 @@ namespace iscrizioniNetMvc.Controllers
                     messaggio = "Le iscrizioni non sono ancora attive, contattare il gestore del servizio."
                 });
             }
-            else if (dtSpid > DateTime.Now)
+            else if (startDate > DateTime.Now)
             {
                 return RedirectToAction("Login2", "Login", new
                 {
                     messaggio = "Le iscrizioni non sono ancora attive, contattare il gestore del servizio."
                 });
             }
-            else if (dtSpidAfter < DateTime.Now)
+            else if (endDate < DateTime.Now)
             {
                 return RedirectToAction("Login2", "Login", new
                 {

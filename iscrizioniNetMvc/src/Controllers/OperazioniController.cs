@@ -235,26 +235,26 @@ namespace iscrizioniNetMvc.Controllers
         private bool EliminaBozzaDaAgid(string codiceAreaCittadino, string ApiEndpoint, string token)
         {
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-            var baseUrl = new RestSharp.RestClient(ApiEndpoint);
+            var baseClient = new RestSharp.RestClient(ApiEndpoint);
 
             var eliminaBozzaReq = new RestSharp.RestRequest($"draftform/{codiceAreaCittadino}", RestSharp.Method.DELETE);
             eliminaBozzaReq.AddHeader("Content-Type", "application/json");
             eliminaBozzaReq.AddHeader("Authorization", $"Bearer {token}");
 
-            var response = baseUrl.Execute(eliminaBozzaReq);
+            var response = baseClient.Execute(eliminaBozzaReq);
             if (response.IsSuccessful)
             {
                 //{"jsonrpc":"2.0","result":"OK"}
                 if (!String.IsNullOrEmpty(response.Content))
                 {
-                    iscrizioniNetMvc.Models.AreaCittadino.RegioneVeneto.EliminaBozzaResponse iscrResponse = System.Text.Json.JsonSerializer.Deserialize<iscrizioniNetMvc.Models.AreaCittadino.RegioneVeneto.EliminaBozzaResponse>(response.Content);
-                    if (iscrResponse.Result == "OK")
+                    iscrizioniNetMvc.Models.AreaCittadino.RegioneVeneto.EliminaBozzaResponse tokenResponse = System.Text.Json.JsonSerializer.Deserialize<iscrizioniNetMvc.Models.AreaCittadino.RegioneVeneto.EliminaBozzaResponse>(response.Content);
+                    if (tokenResponse.Result == "OK")
                     {
                         DBGNC.writeLog($"Richiesta eliminazione bozza a {ApiEndpoint} avvenuta con successo: {response.StatusCode}");
                     }
                     else
                     {
-                        DBGNC.writeLog($"Errore durante la richiesta eliminazione bozza a {ApiEndpoint}: {iscrResponse.Error.Code} - {iscrResponse.Error.Message}");
+                        DBGNC.writeLog($"Errore durante la richiesta eliminazione bozza a {ApiEndpoint}: {tokenResponse.Error.Code} - {tokenResponse.Error.Message}");
                         return false;
                     }
                      
@@ -284,8 +284,8 @@ namespace iscrizioniNetMvc.Controllers
             var response = baseClient.Execute(request);
             if (response.IsSuccessful && response.Content != null)
             {
-                AlbeDex.SPID.OpenID.Classes.TokenResponse iscrResponse = Newtonsoft.Json.JsonConvert.DeserializeObject< AlbeDex.SPID.OpenID.Classes.TokenResponse>(response.Content);
-                return iscrResponse?.access_token;
+                AlbeDex.SPID.OpenID.Classes.TokenResponse tokenResponse = Newtonsoft.Json.JsonConvert.DeserializeObject< AlbeDex.SPID.OpenID.Classes.TokenResponse>(response.Content);
+                return tokenResponse?.access_token;
             }
             DBGNC.writeLog($"Errore nella risposta: {response.StatusCode} - {response.Content}");
             return string.Empty;

@@ -84,10 +84,10 @@ namespace iscrizioniNetMvc.Controllers
                     foreach (KeyValuePair<string, string> servizio in serviziASistema)
                     {
                         //recupero elenco q collegati a servizio
-                        List<Guid> ListaQuesitonari = DBSNSurvey.ElencoQuestionariAssociatiPerServizio(servizio.Value, Circolo, Scuola, Classe);
-                        if (ListaQuesitonari != null && ListaQuesitonari.Count > 0)
+                        List<Guid> listaQuestionari = DBSNSurvey.ElencoQuestionariAssociatiPerServizio(servizio.Value, Circolo, Scuola, Classe);
+                        if (listaQuestionari != null && listaQuestionari.Count > 0)
                         {
-                            foreach (Guid surveyGuid in ListaQuesitonari)
+                            foreach (Guid surveyGuid in listaQuestionari)
                             {
                                 var surveyActivationRequest = new SurveyActivationRequest
                                 {
@@ -233,10 +233,10 @@ namespace iscrizioniNetMvc.Controllers
                     if (serviziIscrittiASistema.Any(x => x.Key == servizio))
                     {
                         //recupero elenco q collegati a servizio
-                        List<Guid> ListaQuesitonari = DBSNSurvey.ElencoQuestionariAssociatiPerServizio(servizio, Circolo, Scuola, Classe);
-                        if (ListaQuesitonari != null && ListaQuesitonari.Count > 0)
+                        List<Guid> listaQuestionari = DBSNSurvey.ElencoQuestionariAssociatiPerServizio(servizio, Circolo, Scuola, Classe);
+                        if (listaQuestionari != null && listaQuestionari.Count > 0)
                         {
-                            foreach (Guid surveyGuid in ListaQuesitonari)
+                            foreach (Guid surveyGuid in listaQuestionari)
                             {
                                 var surveyCheckRequest = new SurveyCheckRequest
                                 {

@@ -243,13 +243,13 @@ namespace iscrizioniNetMvc.DB
                         try
                         {
                             int num = 0;
-                            string text2 = "";
+                            string rServizio = "";
                             using (IDataReader dataReader = SqlCommand.ExecuteReader())
                             {
                                 while (dataReader.Read())
                                 {
                                     IscrizioneServiziReportModels iscrizioneServiziReportModels = new IscrizioneServiziReportModels();
-                                    text2 = dataReader[0].ToString();
+                                    rServizio = dataReader[0].ToString();
                                     iscrizioneServiziReportModels.R_UTENTE1 = dataReader[1].ToString();
                                     iscrizioneServiziReportModels.descrizione1 = dataReader[2].ToString();
                                     iscrizioneServiziReportModels.inizio_serv1 = ((dataReader[3] == DBNull.Value) ? "" : Convert.ToDateTime(dataReader[3].ToString()).ToShortDateString());
@@ -270,7 +270,7 @@ namespace iscrizioniNetMvc.DB
                                     List<DelegatiServiziReportModels> list2 = new List<DelegatiServiziReportModels>();
                                     if (iscrizioneServiziReportModels.AttivaDelegati)
                                     {
-                                        using (SqlCommand sqlCommand = new SqlCommand($"select NOME,COGNOME, CODICE_FISCALE, DATA_NASCITA, CELLULARE, EMAIL, SESSO, PROVINCIA_NASCITA, LUOGO_NASCITA from sn_iscrizioni_utenti_delegati WHERE R_UTENTE = {codiceUtente} AND R_SERVIZIO = {text2} ", SqlConnection))
+                                        using (SqlCommand sqlCommand = new SqlCommand($"select NOME,COGNOME, CODICE_FISCALE, DATA_NASCITA, CELLULARE, EMAIL, SESSO, PROVINCIA_NASCITA, LUOGO_NASCITA from sn_iscrizioni_utenti_delegati WHERE R_UTENTE = {codiceUtente} AND R_SERVIZIO = {rServizio} ", SqlConnection))
                                         {
                                             try
                                             {

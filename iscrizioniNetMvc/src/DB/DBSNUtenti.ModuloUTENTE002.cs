@@ -241,17 +241,17 @@ namespace iscrizioniNetMvc.DB
 
                             {
 
-                                string isItCritto = "";
+                                string iscritto = "";
                                 int conta = 0;
                                 while (dr.Read())
                                 {
-                                    isItCritto =  (dr[0] ?? "").ToString();
+                                    iscritto =  (dr[0] ?? "").ToString();
                                     conta++;
                                 }
                                 conn.Close();
                                 if (conta == 1)
                                 {
-                                    return isItCritto;
+                                    return iscritto;
                                 }
                                 else
                                 {
