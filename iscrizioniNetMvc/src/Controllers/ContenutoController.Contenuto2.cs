@@ -165,7 +165,7 @@ namespace iscrizioniNetMvc.Controllers
 
             Session["salvataggio_effettuato"] = "false";
             Session["permetti_avanti"] = "true";            
-            string stileIscrizioni = DBTabellaSistema.GetDatoByClasse("ISCRIZIONE_NET").ToString().Trim();
+            string connessioneSchoolNet = DBTabellaSistema.GetDatoByClasse("ISCRIZIONE_NET").ToString().Trim();
             string dataInizio = DBTabellaSistema.GetDatoByClasse("DATA_INIZIO_ISCRIZIONI").ToString().Trim();
             string dataFine = DBTabellaSistema.GetDatoByClasse("DATA_FINE_ISCRIZIONI").ToString().Trim();
             string annoScolastico = int.Parse(DBTabellaSistema.GetDatoByClasse("ANNO_SCOLASTICO").ToString().Substring(0, 4)).ToString() + "-" + (int.Parse(DBTabellaSistema.GetDatoByClasse("ANNO_SCOLASTICO").ToString().Substring(0, 4)) + 1).ToString();
@@ -205,7 +205,7 @@ namespace iscrizioniNetMvc.Controllers
 
             if (preview == null || preview != "1")
             {
-                if (stileIscrizioni == "0")
+                if (connessioneSchoolNet == "0")
                 {
                     return RedirectToAction("Login2", "Login", new { messaggio = "Le iscrizioni non sono ancora attive, contattare il gestore del servizio." });
                 }
@@ -253,20 +253,20 @@ namespace iscrizioniNetMvc.Controllers
                 codeToHash = codiceFiscale + "&" + ConfigurationHelper.ChiaveSegreta;
             }
 
-            string temptHash = GenericHelper.GetMd5Hash(codeToHash);
+            string compareHash = GenericHelper.GetMd5Hash(codeToHash);
 
             if (preview == "1")
             {
                 nuovoUtente = "true";
                 codiceFiscale = "CFCFCFCFCFCF";
-                temptHash = "1";
+                compareHash = "1";
                 hash = "1";
             }
 
             Logger.writeLog("contenuto2 - hash: " + hash.ToString());
-            Logger.writeLog("contenuto2 - compareHash: " + temptHash.ToString());
+            Logger.writeLog("contenuto2 - compareHash: " + compareHash.ToString());
 
-            if (temptHash == hash)
+            if (compareHash == hash)
             {
                 Logger.writeLog("hash conforme");
 
@@ -275,7 +275,7 @@ namespace iscrizioniNetMvc.Controllers
                     nuovoUtente = "false";
                 }
 
-                if (!ConfigurationHelper.activeGroupModules(1) || !ConfigurationHelper.activeGroupModules(2))
+                if (!ConfigurationHelper.activeGroupModules((int)ModuliGroup.Portale) || !ConfigurationHelper.activeGroupModules((int)ModuliGroup.Servizi))
                 {
                     return RedirectToAction("Login2", "Login", new { messaggio = "Moduli non attivati correttamente, contattare il gestore del servizio." });
                 }
@@ -1443,8 +1443,8 @@ namespace iscrizioniNetMvc.Controllers
                             moduloSCUCL001Models.scuolaCambiata = true;
                         }
                     }
-                    var ataiscl = DBTabellaSistema.GetDatoByClasse("ATTIVA_SCELTA_CLASSE_ISCRIZIONI").ToString().Trim().ToLower();
-                    moduloSCUCL001Models.sceltaClasse = ataiscl == "1" ? true : false;
+                    var attivaSceltaClasse = DBTabellaSistema.GetDatoByClasse("ATTIVA_SCELTA_CLASSE_ISCRIZIONI").ToString().Trim().ToLower();
+                    moduloSCUCL001Models.sceltaClasse = attivaSceltaClasse == "1" ? true : false;
                 }
                 else
                 {

@@ -50,13 +50,13 @@ namespace iscrizioniNetMvc.Controllers
             int CodiceUtente = 0;
             int CodicePagante = 0;
             string CoU = "";
-            string swipe = "";
+            string smsAttivo = "";
             string pagEntrata = model.daPortaleGen ?? "0";
             bool enableOnceOnly = false;
-            bool settingsAgid = false;
+            bool annoSuccessivo = false;
             if (DBTabellaSistema.GetDatoByClasse("ANNO_SCOLASTICO_ISCRIZIONI").ToString().Trim().ToLower() == "successivo")
             {
-                settingsAgid = true;
+                annoSuccessivo = true;
             }
             var datasetSettingsAgidAreaCittadino = School.Net.DB.DBGnc.GetSomeRowsFromTable(table: "SN_AGID_AREA_CITTADINO_CONFIGURAZIONE", field_where: "IS_ACTIVE", search_where: true);
             if(iscrizioniNetMvc.DB.DBTabellaSistema.getDatoByClasse("ATTIVA_AGID_AREA_CITTADINO").ToString() == "1" &&  datasetSettingsAgidAreaCittadino.Tables[0].Rows.Count == 1 && datasetSettingsAgidAreaCittadino.Tables[0].Rows[0]["NOME_API"].ToString() == "RegioneVeneto")
@@ -233,7 +233,7 @@ namespace iscrizioniNetMvc.Controllers
             {
                 model.moduloPAGANT002.dataNascita = ToServerDate(model.moduloPAGANT002.dataNascita);
 
-                swipe = model.moduloPAGANT002.smsAttivo ?? "false";
+                smsAttivo = model.moduloPAGANT002.smsAttivo ?? "false";
                 codice_familiare = DBSNPaganti.getPagantePresenteInIscrizioni(model.moduloPAGANT002.codiceFiscale);
                 if (codice_familiare > 0)
                 {
@@ -1390,7 +1390,7 @@ namespace iscrizioniNetMvc.Controllers
                     }
                     if (isc == "true" || isc == "1")
                     {
-                        if (!settingsAgid)
+                        if (!annoSuccessivo)
                         {
                             if (DBSNServizi.insertIscrizione(CodiceUtente.ToString(), rs, DateTime.Now.ToShortDateString(), "31/08/" + (Int32.Parse(DBTabellaSistema.GetDatoByClasse("ANNO_SCOLASTICO").ToString().Substring(0, 4)) + 1).ToString(), "0", "0", "0", "0", "0", null, out cmd, conn, trans))
                             { commands.Add(cmd); }
@@ -1448,7 +1448,7 @@ namespace iscrizioniNetMvc.Controllers
                         string gi = rserv.ToString();
                         rserv = modco21.VE;
                         string ve = rserv.ToString();
-                        if (!settingsAgid)
+                        if (!annoSuccessivo)
                         {
                             if (DBSNServizi.insertIscrizione(CodiceUtente.ToString(), rs, modco21.inizio_serv, "31/08/" + (Int32.Parse(DBTabellaSistema.GetDatoByClasse("ANNO_SCOLASTICO").ToString().Substring(0, 4)) + 1).ToString(), lu, ma, me, gi, ve, null, out cmd, conn, trans))
                             { commands.Add(cmd); }
@@ -1503,7 +1503,7 @@ namespace iscrizioniNetMvc.Controllers
                     }
                     if (isc == "true" || isc == "1")
                     {
-                        if (!settingsAgid)
+                        if (!annoSuccessivo)
                         {
                             if (DBSNServizi.insertIscrizione(CodiceUtente.ToString(), rs, DateTime.Now.ToShortDateString(), "31/08/" + (Int32.Parse(DBTabellaSistema.GetDatoByClasse("ANNO_SCOLASTICO").ToString().Substring(0, 4)) + 1).ToString(), "0", "0", "0", "0", "0", null, out cmd, conn, trans))
                             { commands.Add(cmd); }
@@ -1553,7 +1553,7 @@ namespace iscrizioniNetMvc.Controllers
                         string gi = rserv.ToString();
                         rserv = modco26.VE;
                         string ve = rserv.ToString();
-                        if (!settingsAgid)
+                        if (!annoSuccessivo)
                         {
                             if (DBSNServizi.insertIscrizione(CodiceUtente.ToString(), rs, DateTime.Now.ToShortDateString(), "31/08/" + (Int32.Parse(DBTabellaSistema.GetDatoByClasse("ANNO_SCOLASTICO").ToString().Substring(0, 4)) + 1).ToString(), lu, ma, me, gi, ve, modco26.Autonomo.ToString(), out cmd, conn, trans))
                             { commands.Add(cmd); }
@@ -1968,34 +1968,27 @@ namespace iscrizioniNetMvc.Controllers
 
             if (model.moduloPAGAME001.moduloAttivo == "block")
             {
-                int lttr = 0;
                 if (model.moduloPAGAME001.ABI != null && model.moduloPAGAME001.ABI != "")
                 {
-                    lttr = 0;
                     while (model.moduloPAGAME001.ABI.Length < 5)
                     {
                         model.moduloPAGAME001.ABI = "0" + model.moduloPAGAME001.ABI;
-                        lttr++;
                     }
 
                 }
 
                 if (model.moduloPAGAME001.CAB != null && model.moduloPAGAME001.CAB != "")
                 {
-                    lttr = 0;
                     while (model.moduloPAGAME001.CAB.Length < 5)
                     {
                         model.moduloPAGAME001.CAB = "0" + model.moduloPAGAME001.CAB;
-                        lttr++;
                     }
                 }
                 if (model.moduloPAGAME001.contoCorrente != null && model.moduloPAGAME001.contoCorrente != "")
                 {
-                    lttr = 0;
                     while (model.moduloPAGAME001.contoCorrente.Length < 12)
                     {
                         model.moduloPAGAME001.contoCorrente = "0" + model.moduloPAGAME001.contoCorrente;
-                        lttr++;
                     }
                 }
 
@@ -2017,34 +2010,27 @@ namespace iscrizioniNetMvc.Controllers
 
             if (model.moduloPAGAME005.moduloAttivo == "block")
             {
-                int lttr = 0;
                 if (model.moduloPAGAME005.ABI != null && model.moduloPAGAME005.ABI != "")
                 {
-                    lttr = 0;
                     while (model.moduloPAGAME005.ABI.Length < 5)
                     {
                         model.moduloPAGAME005.ABI = "0" + model.moduloPAGAME005.ABI;
-                        lttr++;
                     }
 
                 }
 
                 if (model.moduloPAGAME005.CAB != null && model.moduloPAGAME005.CAB != "")
                 {
-                    lttr = 0;
                     while (model.moduloPAGAME005.CAB.Length < 5)
                     {
                         model.moduloPAGAME005.CAB = "0" + model.moduloPAGAME005.CAB;
-                        lttr++;
                     }
                 }
                 if (model.moduloPAGAME005.contoCorrente != null && model.moduloPAGAME005.contoCorrente != "")
                 {
-                    lttr = 0;
                     while (model.moduloPAGAME005.contoCorrente.Length < 12)
                     {
                         model.moduloPAGAME005.contoCorrente = "0" + model.moduloPAGAME005.contoCorrente;
-                        lttr++;
                     }
                 }
 
@@ -2146,7 +2132,7 @@ namespace iscrizioniNetMvc.Controllers
                 commands.Add(cmd);
             }
 
-            if (swipe.ToLower() == "true" || swipe == "")
+            if (smsAttivo.ToLower() == "true" || smsAttivo == "")
             {
                 if (DBTabellaSistema.GetDatoByClasse("TIPOLOGIA_SCHOOLNET").ToString().Trim().ToLower() == "t")
                 {
@@ -2177,7 +2163,7 @@ namespace iscrizioniNetMvc.Controllers
                 cmd.Transaction = trans;
                 commands.Add(cmd);
             }
-            if (settingsAgid)
+            if (annoSuccessivo)
             {
                 cmd = new SqlCommand();
                 cmd.Connection = conn;

@@ -288,10 +288,9 @@ namespace iscrizioniNetMvc.Models
                        " AND SN_CLASSI.CODICE = SN_ISCRIZIONI_UTENTI.R_CLASSE" +
                        " where SN_ISCRIZIONI_UTENTI.codice_fiscale=@codiceFiscale";
                     }
-                        string command = (ct1.ToString());
                 Int32 i = 0;
                 connection.Open();
-                using (SqlCommand cmd = new SqlCommand(command, connection))
+                using (SqlCommand cmd = new SqlCommand(ct1, connection))
                 {
                     cmd.Parameters.AddWithValue("@codiceFiscale", codiceFiscale ?? "");
                     try
@@ -752,14 +751,14 @@ namespace iscrizioniNetMvc.Models
                                         {
                                             foreach (System.IO.FileInfo f in fiArr)
                                             {
-                                                string fArray = f.Name;
-                                                if (fArray.ToString().ToLower() != codiceFiscale.ToLower() + "informativa.pdf"
-                                                    && fArray.ToString().ToLower() != codiceFiscale.ToLower() + "iscrizione.pdf"
-                                                    && fArray.ToString().ToLower() != codiceFiscale.ToLower() + "credenziali.pdf")
+                                                string nomeFile = f.Name;
+                                                if (nomeFile.ToLower() != codiceFiscale.ToLower() + "informativa.pdf"
+                                                    && nomeFile.ToLower() != codiceFiscale.ToLower() + "iscrizione.pdf"
+                                                    && nomeFile.ToLower() != codiceFiscale.ToLower() + "credenziali.pdf")
                                                 {
                                                     reportAllegati.Add(new ReportAllegati
                                                     {
-                                                        NomeAllegato = fArray
+                                                        NomeAllegato = nomeFile
                                                     });
                                                 }
                                             }
