@@ -247,14 +247,14 @@ namespace iscrizioniNetMvc.Controllers
                 //{"jsonrpc":"2.0","result":"OK"}
                 if (!String.IsNullOrEmpty(response.Content))
                 {
-                    iscrizioniNetMvc.Models.AreaCittadino.RegioneVeneto.EliminaBozzaResponse tokenResponse = System.Text.Json.JsonSerializer.Deserialize<iscrizioniNetMvc.Models.AreaCittadino.RegioneVeneto.EliminaBozzaResponse>(response.Content);
-                    if (tokenResponse.Result == "OK")
+                    iscrizioniNetMvc.Models.AreaCittadino.RegioneVeneto.EliminaBozzaResponse eliminaBozzaResponse = System.Text.Json.JsonSerializer.Deserialize<iscrizioniNetMvc.Models.AreaCittadino.RegioneVeneto.EliminaBozzaResponse>(response.Content);
+                    if (eliminaBozzaResponse.Result == "OK")
                     {
                         DBGNC.writeLog($"Richiesta eliminazione bozza a {ApiEndpoint} avvenuta con successo: {response.StatusCode}");
                     }
                     else
                     {
-                        DBGNC.writeLog($"Errore durante la richiesta eliminazione bozza a {ApiEndpoint}: {tokenResponse.Error.Code} - {tokenResponse.Error.Message}");
+                        DBGNC.writeLog($"Errore durante la richiesta eliminazione bozza a {ApiEndpoint}: {eliminaBozzaResponse.Error.Code} - {eliminaBozzaResponse.Error.Message}");
                         return false;
                     }
                      
