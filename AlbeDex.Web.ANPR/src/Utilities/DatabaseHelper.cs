@@ -25,8 +25,8 @@ namespace AlbeDex.Web.ANPR.Utilities
                 connection.Open();
                 using (SqlCommand cmd = new SqlCommand(sql, connection))
                 {
-                    cmd.Parameters.AddWithValue("@R_UTENTE", (object)rUtente ?? DBNull.Value);
-                    cmd.Parameters.AddWithValue("@R_PAGANTE", (object)rPagante ?? DBNull.Value);
+                    cmd.Parameters.AddWithValue("@R_UTENTE", rUtente);
+                    cmd.Parameters.AddWithValue("@R_PAGANTE", rPagante);
                     cmd.Parameters.AddWithValue("@CODICE_FISCALE", codiceFiscale);
                     cmd.Parameters.AddWithValue("@COGNOME", cognome);
                     cmd.Parameters.AddWithValue("@NOME", nome);
@@ -39,7 +39,7 @@ namespace AlbeDex.Web.ANPR.Utilities
                     cmd.Parameters.AddWithValue("@CITTA_RESIDENZA", cittaResidenza);
                     cmd.Parameters.AddWithValue("@CHANGED_BY", changedBy);
                     cmd.Parameters.AddWithValue("@APPLICATIVO", applicativo);
-                    cmd.Parameters.AddWithValue("@DATA_NASCITA", (object)dataNascita ?? DBNull.Value);
+                    cmd.Parameters.AddWithValue("@DATA_NASCITA", dataNascita);
 
                     cmd.Parameters.AddWithValue("@CODICE_FISCALE_DA_ANPR", codiceFiscaleDaANPR);
                     cmd.Parameters.AddWithValue("@COGNOME_DA_ANPR", cognomeDaANPR);
