@@ -91,6 +91,8 @@ namespace iscrizioniNetMvc.Tests.Portal
             string link = WebUtility.HtmlDecode(Regex.Match(Apri(portale, "VRDPLA20H01L736R", "Verdi2020"), "id=\"eliminaBozza\" href=\"([^\"]*)\"").Groups[1].Value);
             Assert.Contains("codiceUtente=600&codicePagante=600&", link);
             Assert.Equal(HttpStatusCode.InternalServerError, portale.Get(link.Replace("hash=", "hash=0")).Stato);
+            string propria = GenericHelper.GetMd5Hash("RSSLCU19C10L736G&" + Encoder.EncodeBase64("Password1") + "&" + Portale.ChiaveSegreta);
+            Assert.Equal(HttpStatusCode.InternalServerError, portale.Get("Operazioni/EliminaIscrizioneBozza?codiceUtente=600&codicePagante=600&codiceFiscale=RSSLCU19C10L736G&hash=" + propria).Stato);
             Assert.Equal("1", StandIns.Sql("SELECT COUNT(*) FROM SN_ISCRIZIONI_UTENTI WHERE CODICE = 600"));
 
             Assert.Equal(HttpStatusCode.OK, portale.Get(link).Stato);

@@ -47,6 +47,12 @@ namespace iscrizioniNetMvc.Controllers
             DataSet dsUtentePagante = DBGnc.GetSomeRowsFromTable("SN_ISCRIZIONI_UTENTI", "R_PAGANTE", codicePagante);
             //Recupero l'utente bozza
             DataSet dsUtente = DBGnc.GetSomeRowsFromTable("SN_ISCRIZIONI_UTENTI", "CODICE", codiceUtente);
+            //La bozza deve essere quella dell'utente e del pagante a cui appartiene l'hash
+            if (dsUtente.Tables[0].Rows.Count != 1 || !string.Equals(dsUtente.Tables[0].Rows[0]["CODICE_FISCALE"].ToString().Trim(), codiceFiscale, StringComparison.OrdinalIgnoreCase) || dsUtente.Tables[0].Rows[0]["R_PAGANTE"].ToString() != codicePagante)
+            {
+                Logger.writeLog($"Bozza non dell'utente {codiceFiscale} - Accesso negato");
+                throw new HttpException(500, $"Accesso negato");
+            }
             DBGNC.writeLog($"Inizio eliminazione bozza CodiceUtente: {codiceUtente}, CodicePagante: {codicePagante}, EliminaDaAreaCittadino: {eliminaDaAreaCittadino}");
             string idBozza = string.Empty;
             try
