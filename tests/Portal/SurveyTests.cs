@@ -80,6 +80,8 @@ namespace iscrizioniNetMvc.Tests.Portal
             Assert.DoesNotContain("Invia iscrizione", daCompilare);
 
             Rispondi(key);
+            // the answers stay when the request does not carry the family's hash
+            portale.Get("Survey/ElencoQuestionari?bozza=0&codiceFiscale=RSSLCU19C10L736G&hash=0&elencoQuestionariDaEliminare=" + WebUtility.UrlEncode("[{\"GuidRisultatoQuestionario\":\"" + key + "\"}]"));
             Assert.Contains("href=\"/Contenuto/ConfermaIscrizione?bozza=0&amp;codiceFiscale=RSSLCU19C10L736G&amp;hash=" + Hash + "&amp;nuovoUtente=false\">Invia iscrizione</a>", Elenco());
         }
 

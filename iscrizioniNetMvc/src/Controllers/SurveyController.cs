@@ -28,7 +28,7 @@ namespace iscrizioniNetMvc.Controllers
         //├QUESTIONARI
         public async Task<ActionResult> ElencoQuestionari(string bozza, string codiceFiscale, string hash, string nuovoUtente, string messaggio, string elencoQuestionariDaEliminare)
         {
-            if (DBTabellaSistema.GetDatoByClasse("CONSENTI_GRADUATORIA").ToString() == "1" && bozza == "0")
+            if (DBTabellaSistema.GetDatoByClasse("CONSENTI_GRADUATORIA").ToString() == "1" && bozza == "0" && GenericHelper.GetMd5Hash(codiceFiscale + "&" + ConfigurationHelper.ChiaveSegreta) == hash)
             {
                 ElencoQuestionariModels model = new ElencoQuestionariModels();
                 model.codiceUtente = Convert.ToInt32(DBGNC.getValoreCampo("SN_ISCRIZIONI_UTENTI", "CODICE", "CODICE_FISCALE", codiceFiscale, ""));
