@@ -22,6 +22,9 @@ namespace iscrizioniNetMvc.Tests.Portal
         {
             const string Trasporto = "moduloSERVIZ004Group.iscrizioneServizi[1].";
             var portale = new Portale();
+            // the save key of another pupil's form does not save this one
+            string altrui = Valore(Apri(new Portale(), "NRIPLA20A01H501X", ""), "hashSalvataggio");
+            Assert.Contains("Errore parametri salvataggio", WebUtility.UrlDecode(Salva(portale, Apri(portale, "RSSLCU19C10L736G", "Password1"), "1", "hashSalvataggio", altrui).Location));
             var bozza = Salva(portale, Apri(portale, "RSSLCU19C10L736G", "Password1"), "1", "moduloPAGANT001.telefono", "0415209999", Trasporto + "iscritto", "true",
                 Trasporto + "r_linea_andata", "1", Trasporto + "r_fermata_andata", "2", Trasporto + "r_linea_ritorno", "1", Trasporto + "r_fermata_ritorno", "3",
                 "moduloDICHIARA001.elencoDichiarazioni[2].Accept", "on", Delegato[0], Delegato[1], Delegato[2], Delegato[3], Delegato[4], Delegato[5]);

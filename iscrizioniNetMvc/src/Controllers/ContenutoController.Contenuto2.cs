@@ -1786,11 +1786,11 @@ namespace iscrizioniNetMvc.Controllers
                 string stringaDaConversionePerHashSalvataggio = string.Empty;
                 if (nuovoUtente == "false")
                 {
-                    stringaDaConversionePerHashSalvataggio = "&" + ConfigurationHelper.ChiaveSegreta;
+                    stringaDaConversionePerHashSalvataggio = codiceFiscale + "&" + ConfigurationHelper.ChiaveSegreta;
                 }
                 else
                 {
-                    stringaDaConversionePerHashSalvataggio = "&" + ConfigurationHelper.ChiaveSegreta;
+                    stringaDaConversionePerHashSalvataggio = codiceFiscale + "&" + ConfigurationHelper.ChiaveSegreta;
                 }
                 contenutoModel.hashSalvataggio = GenericHelper.GetMd5Hash(stringaDaConversionePerHashSalvataggio);
 

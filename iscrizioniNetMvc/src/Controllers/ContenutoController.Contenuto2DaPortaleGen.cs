@@ -1262,11 +1262,11 @@ namespace iscrizioniNetMvc.Controllers
                     string baseHash = "";
                     if (nuovo_utente == "false")
                     {
-                        baseHash = "&" + ConfigurationHelper.ChiaveSegreta;
+                        baseHash = codiceFiscale + "&" + ConfigurationHelper.ChiaveSegreta;
                     }
                     else
                     {
-                        baseHash = "&" + ConfigurationHelper.ChiaveSegreta;
+                        baseHash = codiceFiscale + "&" + ConfigurationHelper.ChiaveSegreta;
                     }
 
                     contenuto.hashSalvataggio = GenericHelper.GetMd5Hash(baseHash);

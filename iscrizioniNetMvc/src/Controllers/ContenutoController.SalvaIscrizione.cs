@@ -1062,7 +1062,7 @@ namespace iscrizioniNetMvc.Controllers
 
             if (nuovo == "false")
             {
-                privateHash = "&" + ConfigurationHelper.ChiaveSegreta;
+                privateHash = CoU + "&" + ConfigurationHelper.ChiaveSegreta;
             }
             else
             {
@@ -1072,7 +1072,7 @@ namespace iscrizioniNetMvc.Controllers
                 }
                 else
                 {
-                    privateHash = "&" + ConfigurationHelper.ChiaveSegreta;
+                    privateHash = CoU + "&" + ConfigurationHelper.ChiaveSegreta;
                 }
 
 
