@@ -169,6 +169,9 @@ namespace iscrizioniNetMvc.Tests.Portal
             Assert.Equal("ok", (string)isee["Esito"]);
             Assert.Equal(12398.37, (double)isee["ISEE"]);
             Assert.Equal("31/12/2026 20/01/2026", isee["DataScadenzaISEE"] + " " + isee["DataPresentazione"]);
+            // the returning family's form fetches it too
+            var rinnovo = Apri(portale, "RSSLCU19C10L736G", "Password1");
+            Assert.Equal("ok", (string)JObject.Parse(portale.Post("Contenuto/RecuperaISEE", "datocriptato", Valore(rinnovo, "moduloADISEE005.CodiceFiscaleCriptato")).Testo)["Esito"]);
         }
 
         [Fact]

@@ -1401,7 +1401,13 @@ namespace iscrizioniNetMvc.Controllers
                     }
                     if (nuovoUtente.ToLower() == "false")
                     {
-                        moduloADISEE005Models = DBSNUtenti.getModuloADISEE005Models(codiceFiscale, "block");
+                        ModuloADISEE005Models moduloADISEE005Salvato = DBSNUtenti.getModuloADISEE005Models(codiceFiscale, "block");
+                        if (moduloADISEE005Salvato != null)
+                        {
+                            moduloADISEE005Salvato.Testo = moduloADISEE005Models.Testo;
+                            moduloADISEE005Salvato.CodiceFiscaleCriptato = moduloADISEE005Models.CodiceFiscaleCriptato;
+                        }
+                        moduloADISEE005Models = moduloADISEE005Salvato;
                     }
                     else
                     {
