@@ -22,6 +22,16 @@ namespace iscrizioniNetMvc
             var invoker = new ContextActionInvoker();
             DependencyResolver.SetResolver(t => t == typeof(IAsyncActionInvoker) || t == typeof(IActionInvoker) ? invoker : null, t => new object[0]);
         }
+
+        // le stampe e gli allegati delle famiglie si leggono solo dalle azioni che ne verificano l'accesso
+        protected void Application_BeginRequest()
+        {
+            if (Request.AppRelativeCurrentExecutionFilePath.StartsWith("~/Contenuto/Allegati/", System.StringComparison.OrdinalIgnoreCase))
+            {
+                Response.StatusCode = 404;
+                CompleteRequest();
+            }
+        }
     }
 
     // System.Web di Mono perde HttpContext.Current dopo un await in un'azione async; il risultato (ricerca della vista) ne ha bisogno.

@@ -25,7 +25,7 @@ namespace iscrizioniNetMvc.Tests.Portal
             var portale = new Portale();
             var pagina = Conferma(portale, Hash);
             Assert.Equal(HttpStatusCode.OK, pagina.Stato);
-            string stampa = Regex.Match(pagina.Testo, "href=\"/(Contenuto/Allegati/[^\"]+iscrizione\\.pdf)\"").Groups[1].Value;
+            string stampa = WebUtility.HtmlDecode(Regex.Match(pagina.Testo, "href=\"/(Contenuto/Documento\\?[^\"]+documento=iscrizione)\"").Groups[1].Value);
             using (var pdf = UglyToad.PdfPig.PdfDocument.Open(portale.Get(stampa).Dati))
             {
                 string testo = string.Concat(pdf.GetPages().Select(p => p.Text));
@@ -34,6 +34,7 @@ namespace iscrizioniNetMvc.Tests.Portal
             }
 
             Assert.Equal(Portale.Indirizzo, Conferma(portale, "0").Location);
+            Assert.Equal(Portale.Indirizzo, portale.Get(stampa.Replace("hash=", "hash=0")).Location);
         }
 
         [Fact]

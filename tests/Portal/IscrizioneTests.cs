@@ -110,7 +110,11 @@ namespace iscrizioniNetMvc.Tests.Portal
         public void NewFamilyGetsItsPasswordInTheCredentialsPrintAndLogsInWithIt()
         {
             var portale = new Portale();
-            string credenziali = Regex.Match(Nuova(portale, "0").Testo, "href=\"/(Contenuto/Allegati/[^\"]+credenziali\\.pdf)\"").Groups[1].Value;
+            string credenziali = WebUtility.HtmlDecode(Regex.Match(Nuova(portale, "0").Testo, "href=\"/(Contenuto/Documento\\?[^\"]+documento=credenziali)\"").Groups[1].Value);
+            // the printed file itself is not served from the attachments folder
+            string sito = Path.Combine(Path.GetDirectoryName(typeof(Portale).Assembly.Location), "../../../../iscrizioniNetMvc/src/");
+            string stampata = Directory.GetFiles(sito + "Contenuto/Allegati", "VRDMRC19L15L736Zcredenziali.pdf", SearchOption.AllDirectories).Single().Substring(sito.Length);
+            Assert.Equal(HttpStatusCode.NotFound, portale.Get(stampata).Stato);
             string password;
             using (var pdf = UglyToad.PdfPig.PdfDocument.Open(portale.Get(credenziali).Dati))
                 password = Regex.Match(string.Concat(pdf.GetPages().Select(p => p.Text)), "Password: (\\w+)\\(Da cambiare al primo accesso\\)").Groups[1].Value;

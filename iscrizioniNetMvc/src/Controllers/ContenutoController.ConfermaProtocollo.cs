@@ -62,12 +62,12 @@ namespace iscrizioniNetMvc.Controllers
             model.showStampaIscrizione = "block";
             model.showStapaCredenziali = "none";
             model.GuidIscrizione = dati.GuidIscrizione;
-            ViewBag.Stampa = Url.Content(stampa);
+            ViewBag.Stampa = Url.Action("Documento", new { codiceFiscale = codiceFiscale, hash = hash, documento = "iscrizione" });
             if (nuovoUtente == "true")
             {
                 Stampa("Credenziali", cartella + "credenziali.pdf", dati);
                 model.showStapaCredenziali = "block";
-                ViewBag.Credenziali = Url.Content(cartella + "credenziali.pdf");
+                ViewBag.Credenziali = Url.Action("Documento", new { codiceFiscale = codiceFiscale, hash = hash, documento = "credenziali" });
             }
 
             // la domanda si protocolla una volta sola: il numero assegnato in precedenza si mostra di nuovo
@@ -93,6 +93,21 @@ namespace iscrizioniNetMvc.Controllers
                 }
             }
             return View(model);
+        }
+
+        // la stampa della domanda o delle credenziali fatta da ConfermaIscrizione, con la stessa chiave di accesso: la cartella degli allegati non si apre dal web
+        public ActionResult Documento(string codiceFiscale, string hash, string documento)
+        {
+            if (GenericHelper.GetMd5Hash(codiceFiscale + "&" + ConfigurationHelper.ChiaveSegreta) != hash || (documento != "iscrizione" && documento != "credenziali"))
+            {
+                return RedirectToAction("Login", "Login");
+            }
+            int anno = int.Parse(DBTabellaSistema.GetDatoByClasse("ANNO_SCOLASTICO").ToString().Substring(0, 4));
+            if (DBTabellaSistema.GetDatoByClasse("ANNO_SCOLASTICO_ISCRIZIONI").ToString().Trim().ToLower() == "successivo")
+            {
+                anno += 1;
+            }
+            return File(Server.MapPath("~/Contenuto/Allegati/" + anno + "-" + (anno + 1) + "/" + codiceFiscale + "/" + codiceFiscale + documento + ".pdf"), "application/pdf");
         }
 
         // stampa in pdf dei dati dell'iscrizione con il modello di App_Data/Modelli (gruppo con il nome del modello)
