@@ -51,11 +51,17 @@ namespace School.Net.DB
             return risultato;
         }
 
+        // sale e IV casuali a ogni cifratura, scritti in testa al testo cifrato
         public static string Encrypt(string testo, string chiave)
         {
-            using (var aes = CreaAes(chiave))
+            byte[] sale = new byte[16];
+            using (var rng = RandomNumberGenerator.Create())
+                rng.GetBytes(sale);
+            using (var aes = CreaAes(chiave, sale))
             using (var ms = new MemoryStream())
             {
+                ms.Write(sale, 0, sale.Length);
+                ms.Write(aes.IV, 0, aes.IV.Length);
                 using (var cs = new CryptoStream(ms, aes.CreateEncryptor(), CryptoStreamMode.Write))
                 {
                     byte[] dati = Encoding.UTF8.GetBytes(testo ?? "");
@@ -67,20 +73,23 @@ namespace School.Net.DB
 
         public static string Decrypt(string testo, string chiave)
         {
-            using (var aes = CreaAes(chiave))
+            byte[] dati = Convert.FromBase64String(testo);
+            byte[] sale = new byte[16], iv = new byte[16];
+            Array.Copy(dati, 0, sale, 0, 16);
+            Array.Copy(dati, 16, iv, 0, 16);
+            using (var aes = CreaAes(chiave, sale))
             {
-                byte[] dati = Convert.FromBase64String(testo);
-                return Encoding.UTF8.GetString(aes.CreateDecryptor().TransformFinalBlock(dati, 0, dati.Length));
+                aes.IV = iv;
+                return Encoding.UTF8.GetString(aes.CreateDecryptor().TransformFinalBlock(dati, 32, dati.Length - 32));
             }
         }
 
-        private static Aes CreaAes(string chiave)
+        // chiave derivata dalla passphrase con il sale (PBKDF2); Aes.Create genera un IV casuale
+        private static Aes CreaAes(string chiave, byte[] sale)
         {
             var aes = Aes.Create();
-            using (var sha = SHA256.Create())
-                aes.Key = sha.ComputeHash(Encoding.UTF8.GetBytes(chiave ?? ""));
-            using (var md5 = MD5.Create())
-                aes.IV = md5.ComputeHash(Encoding.UTF8.GetBytes(chiave ?? ""));
+            using (var kdf = new Rfc2898DeriveBytes(chiave ?? "", sale, 10000))
+                aes.Key = kdf.GetBytes(32);
             return aes;
         }
     }
