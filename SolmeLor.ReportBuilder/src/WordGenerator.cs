@@ -92,7 +92,7 @@ namespace SolmeLor.ReportBuilder
         {
             WordDocument document = GenerateDocInternal(report, ds, conditionalFormattingAction);
 
-            string documentPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "/temp/document.docx";
+            string documentPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + $"/temp/{Guid.NewGuid().ToString("N")}.docx";
 
             document.Save(documentPath, FormatType.Docx);
 
@@ -108,7 +108,7 @@ namespace SolmeLor.ReportBuilder
         {
             WordDocument document = GenerateDynamicDocInternal(report, ds, withHeader, conditionalFormattingAction);
 
-            string documentPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "/temp/document.docx";
+            string documentPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + $"/temp/{Guid.NewGuid().ToString("N")}.docx";
 
             document.Save(documentPath, FormatType.Docx);
 
@@ -404,7 +404,7 @@ namespace SolmeLor.ReportBuilder
         {
             WordDocument document = GenerateDocInternal(report, ds, conditionalFormattingAction);
 
-            string documentPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "/temp/document.docx";
+            string documentPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + $"/temp/{Guid.NewGuid().ToString("N")}.docx";
 
             document.Save(documentPath, FormatType.Docx);
 
@@ -420,7 +420,7 @@ namespace SolmeLor.ReportBuilder
         {
             WordDocument document = GenerateDynamicDocInternal(report, ds, withHeader, conditionalFormattingAction);
 
-            string documentPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "/temp/document.docx";
+            string documentPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + $"/temp/{Guid.NewGuid().ToString("N")}.docx";
 
             document.Save(documentPath, FormatType.Docx);
 

@@ -206,6 +206,8 @@ namespace iscrizioniNetMvc.Tests.Libs
             var ds = Iscrizione();
             ds.Tables.Remove("Alunni");
             var path = new WordGenerator().GenerateDocxPathDynamicTable(Docx(P("Servizi"), Tbl(new[] { P("«DynamicTable:Servizi»") })), ds, true);
+            // a second report right after does not write over the first one's file
+            new WordGenerator().GenerateDocxPathDynamicTable(Docx(P("Servizi"), Tbl(new[] { P("«DynamicTable:Servizi»") })), ds, false);
 
             using (var document = WordprocessingDocument.Open(path, false))
             {
