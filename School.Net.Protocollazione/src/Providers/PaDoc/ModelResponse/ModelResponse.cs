@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Xml.Serialization;
 
 
@@ -142,7 +143,7 @@ namespace School.Net.Protocollazione.Providers.PaDoc.ModelResponse
 		[XmlElement(ElementName = "stru")]
 		public Stru Stru { get; set; }
 		[XmlElement(ElementName = "doc")]
-		public Doc Doc { get; set; }
+		public List<Doc> Doc { get; set; }
 	}
 
 	[XmlRoot(ElementName = "documentary_unit")]
