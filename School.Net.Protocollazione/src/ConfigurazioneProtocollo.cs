@@ -20,9 +20,10 @@ namespace School.Net.Protocollazione
 
         public ConfigurazioneProtocollo(string provider, string userProtocollo, string passwordProtocollo, string domainCode,
                                         string tipoProtocollo, string classificazione, string ufficioOperatore, string codiceDestinatario, 
-                                        string codiceUfficio, string urlWs, string tipoDocumento, string numeroPratica, string annoPratica)
+                                        string codiceUfficio, string urlWs, string tipoDocumento, string numeroPratica, string annoPratica, bool isActive = true)
         {
             Provider = provider;
+            IsActive = isActive;
             UserProtocollo = userProtocollo;
             PasswordProtocollo = passwordProtocollo;
             DomainCode = domainCode;
