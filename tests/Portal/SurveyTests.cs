@@ -90,7 +90,10 @@ namespace iscrizioniNetMvc.Tests.Portal
         {
             string key = ExecutionKey();
             Rispondi(key);
-            var risposta = portale.Post("Survey/CheckGraduatorieServizi", "codiceFiscale", "RSSLCU19C10L736G", "serviziNonIscritto", "1", "serviziNonIscritto", "2");
+            // the form sends its own hash, that of the family's access
+            string accesso = GenericHelper.GetMd5Hash("RSSLCU19C10L736G&" + Encoder.EncodeBase64("Password1") + "&" + Portale.ChiaveSegreta);
+            Assert.Equal("{}", portale.Post("Survey/CheckGraduatorieServizi", "codiceFiscale", "RSSLCU19C10L736G", "serviziNonIscritto", "1", "hash", Hash).Testo);
+            var risposta = portale.Post("Survey/CheckGraduatorieServizi", "codiceFiscale", "RSSLCU19C10L736G", "serviziNonIscritto", "1", "serviziNonIscritto", "2", "hash", accesso);
             var questionari = JsonConvert.DeserializeObject<Dictionary<string, string>>(risposta.Testo);
             Assert.Equal("Graduatoria asilo nido", questionari[key]);
             Assert.Single(questionari);

@@ -211,9 +211,15 @@ namespace iscrizioniNetMvc.Controllers
         }
 
         [HttpPost]
-        public async Task<JsonResult> CheckGraduatorieServizi(string codiceFiscale, List<string> serviziNonIscritto)
+        public async Task<JsonResult> CheckGraduatorieServizi(string codiceFiscale, List<string> serviziNonIscritto, string hash = null)
         {
             Dictionary<string, string> questionari = new Dictionary<string, string>();
+
+            //i questionari si mostrano solo con l'hash di accesso della famiglia (quello del modulo)
+            if (GenericHelper.GetMd5Hash(codiceFiscale + "&" + Encoder.EncodeBase64(DBSNLogin.getPasswordSnIscrizioni(codiceFiscale)) + "&" + ConfigurationHelper.ChiaveSegreta) != hash)
+            {
+                return Json(questionari, JsonRequestBehavior.AllowGet);
+            }
 
             //recupero il codice utente per poi recuperare i dettagli di iscrizione se esiste
             string codiceUtente = DBGNC.getValoreCampo("SN_ISCRIZIONI_UTENTI", "CODICE", "CODICE_FISCALE", codiceFiscale.ToString(), "");
