@@ -47,12 +47,7 @@ namespace iscrizioniNetMvc.Controllers
                 return RedirectToAction("Login", "Login");
             }
 
-            int anno = int.Parse(DBTabellaSistema.GetDatoByClasse("ANNO_SCOLASTICO").ToString().Substring(0, 4));
-            if (DBTabellaSistema.GetDatoByClasse("ANNO_SCOLASTICO_ISCRIZIONI").ToString().Trim().ToLower() == "successivo")
-            {
-                anno += 1;
-            }
-            string cartella = "~/Contenuto/Allegati/" + anno + "-" + (anno + 1) + "/" + codiceFiscale + "/" + codiceFiscale;
+            string cartella = CartellaStampe(codiceFiscale);
             string stampa = cartella + "iscrizione.pdf";
             Stampa("Iscrizione", stampa, dati);
 
@@ -102,12 +97,18 @@ namespace iscrizioniNetMvc.Controllers
             {
                 return RedirectToAction("Login", "Login");
             }
+            return File(Server.MapPath(CartellaStampe(codiceFiscale) + documento + ".pdf"), "application/pdf");
+        }
+
+        // cartella delle stampe dell'alunno per l'anno delle iscrizioni, con il codice fiscale davanti al nome del file
+        private static string CartellaStampe(string codiceFiscale)
+        {
             int anno = int.Parse(DBTabellaSistema.GetDatoByClasse("ANNO_SCOLASTICO").ToString().Substring(0, 4));
             if (DBTabellaSistema.GetDatoByClasse("ANNO_SCOLASTICO_ISCRIZIONI").ToString().Trim().ToLower() == "successivo")
             {
                 anno += 1;
             }
-            return File(Server.MapPath("~/Contenuto/Allegati/" + anno + "-" + (anno + 1) + "/" + codiceFiscale + "/" + codiceFiscale + documento + ".pdf"), "application/pdf");
+            return "~/Contenuto/Allegati/" + anno + "-" + (anno + 1) + "/" + codiceFiscale + "/" + codiceFiscale;
         }
 
         // stampa in pdf dei dati dell'iscrizione con il modello di App_Data/Modelli (gruppo con il nome del modello)
